@@ -1,0 +1,9 @@
+namespace Lannolix.Exchange
+{
+	class then
+	{
+		public then()
+		{
+		}
+	}
+}
