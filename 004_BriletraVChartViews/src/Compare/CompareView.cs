@@ -7,7 +7,7 @@ namespace Briletra.VChartViews.Compare {
 	/// com/briletra/vchartviews/compare/CompareView
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/briletra/vchartviews/compare/CompareView", DoNotGenerateAcw=true)]
-	public class CompareView : global::Briletra.VChartViews.Compare.AutoView {
+	public class CompareView : global::Briletra.VChartViews.AutoView {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/briletra/vchartviews/compare/CompareView", typeof (CompareView));
 
 		internal static IntPtr class_ref {

@@ -92,7 +92,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual global::Android.Graphics.Region CircleRegion {
+			public virtual unsafe global::Android.Graphics.Region CircleRegion {
 				[Register ("getCircleRegion", "()Landroid/graphics/Region;", "GetGetCircleRegionHandler")]
 				get {
 					const string __id = "getCircleRegion.()Landroid/graphics/Region;";
@@ -117,7 +117,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual string NumTagString {
+			public virtual unsafe string NumTagString {
 				[Register ("getNumTagString", "()Ljava/lang/String;", "GetGetNumTagStringHandler")]
 				get {
 					const string __id = "getNumTagString.()Ljava/lang/String;";
@@ -257,7 +257,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual global::System.Collections.Generic.IList<global::Briletra.VChartViews.Line.LineChart.CirclePoint> CirclePoints {
+			public virtual unsafe global::System.Collections.Generic.IList<global::Briletra.VChartViews.Line.LineChart.CirclePoint> CirclePoints {
 				[Register ("getCirclePoints", "()Ljava/util/List;", "GetGetCirclePointsHandler")]
 				get {
 					const string __id = "getCirclePoints.()Ljava/util/List;";
@@ -282,7 +282,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual int LineColor {
+			public virtual unsafe int LineColor {
 				[Register ("getLineColor", "()I", "GetGetLineColorHandler")]
 				get {
 					const string __id = "getLineColor.()I";
@@ -307,7 +307,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual global::Android.Graphics.Path Path {
+			public virtual unsafe global::Android.Graphics.Path Path {
 				[Register ("getPath", "()Landroid/graphics/Path;", "GetGetPathHandler")]
 				get {
 					const string __id = "getPath.()Landroid/graphics/Path;";
@@ -332,7 +332,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual int TagBorderColor {
+			public virtual unsafe int TagBorderColor {
 				[Register ("getTagBorderColor", "()I", "GetGetTagBorderColorHandler")]
 				get {
 					const string __id = "getTagBorderColor.()I";
@@ -740,7 +740,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual global::Android.Graphics.Region Region {
+			public virtual unsafe global::Android.Graphics.Region Region {
 				[Register ("getRegion", "()Landroid/graphics/Region;", "GetGetRegionHandler")]
 				get {
 					const string __id = "getRegion.()Landroid/graphics/Region;";
@@ -765,7 +765,7 @@ namespace Briletra.VChartViews.Line
 			}
 #pragma warning restore 0169
 
-			public virtual string Title {
+			public virtual unsafe string Title {
 				[Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler")]
 				get {
 					const string __id = "getTitle.()Ljava/lang/String;";
@@ -866,7 +866,7 @@ namespace Briletra.VChartViews.Line
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsAllowClickShowTag {
+		public virtual unsafe bool IsAllowClickShowTag {
 			[Register ("isAllowClickShowTag", "()Z", "GetIsAllowClickShowTagHandler")]
 			get {
 				const string __id = "isAllowClickShowTag.()Z";
@@ -891,7 +891,7 @@ namespace Briletra.VChartViews.Line
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsAllowScroll {
+		public virtual unsafe bool IsAllowScroll {
 			[Register ("isAllowScroll", "()Z", "GetIsAllowScrollHandler")]
 			get {
 				const string __id = "isAllowScroll.()Z";
@@ -916,7 +916,7 @@ namespace Briletra.VChartViews.Line
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsShowTagRectBack {
+		public virtual unsafe bool IsShowTagRectBack {
 			[Register ("isShowTagRectBack", "()Z", "GetIsShowTagRectBackHandler")]
 			get {
 				const string __id = "isShowTagRectBack.()Z";

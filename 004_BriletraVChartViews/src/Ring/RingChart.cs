@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Android.Content;
 using Android.Util;
 
@@ -7,7 +8,7 @@ namespace Briletra.VChartViews.Ring
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.briletra.vchartviews.ring']/class[@name='RingChart']"
     [global::Android.Runtime.Register("com/briletra/vchartviews/ring/RingChart", DoNotGenerateAcw = true)]
-    public class RingChart : global::Briletra.VChartViews.Ring.AutoView
+    public class RingChart : global::Briletra.VChartViews.AutoView
     {
         internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/briletra/vchartviews/ring/RingChart", typeof (RingChart));
 
