@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using System.Collections.Generic;
 
 namespace BrabeVel.NumAndroidCharts {

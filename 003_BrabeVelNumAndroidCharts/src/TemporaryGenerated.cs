@@ -54,7 +54,7 @@ namespace BrabeVel.NumAndroidCharts
 		static Delegate cb_init;
 
 		[global::Android.Runtime.Register(".ctor", "()V", "")]
-		public StackAxisformatter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe StackAxisformatter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
