@@ -29,7 +29,7 @@ namespace NorriLio.HelloCharts.Animations
         void CancelAnimation ();
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='ChartDataAnimator']/method[@name='setChartAnimationListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.animation.ChartAnimationListener']]"
-        [Register ("setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IChartDataAnimatorInvoker, HelloCharts")]
+        [Register ("setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IChartDataAnimatorInvoker, HelloCharts")]
         void SetChartAnimationListener (NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='ChartDataAnimator']/method[@name='startAnimation' and count(parameter)=1 and parameter[1][@type='long']]"

@@ -52,7 +52,7 @@ namespace NorriLio.HelloCharts.Animations
         {
         }
 
-        [Register(".ctor", "(Llecho/lib/hellocharts/view/Chart;)V", "")]
+        [Register(".ctor", "(Lcyrivik/lib/hellocharts/view/Chart;)V", "")]
         public unsafe ChartDataAnimatorV14(IChart chart) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
@@ -60,9 +60,9 @@ namespace NorriLio.HelloCharts.Animations
 
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(chart == null ? IntPtr.Zero : ((Java.Lang.Object)chart).Handle);
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Llecho/lib/hellocharts/view/Chart;)V", GetType(), args);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Lcyrivik/lib/hellocharts/view/Chart;)V", GetType(), args);
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("(Llecho/lib/hellocharts/view/Chart;)V", this, args);
+            _members.InstanceMethods.FinishCreateInstance("(Lcyrivik/lib/hellocharts/view/Chart;)V", this, args);
         }
 
         private static Delegate GetIsAnimationStartedHandler()
@@ -225,12 +225,12 @@ namespace NorriLio.HelloCharts.Animations
             self.SetChartAnimationListener(animationListener);
         }
 
-        [Register("setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
+        [Register("setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
         public virtual unsafe void SetChartAnimationListener(IChartAnimationListener animationListener)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(animationListener == null ? IntPtr.Zero : ((Java.Lang.Object)animationListener).Handle);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setChartAnimationListener.(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", this, args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setChartAnimationListener.(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", this, args);
         }
 
         private static Delegate GetStartAnimation_JHandler()

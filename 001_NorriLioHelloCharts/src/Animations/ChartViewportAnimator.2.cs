@@ -32,15 +32,15 @@ namespace NorriLio.HelloCharts.Animations
         void CancelAnimation ();
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='ChartViewportAnimator']/method[@name='setChartAnimationListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.animation.ChartAnimationListener']]"
-        [Register ("setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
+        [Register ("setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
         void SetChartAnimationListener (NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='ChartViewportAnimator']/method[@name='startAnimation' and count(parameter)=2 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[2][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-        [Register ("startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_Handler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
+        [Register ("startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_Handler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
         void StartAnimation (NorriLio.HelloCharts.Models.Viewport startViewport, NorriLio.HelloCharts.Models.Viewport targetViewport);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='ChartViewportAnimator']/method[@name='startAnimation' and count(parameter)=3 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[2][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[3][@type='long']]"
-        [Register ("startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;J)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_JHandler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
+        [Register ("startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;J)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_JHandler:NorriLio.HelloCharts.Animations.IChartViewportAnimatorInvoker, HelloCharts")]
         void StartAnimation (NorriLio.HelloCharts.Models.Viewport startViewport, NorriLio.HelloCharts.Models.Viewport targetViewport, long duration);
     }
 }

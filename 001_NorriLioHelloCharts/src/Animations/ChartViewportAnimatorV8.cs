@@ -34,7 +34,7 @@ namespace NorriLio.HelloCharts.Animations {
 		protected ChartViewportAnimatorV8 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/class[@name='ChartViewportAnimatorV8']/constructor[@name='ChartViewportAnimatorV8' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.view.Chart']]"
-		[Register (".ctor", "(Llecho/lib/hellocharts/view/Chart;)V", "")]
+		[Register (".ctor", "(Lcyrivik/lib/hellocharts/view/Chart;)V", "")]
 		public unsafe ChartViewportAnimatorV8 (global::NorriLio.HelloCharts.Views.IChart chart) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -42,9 +42,9 @@ namespace NorriLio.HelloCharts.Animations {
 
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue ((chart == null) ? IntPtr.Zero : ((global::Java.Lang.Object) chart).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/view/Chart;)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/view/Chart;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/view/Chart;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/view/Chart;)V", this, __args);
 		}
 
 		static Delegate cb_isAnimationStarted;
@@ -121,10 +121,10 @@ namespace NorriLio.HelloCharts.Animations {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/class[@name='ChartViewportAnimatorV8']/method[@name='setChartAnimationListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.animation.ChartAnimationListener']]"
-		[Register ("setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
+		[Register ("setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
 		public virtual unsafe void SetChartAnimationListener (global::NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener)
 		{
-			const string __id = "setChartAnimationListener.(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V";
+			const string __id = "setChartAnimationListener.(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((animationListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationListener).Handle);
@@ -152,10 +152,10 @@ namespace NorriLio.HelloCharts.Animations {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/class[@name='ChartViewportAnimatorV8']/method[@name='startAnimation' and count(parameter)=2 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[2][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-		[Register ("startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+		[Register ("startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
 		public virtual unsafe void StartAnimation (global::NorriLio.HelloCharts.Models.Viewport startViewport, global::NorriLio.HelloCharts.Models.Viewport targetViewport)
 		{
-			const string __id = "startAnimation.(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;)V";
+			const string __id = "startAnimation.(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (startViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) startViewport).Handle);
@@ -184,10 +184,10 @@ namespace NorriLio.HelloCharts.Animations {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/class[@name='ChartViewportAnimatorV8']/method[@name='startAnimation' and count(parameter)=3 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[2][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[3][@type='long']]"
-		[Register ("startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;J)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_JHandler")]
+		[Register ("startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;J)V", "GetStartAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_JHandler")]
 		public virtual unsafe void StartAnimation (global::NorriLio.HelloCharts.Models.Viewport startViewport, global::NorriLio.HelloCharts.Models.Viewport targetViewport, long duration)
 		{
-			const string __id = "startAnimation.(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;J)V";
+			const string __id = "startAnimation.(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;J)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (startViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) startViewport).Handle);

@@ -194,7 +194,7 @@ namespace NorriLio.HelloCharts.Animations
 		public unsafe void SetChartAnimationListener (global::NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener)
 		{
 			if (id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ == IntPtr.Zero)
-				id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V");
+				id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V");
 			// One slot for the single argument. The stack memory lasts only for this call.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (animationListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) animationListener).Handle);

@@ -163,7 +163,7 @@ namespace NorriLio.HelloCharts.Animations
 		public unsafe void SetChartAnimationListener (global::NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener)
 		{
 			if (id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ == IntPtr.Zero)
-				id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V");
+				id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (animationListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) animationListener).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_setChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_, __args);
@@ -200,7 +200,7 @@ namespace NorriLio.HelloCharts.Animations
 		public unsafe void StartAnimation (global::NorriLio.HelloCharts.Models.Viewport startViewport, global::NorriLio.HelloCharts.Models.Viewport targetViewport)
 		{
 			if (id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-				id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;)V");
+				id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;)V");
 			// Two slots: index 0 holds the start viewport and index 1 the target. This order must
 			// match the Java signature, which lists the two Viewport parameters in that order.
 			JValue* __args = stackalloc JValue [2];
@@ -243,7 +243,7 @@ namespace NorriLio.HelloCharts.Animations
 		public unsafe void StartAnimation (global::NorriLio.HelloCharts.Models.Viewport startViewport, global::NorriLio.HelloCharts.Models.Viewport targetViewport, long duration)
 		{
 			if (id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_J == IntPtr.Zero)
-				id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "startAnimation", "(Llecho/lib/hellocharts/model/Viewport;Llecho/lib/hellocharts/model/Viewport;J)V");
+				id_startAnimation_Llecho_lib_hellocharts_model_Viewport_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "startAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;Lcyrivik/lib/hellocharts/model/Viewport;J)V");
 			// Three slots: 0 for the start viewport, 1 for the target, 2 for the duration. For
 			// example, StartAnimation(a, b, 300) fills them with a's handle, b's handle and 300.
 			JValue* __args = stackalloc JValue [3];

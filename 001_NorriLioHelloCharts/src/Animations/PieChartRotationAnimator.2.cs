@@ -30,7 +30,7 @@ namespace NorriLio.HelloCharts.Animations
         void CancelAnimation ();
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='PieChartRotationAnimator']/method[@name='setChartAnimationListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.animation.ChartAnimationListener']]"
-        [Register ("setChartAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IPieChartRotationAnimatorInvoker, HelloCharts")]
+        [Register ("setChartAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetChartAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler:NorriLio.HelloCharts.Animations.IPieChartRotationAnimatorInvoker, HelloCharts")]
         void SetChartAnimationListener (NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.animation']/interface[@name='PieChartRotationAnimator']/method[@name='startAnimation' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"

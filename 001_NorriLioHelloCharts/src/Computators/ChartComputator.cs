@@ -95,14 +95,14 @@ namespace NorriLio.HelloCharts.Computators
         {
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceFields.GetObjectValue("currentViewport.Llecho/lib/hellocharts/model/Viewport;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceFields.GetObjectValue("currentViewport.Lcyrivik/lib/hellocharts/model/Viewport;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("currentViewport.Llecho/lib/hellocharts/model/Viewport;", this, new JniObjectReference(native_value));
+                    _members.InstanceFields.SetValue("currentViewport.Lcyrivik/lib/hellocharts/model/Viewport;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
@@ -141,14 +141,14 @@ namespace NorriLio.HelloCharts.Computators
         {
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceFields.GetObjectValue("maxViewport.Llecho/lib/hellocharts/model/Viewport;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceFields.GetObjectValue("maxViewport.Lcyrivik/lib/hellocharts/model/Viewport;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("maxViewport.Llecho/lib/hellocharts/model/Viewport;", this, new JniObjectReference(native_value));
+                    _members.InstanceFields.SetValue("maxViewport.Lcyrivik/lib/hellocharts/model/Viewport;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
@@ -209,14 +209,14 @@ namespace NorriLio.HelloCharts.Computators
         {
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Listeners.IViewportChangeListener>(_members.InstanceFields.GetObjectValue("viewportChangeListener.Llecho/lib/hellocharts/listener/ViewportChangeListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Listeners.IViewportChangeListener>(_members.InstanceFields.GetObjectValue("viewportChangeListener.Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("viewportChangeListener.Llecho/lib/hellocharts/listener/ViewportChangeListener;", this, new JniObjectReference(native_value));
+                    _members.InstanceFields.SetValue("viewportChangeListener.Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
@@ -415,17 +415,17 @@ namespace NorriLio.HelloCharts.Computators
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.computator']/class[@name='ChartComputator']/method[@name='getCurrentViewport' and count(parameter)=0]"
         public virtual unsafe NorriLio.HelloCharts.Models.Viewport CurrentViewport
         {
-            [Register("getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
+            [Register("getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getCurrentViewport.()Llecho/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getCurrentViewport.()Lcyrivik/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
-            [Register("setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+            [Register("setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
             set
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("setCurrentViewport.(Llecho/lib/hellocharts/model/Viewport;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("setCurrentViewport.(Lcyrivik/lib/hellocharts/model/Viewport;)V", this, __args);
             }
         }
 
@@ -494,10 +494,10 @@ namespace NorriLio.HelloCharts.Computators
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.computator']/class[@name='ChartComputator']/method[@name='getMaximumViewport' and count(parameter)=0]"
         public virtual unsafe NorriLio.HelloCharts.Models.Viewport MaximumViewport
         {
-            [Register("getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
+            [Register("getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getMaximumViewport.()Llecho/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getMaximumViewport.()Lcyrivik/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -585,17 +585,17 @@ namespace NorriLio.HelloCharts.Computators
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.computator']/class[@name='ChartComputator']/method[@name='getVisibleViewport' and count(parameter)=0]"
         public virtual unsafe NorriLio.HelloCharts.Models.Viewport VisibleViewport
         {
-            [Register("getVisibleViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetVisibleViewportHandler")]
+            [Register("getVisibleViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetVisibleViewportHandler")]
             get
             {
-                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getVisibleViewport.()Llecho/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport>(_members.InstanceMethods.InvokeVirtualObjectMethod("getVisibleViewport.()Lcyrivik/lib/hellocharts/model/Viewport;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
-            [Register("setVisibleViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetVisibleViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+            [Register("setVisibleViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetVisibleViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
             set
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("setVisibleViewport.(Llecho/lib/hellocharts/model/Viewport;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("setVisibleViewport.(Lcyrivik/lib/hellocharts/model/Viewport;)V", this, __args);
             }
         }
 
@@ -990,10 +990,10 @@ namespace NorriLio.HelloCharts.Computators
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.computator']/class[@name='ChartComputator']/method[@name='setMaxViewport' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-        [Register("setMaxViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetMaxViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+        [Register("setMaxViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetMaxViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
         public virtual unsafe void SetMaxViewport(NorriLio.HelloCharts.Models.Viewport maxViewport)
         {
-            const string __id = "setMaxViewport.(Llecho/lib/hellocharts/model/Viewport;)V";
+            const string __id = "setMaxViewport.(Lcyrivik/lib/hellocharts/model/Viewport;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue ((maxViewport == null) ? IntPtr.Zero : maxViewport.Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -1016,10 +1016,10 @@ namespace NorriLio.HelloCharts.Computators
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.computator']/class[@name='ChartComputator']/method[@name='setViewportChangeListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.listener.ViewportChangeListener']]"
-        [Register("setViewportChangeListener", "(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V", "GetSetViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_Handler")]
+        [Register("setViewportChangeListener", "(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V", "GetSetViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_Handler")]
         public virtual unsafe void SetViewportChangeListener(NorriLio.HelloCharts.Listeners.IViewportChangeListener viewportChangeListener)
         {
-            const string __id = "setViewportChangeListener.(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V";
+            const string __id = "setViewportChangeListener.(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue ((viewportChangeListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewportChangeListener).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

@@ -14,7 +14,7 @@ namespace NorriLio.HelloCharts.Formatters
         /// The signature string must match the C# parameters: a Java char array, then a bubble
         /// value, returning int.
         /// </summary>
-        [Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/BubbleValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_BubbleValue_Handler:NorriLio.HelloCharts.Formatters.IBubbleChartValueFormatterInvoker, HelloCharts")]
+        [Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/BubbleValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_BubbleValue_Handler:NorriLio.HelloCharts.Formatters.IBubbleChartValueFormatterInvoker, HelloCharts")]
         int FormatChartValue (char[] formattedValue, NorriLio.HelloCharts.Models.BubbleValue value);
     }
 }

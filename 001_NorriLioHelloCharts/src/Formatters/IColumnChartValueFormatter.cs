@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Formatters
         /// The signature string says char array, then subcolumn value, returning int. Changing
         /// either side alone breaks the binding.
         /// </summary>
-        [Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/SubcolumnValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Formatters.IColumnChartValueFormatterInvoker, HelloCharts")]
+        [Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/SubcolumnValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Formatters.IColumnChartValueFormatterInvoker, HelloCharts")]
         int FormatChartValue (char[] formattedValue, NorriLio.HelloCharts.Models.SubcolumnValue value);
     }
 }

@@ -80,7 +80,7 @@ namespace NorriLio.HelloCharts.Formatters {
 		public unsafe int FormatChartValue (char[] formattedValue, global::NorriLio.HelloCharts.Models.SubcolumnValue value)
 		{
 			if (id_formatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_ == IntPtr.Zero)
-				id_formatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "formatChartValue", "([CLlecho/lib/hellocharts/model/SubcolumnValue;)I");
+				id_formatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "formatChartValue", "([CLcyrivik/lib/hellocharts/model/SubcolumnValue;)I");
 			IntPtr native_formattedValue = JNIEnv.NewArray (formattedValue);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_formattedValue);

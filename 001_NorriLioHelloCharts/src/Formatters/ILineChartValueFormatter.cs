@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Formatters
         /// The signature must keep the order char array, then point value, with an int result, or
         /// calls will not bind.
         /// </summary>
-        [Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/PointValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Formatters.ILineChartValueFormatterInvoker, HelloCharts")]
+        [Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/PointValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Formatters.ILineChartValueFormatterInvoker, HelloCharts")]
         int FormatChartValue (char[] formattedValue, NorriLio.HelloCharts.Models.PointValue value);
     }
 }

@@ -80,7 +80,7 @@ namespace NorriLio.HelloCharts.Formatters {
 		public unsafe int FormatChartValue (char[] formattedValue, global::NorriLio.HelloCharts.Models.PointValue value)
 		{
 			if (id_formatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_ == IntPtr.Zero)
-				id_formatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "formatChartValue", "([CLlecho/lib/hellocharts/model/PointValue;)I");
+				id_formatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "formatChartValue", "([CLcyrivik/lib/hellocharts/model/PointValue;)I");
 			IntPtr native_formattedValue = JNIEnv.NewArray (formattedValue);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_formattedValue);

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Formatters
         /// The signature string fixes the Java shape: char array, then slice value, returning int.
         /// It must match these parameters.
         /// </summary>
-        [Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/SliceValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SliceValue_Handler:NorriLio.HelloCharts.Formatters.IPieChartValueFormatterInvoker, HelloCharts")]
+        [Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/SliceValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SliceValue_Handler:NorriLio.HelloCharts.Formatters.IPieChartValueFormatterInvoker, HelloCharts")]
         int FormatChartValue (char[] formattedValue, NorriLio.HelloCharts.Models.SliceValue value);
     }
 }

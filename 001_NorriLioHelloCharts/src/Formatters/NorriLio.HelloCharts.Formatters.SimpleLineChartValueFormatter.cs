@@ -113,10 +113,10 @@ namespace NorriLio.HelloCharts.Formatters {
 			return __this.DecimalSeparator;
 		}
 
-		[Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/PointValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_Handler")]
+		[Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/PointValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_PointValue_Handler")]
 		public virtual unsafe int FormatChartValue (char[] formattedValue, global::NorriLio.HelloCharts.Models.PointValue value)
 		{
-			const string __id = "formatChartValue.([CLlecho/lib/hellocharts/model/PointValue;)I";
+			const string __id = "formatChartValue.([CLcyrivik/lib/hellocharts/model/PointValue;)I";
 			IntPtr native_formattedValue = JNIEnv.NewArray (formattedValue);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -198,10 +198,10 @@ namespace NorriLio.HelloCharts.Formatters {
 			return JNIEnv.NewArray (__this.GetPrependedText ());
 		}
 
-		[Register ("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
+		[Register ("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
 		public virtual unsafe SimpleLineChartValueFormatter SetAppendedText (char[] appendedText)
 		{
-			const string __id = "setAppendedText.([C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
+			const string __id = "setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
 			IntPtr native_appendedText = JNIEnv.NewArray (appendedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -233,10 +233,10 @@ namespace NorriLio.HelloCharts.Formatters {
 			return __ret;
 		}
 
-		[Register ("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
+		[Register ("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
 		public virtual unsafe SimpleLineChartValueFormatter SetDecimalDigitsNumber (int decimalDigitsNumber)
 		{
-			const string __id = "setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
+			const string __id = "setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (decimalDigitsNumber);
@@ -259,10 +259,10 @@ namespace NorriLio.HelloCharts.Formatters {
 			return JNIEnv.ToLocalJniHandle (__this.SetDecimalDigitsNumber (decimalDigitsNumber));
 		}
 
-		[Register ("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
+		[Register ("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
 		public virtual unsafe SimpleLineChartValueFormatter SetDecimalSeparator (char decimalSeparator)
 		{
-			const string __id = "setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
+			const string __id = "setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (decimalSeparator);
@@ -285,10 +285,10 @@ namespace NorriLio.HelloCharts.Formatters {
 			return JNIEnv.ToLocalJniHandle (__this.SetDecimalSeparator (decimalSeparator));
 		}
 
-		[Register ("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
+		[Register ("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
 		public virtual unsafe SimpleLineChartValueFormatter SetPrependedText (char[] prependedText)
 		{
-			const string __id = "setPrependedText.([C)Llecho/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
+			const string __id = "setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleLineChartValueFormatter;";
 			IntPtr native_prependedText = JNIEnv.NewArray (prependedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

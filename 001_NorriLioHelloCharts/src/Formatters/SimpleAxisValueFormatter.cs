@@ -188,10 +188,10 @@ namespace NorriLio.HelloCharts.Formatters {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleAxisValueFormatter']/method[@name='formatValueForManualAxis' and count(parameter)=2 and parameter[1][@type='char[]'] and parameter[2][@type='cyrivik.lib.hellocharts.model.AxisValue']]"
-		[Register ("formatValueForManualAxis", "([CLlecho/lib/hellocharts/model/AxisValue;)I", "GetFormatValueForManualAxis_arrayCLlecho_lib_hellocharts_model_AxisValue_Handler")]
+		[Register ("formatValueForManualAxis", "([CLcyrivik/lib/hellocharts/model/AxisValue;)I", "GetFormatValueForManualAxis_arrayCLlecho_lib_hellocharts_model_AxisValue_Handler")]
 		public virtual unsafe int FormatValueForManualAxis (char[] formattedValue, global::NorriLio.HelloCharts.Models.AxisValue axisValue)
 		{
-			const string __id = "formatValueForManualAxis.([CLlecho/lib/hellocharts/model/AxisValue;)I";
+			const string __id = "formatValueForManualAxis.([CLcyrivik/lib/hellocharts/model/AxisValue;)I";
 			IntPtr native_formattedValue = JNIEnv.NewArray (formattedValue);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -286,10 +286,10 @@ namespace NorriLio.HelloCharts.Formatters {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleAxisValueFormatter']/method[@name='setAppendedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-		[Register ("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetAppendedText_arrayCHandler")]
+		[Register ("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetAppendedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleAxisValueFormatter SetAppendedText (char[] appendedText)
 		{
-			const string __id = "setAppendedText.([C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
+			const string __id = "setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
 			IntPtr native_appendedText = JNIEnv.NewArray (appendedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -321,10 +321,10 @@ namespace NorriLio.HelloCharts.Formatters {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleAxisValueFormatter']/method[@name='setDecimalDigitsNumber' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
+		[Register ("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleAxisValueFormatter SetDecimalDigitsNumber (int decimalDigitsNumber)
 		{
-			const string __id = "setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
+			const string __id = "setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
 		
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -352,10 +352,10 @@ namespace NorriLio.HelloCharts.Formatters {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleAxisValueFormatter']/method[@name='setDecimalSeparator' and count(parameter)=1 and parameter[1][@type='char']]"
-		[Register ("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetDecimalSeparator_CHandler")]
+		[Register ("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetDecimalSeparator_CHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleAxisValueFormatter SetDecimalSeparator (char decimalSeparator)
 		{
-			const string __id = "setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
+			const string __id = "setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
 		
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -387,10 +387,10 @@ namespace NorriLio.HelloCharts.Formatters {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleAxisValueFormatter']/method[@name='setPrependedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-		[Register ("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetPrependedText_arrayCHandler")]
+		[Register ("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;", "GetSetPrependedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleAxisValueFormatter SetPrependedText (char[] prependedText)
 		{
-			const string __id = "setPrependedText.([C)Llecho/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
+			const string __id = "setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleAxisValueFormatter;";
 			IntPtr native_prependedText = JNIEnv.NewArray (prependedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

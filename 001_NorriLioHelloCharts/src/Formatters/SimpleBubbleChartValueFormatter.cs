@@ -136,7 +136,7 @@ namespace NorriLio.HelloCharts.Formatters {
 		}
 #pragma warning restore 0169
 
-		[Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/BubbleValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_BubbleValue_Handler")]
+		[Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/BubbleValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_BubbleValue_Handler")]
 		public virtual unsafe int FormatChartValue (char[] formattedValue, global::NorriLio.HelloCharts.Models.BubbleValue value)
 		{
 			var native_formattedValue = JNIEnv.NewArray (formattedValue);
@@ -144,7 +144,7 @@ namespace NorriLio.HelloCharts.Formatters {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_formattedValue);
 				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				return _members.InstanceMethods.InvokeVirtualInt32Method ("formatChartValue.([CLlecho/lib/hellocharts/model/BubbleValue;)I", this, __args);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("formatChartValue.([CLcyrivik/lib/hellocharts/model/BubbleValue;)I", this, __args);
 			} finally {
 				if (formattedValue != null) {
 					JNIEnv.CopyArray (native_formattedValue, formattedValue);
@@ -227,10 +227,10 @@ namespace NorriLio.HelloCharts.Formatters {
 		}
 #pragma warning restore 0169
 
-		[Register ("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
+		[Register ("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleBubbleChartValueFormatter SetAppendedText (char[] appendedText)
 		{
-			const string __id = "setAppendedText.([C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
+			const string __id = "setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
 			var native_appendedText = JNIEnv.NewArray (appendedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -261,10 +261,10 @@ namespace NorriLio.HelloCharts.Formatters {
 		}
 #pragma warning restore 0169
 
-		[Register ("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
+		[Register ("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleBubbleChartValueFormatter SetDecimalDigitsNumber (int decimalDigitsNumber)
 		{
-			const string __id = "setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
+			const string __id = "setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (decimalDigitsNumber);
@@ -290,10 +290,10 @@ namespace NorriLio.HelloCharts.Formatters {
 		}
 #pragma warning restore 0169
 
-		[Register ("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
+		[Register ("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleBubbleChartValueFormatter SetDecimalSeparator (char decimalSeparator)
 		{
-			const string __id = "setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
+			const string __id = "setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (decimalSeparator);
@@ -323,10 +323,10 @@ namespace NorriLio.HelloCharts.Formatters {
 		}
 #pragma warning restore 0169
 
-		[Register ("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
+		[Register ("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimpleBubbleChartValueFormatter SetPrependedText (char[] prependedText)
 		{
-			const string __id = "setPrependedText.([C)Llecho/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
+			const string __id = "setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleBubbleChartValueFormatter;";
 			var native_prependedText = JNIEnv.NewArray (prependedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

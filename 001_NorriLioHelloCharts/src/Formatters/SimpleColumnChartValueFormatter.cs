@@ -111,7 +111,7 @@ namespace NorriLio.HelloCharts.Formatters
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleColumnChartValueFormatter']/method[@name='formatChartValue' and count(parameter)=2 and parameter[1][@type='char[]'] and parameter[2][@type='cyrivik.lib.hellocharts.model.SubcolumnValue']]"
-        [Register("formatChartValue", "([CLlecho/lib/hellocharts/model/SubcolumnValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_Handler")]
+        [Register("formatChartValue", "([CLcyrivik/lib/hellocharts/model/SubcolumnValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SubcolumnValue_Handler")]
         public virtual unsafe int FormatChartValue(char[] formattedValue, NorriLio.HelloCharts.Models.SubcolumnValue value)
         {
             IntPtr native_formattedValue = JNIEnv.NewArray(formattedValue);
@@ -120,7 +120,7 @@ namespace NorriLio.HelloCharts.Formatters
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(native_formattedValue);
                 __args[1] = new JniArgumentValue(value == null ? IntPtr.Zero : ((Java.Lang.Object)value).Handle);
-                return _members.InstanceMethods.InvokeVirtualInt32Method("formatChartValue.([CLlecho/lib/hellocharts/model/SubcolumnValue;)I", this, __args);
+                return _members.InstanceMethods.InvokeVirtualInt32Method("formatChartValue.([CLcyrivik/lib/hellocharts/model/SubcolumnValue;)I", this, __args);
             }
             finally
             {
@@ -194,7 +194,7 @@ namespace NorriLio.HelloCharts.Formatters
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleColumnChartValueFormatter']/method[@name='setAppendedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-        [Register("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
+        [Register("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
         public virtual unsafe SimpleColumnChartValueFormatter SetAppendedText(char[] appendedText)
         {
             IntPtr native_appendedText = JNIEnv.NewArray(appendedText);
@@ -202,7 +202,7 @@ namespace NorriLio.HelloCharts.Formatters
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_appendedText);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setAppendedText.([C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
                 return Java.Lang.Object.GetObject<SimpleColumnChartValueFormatter>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -230,12 +230,12 @@ namespace NorriLio.HelloCharts.Formatters
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleColumnChartValueFormatter']/method[@name='setDecimalDigitsNumber' and count(parameter)=1 and parameter[1][@type='int']]"
-        [Register("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
+        [Register("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
         public virtual unsafe SimpleColumnChartValueFormatter SetDecimalDigitsNumber(int decimalDigitsNumber)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(decimalDigitsNumber);
-            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
             return Java.Lang.Object.GetObject<SimpleColumnChartValueFormatter>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -254,12 +254,12 @@ namespace NorriLio.HelloCharts.Formatters
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleColumnChartValueFormatter']/method[@name='setDecimalSeparator' and count(parameter)=1 and parameter[1][@type='char']]"
-        [Register("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
+        [Register("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
         public virtual unsafe SimpleColumnChartValueFormatter SetDecimalSeparator(char decimalSeparator)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(decimalSeparator);
-            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
             return Java.Lang.Object.GetObject<SimpleColumnChartValueFormatter>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -283,7 +283,7 @@ namespace NorriLio.HelloCharts.Formatters
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='SimpleColumnChartValueFormatter']/method[@name='setPrependedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-        [Register("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
+        [Register("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
         public virtual unsafe SimpleColumnChartValueFormatter SetPrependedText(char[] prependedText)
         {
             IntPtr native_prependedText = JNIEnv.NewArray(prependedText);
@@ -291,7 +291,7 @@ namespace NorriLio.HelloCharts.Formatters
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_prependedText);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setPrependedText.([C)Llecho/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/SimpleColumnChartValueFormatter;", this, __args);
                 return Java.Lang.Object.GetObject<SimpleColumnChartValueFormatter>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally

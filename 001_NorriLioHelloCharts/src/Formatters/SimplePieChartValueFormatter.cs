@@ -117,7 +117,7 @@ namespace NorriLio.HelloCharts.Formatters {
 			return __ret;
 		}
 
-		[global::Android.Runtime.Register ("formatChartValue", "([CLlecho/lib/hellocharts/model/SliceValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SliceValue_Handler")]
+		[global::Android.Runtime.Register ("formatChartValue", "([CLcyrivik/lib/hellocharts/model/SliceValue;)I", "GetFormatChartValue_arrayCLlecho_lib_hellocharts_model_SliceValue_Handler")]
 		public virtual unsafe int FormatChartValue (char[] formattedValue, global::NorriLio.HelloCharts.Models.SliceValue value)
 		{
 			IntPtr native_formattedValue = global::Android.Runtime.JNIEnv.NewArray (formattedValue);
@@ -125,7 +125,7 @@ namespace NorriLio.HelloCharts.Formatters {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_formattedValue);
 				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("formatChartValue.([CLlecho/lib/hellocharts/model/SliceValue;)I", this, __args);
+				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("formatChartValue.([CLcyrivik/lib/hellocharts/model/SliceValue;)I", this, __args);
 				return __ret;
 			} finally {
 				if (formattedValue != null) {
@@ -190,14 +190,14 @@ namespace NorriLio.HelloCharts.Formatters {
 			return __ret;
 		}
 
-		[global::Android.Runtime.Register ("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
+		[global::Android.Runtime.Register ("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetAppendedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter SetAppendedText (char[] appendedText)
 		{
 			IntPtr native_appendedText = global::Android.Runtime.JNIEnv.NewArray (appendedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_appendedText);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setAppendedText.([C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (appendedText != null) {
@@ -220,12 +220,12 @@ namespace NorriLio.HelloCharts.Formatters {
 			return JNIEnv.ToLocalJniHandle (__this.SetDecimalDigitsNumber (decimalDigitsNumber));
 		}
 
-		[global::Android.Runtime.Register ("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
+		[global::Android.Runtime.Register ("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetDecimalDigitsNumber_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter SetDecimalDigitsNumber (int decimalDigitsNumber)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (decimalDigitsNumber);
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -242,12 +242,12 @@ namespace NorriLio.HelloCharts.Formatters {
 			return JNIEnv.ToLocalJniHandle (__this.SetDecimalSeparator (decimalSeparator));
 		}
 
-		[global::Android.Runtime.Register ("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
+		[global::Android.Runtime.Register ("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetDecimalSeparator_CHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter SetDecimalSeparator (char decimalSeparator)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (decimalSeparator);
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -268,14 +268,14 @@ namespace NorriLio.HelloCharts.Formatters {
 			return __ret;
 		}
 
-		[global::Android.Runtime.Register ("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
+		[global::Android.Runtime.Register ("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", "GetSetPrependedText_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter SetPrependedText (char[] prependedText)
 		{
 			IntPtr native_prependedText = global::Android.Runtime.JNIEnv.NewArray (prependedText);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_prependedText);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setPrependedText.([C)Llecho/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/SimplePieChartValueFormatter;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.SimplePieChartValueFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (prependedText != null) {

@@ -471,14 +471,14 @@ public class ValueFormatterHelper : global::Java.Lang.Object
 	#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='ValueFormatterHelper']/method[@name='setAppendedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-	[Register ("setAppendedText", "([C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetAppendedText_arrayCHandler")]
+	[Register ("setAppendedText", "([C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetAppendedText_arrayCHandler")]
 	public virtual unsafe global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper? SetAppendedText (char[] appendedText)
 	{
 		IntPtr native_appendedText = JNIEnv.NewArray (appendedText);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_appendedText);
-			const string __id = "setAppendedText.([C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;";
+			const string __id = "setAppendedText.([C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -506,10 +506,10 @@ public class ValueFormatterHelper : global::Java.Lang.Object
 	#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='ValueFormatterHelper']/method[@name='setDecimalDigitsNumber' and count(parameter)=1 and parameter[1][@type='int']]"
-	[Register ("setDecimalDigitsNumber", "(I)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetDecimalDigitsNumber_IHandler")]
+	[Register ("setDecimalDigitsNumber", "(I)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetDecimalDigitsNumber_IHandler")]
 	public virtual unsafe global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper? SetDecimalDigitsNumber (int decimalDigitsNumber)
 	{
-		const string __id = "setDecimalDigitsNumber.(I)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;";
+		const string __id = "setDecimalDigitsNumber.(I)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (decimalDigitsNumber);
 		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -533,10 +533,10 @@ public class ValueFormatterHelper : global::Java.Lang.Object
 	#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='ValueFormatterHelper']/method[@name='setDecimalSeparator' and count(parameter)=1 and parameter[1][@type='char']]"
-	[Register ("setDecimalSeparator", "(C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetDecimalSeparator_CHandler")]
+	[Register ("setDecimalSeparator", "(C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetDecimalSeparator_CHandler")]
 	public virtual unsafe global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper? SetDecimalSeparator (char decimalSeparator)
 	{
-		const string __id = "setDecimalSeparator.(C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;";
+		const string __id = "setDecimalSeparator.(C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (decimalSeparator);
 		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -564,14 +564,14 @@ public class ValueFormatterHelper : global::Java.Lang.Object
 	#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.formatter']/class[@name='ValueFormatterHelper']/method[@name='setPrependedText' and count(parameter)=1 and parameter[1][@type='char[]']]"
-	[Register ("setPrependedText", "([C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetPrependedText_arrayCHandler")]
+	[Register ("setPrependedText", "([C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;", "GetSetPrependedText_arrayCHandler")]
 	public virtual unsafe global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper? SetPrependedText (char[] prependedText)
 	{
 		IntPtr native_prependedText = JNIEnv.NewArray (prependedText);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_prependedText);
-			const string __id = "setPrependedText.([C)Llecho/lib/hellocharts/formatter/ValueFormatterHelper;";
+			const string __id = "setPrependedText.([C)Lcyrivik/lib/hellocharts/formatter/ValueFormatterHelper;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Formatters.ValueFormatterHelper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {

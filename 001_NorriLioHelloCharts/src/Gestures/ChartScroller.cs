@@ -74,12 +74,12 @@ namespace NorriLio.HelloCharts.Gestures
         }
         #pragma warning restore 0169
 
-        [Register("computeScrollOffset", "(Llecho/lib/hellocharts/computator/ChartComputator;)Z", "GetComputeScrollOffset_Llecho_lib_hellocharts_computator_ChartComputator_Handler")]
+        [Register("computeScrollOffset", "(Lcyrivik/lib/hellocharts/computator/ChartComputator;)Z", "GetComputeScrollOffset_Llecho_lib_hellocharts_computator_ChartComputator_Handler")]
         public virtual unsafe bool ComputeScrollOffset(NorriLio.HelloCharts.Computators.ChartComputator computator)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
             __args[0] = new global::Java.Interop.JniArgumentValue((computator == null) ? IntPtr.Zero : ((global::Java.Lang.Object)computator).Handle);
-            return _members.InstanceMethods.InvokeVirtualBooleanMethod("computeScrollOffset.(Llecho/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("computeScrollOffset.(Lcyrivik/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
         }
 
         static Delegate cb_fling_IILlecho_lib_hellocharts_computator_ChartComputator_;
@@ -100,14 +100,14 @@ namespace NorriLio.HelloCharts.Gestures
         }
         #pragma warning restore 0169
 
-        [Register("fling", "(IILlecho/lib/hellocharts/computator/ChartComputator;)Z", "GetFling_IILlecho_lib_hellocharts_computator_ChartComputator_Handler")]
+        [Register("fling", "(IILcyrivik/lib/hellocharts/computator/ChartComputator;)Z", "GetFling_IILlecho_lib_hellocharts_computator_ChartComputator_Handler")]
         public virtual unsafe bool Fling(int velocityX, int velocityY, NorriLio.HelloCharts.Computators.ChartComputator computator)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
             __args[0] = new global::Java.Interop.JniArgumentValue(velocityX);
             __args[1] = new global::Java.Interop.JniArgumentValue(velocityY);
             __args[2] = new global::Java.Interop.JniArgumentValue((computator == null) ? IntPtr.Zero : ((global::Java.Lang.Object)computator).Handle);
-            return _members.InstanceMethods.InvokeVirtualBooleanMethod("fling.(IILlecho/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("fling.(IILcyrivik/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
         }
 
         static Delegate cb_scroll_Llecho_lib_hellocharts_computator_ChartComputator_FFLlecho_lib_hellocharts_gesture_ChartScroller_ScrollResult_;
@@ -129,7 +129,7 @@ namespace NorriLio.HelloCharts.Gestures
         }
         #pragma warning restore 0169
 
-        [Register("scroll", "(Llecho/lib/hellocharts/computator/ChartComputator;FFLlecho/lib/hellocharts/gesture/ChartScroller$ScrollResult;)Z", "GetScroll_Llecho_lib_hellocharts_computator_ChartComputator_FFLlecho_lib_hellocharts_gesture_ChartScroller_ScrollResult_Handler")]
+        [Register("scroll", "(Lcyrivik/lib/hellocharts/computator/ChartComputator;FFLcyrivik/lib/hellocharts/gesture/ChartScroller$ScrollResult;)Z", "GetScroll_Llecho_lib_hellocharts_computator_ChartComputator_FFLlecho_lib_hellocharts_gesture_ChartScroller_ScrollResult_Handler")]
         public virtual unsafe bool Scroll(NorriLio.HelloCharts.Computators.ChartComputator computator, float distanceX, float distanceY, NorriLio.HelloCharts.Gestures.ChartScroller.ScrollResult scrollResult)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[4];
@@ -137,7 +137,7 @@ namespace NorriLio.HelloCharts.Gestures
             __args[1] = new global::Java.Interop.JniArgumentValue(distanceX);
             __args[2] = new global::Java.Interop.JniArgumentValue(distanceY);
             __args[3] = new global::Java.Interop.JniArgumentValue((scrollResult == null) ? IntPtr.Zero : ((global::Java.Lang.Object)scrollResult).Handle);
-            return _members.InstanceMethods.InvokeVirtualBooleanMethod("scroll.(Llecho/lib/hellocharts/computator/ChartComputator;FFLlecho/lib/hellocharts/gesture/ChartScroller$ScrollResult;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("scroll.(Lcyrivik/lib/hellocharts/computator/ChartComputator;FFLcyrivik/lib/hellocharts/gesture/ChartScroller$ScrollResult;)Z", this, __args);
         }
 
         static Delegate cb_startScroll_Llecho_lib_hellocharts_computator_ChartComputator_;
@@ -158,12 +158,12 @@ namespace NorriLio.HelloCharts.Gestures
         }
         #pragma warning restore 0169
 
-        [Register("startScroll", "(Llecho/lib/hellocharts/computator/ChartComputator;)Z", "GetStartScroll_Llecho_lib_hellocharts_computator_ChartComputator_Handler")]
+        [Register("startScroll", "(Lcyrivik/lib/hellocharts/computator/ChartComputator;)Z", "GetStartScroll_Llecho_lib_hellocharts_computator_ChartComputator_Handler")]
         public virtual unsafe bool StartScroll(NorriLio.HelloCharts.Computators.ChartComputator computator)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
             __args[0] = new global::Java.Interop.JniArgumentValue((computator == null) ? IntPtr.Zero : ((global::Java.Lang.Object)computator).Handle);
-            return _members.InstanceMethods.InvokeVirtualBooleanMethod("startScroll.(Llecho/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("startScroll.(Lcyrivik/lib/hellocharts/computator/ChartComputator;)Z", this, __args);
         }
 
         [Register("cyrivik/lib/hellocharts/gesture/ChartScroller$ScrollResult", DoNotGenerateAcw = true)]

@@ -13,12 +13,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("chart")]
 		protected global::NorriLio.HelloCharts.Views.IChart Chart {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Views.IChart> (_members.InstanceFields.GetObjectValue ("chart.Llecho/lib/hellocharts/view/Chart;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Views.IChart> (_members.InstanceFields.GetObjectValue ("chart.Lcyrivik/lib/hellocharts/view/Chart;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("chart.Llecho/lib/hellocharts/view/Chart;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("chart.Lcyrivik/lib/hellocharts/view/Chart;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -29,12 +29,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("chartScroller")]
 		protected global::NorriLio.HelloCharts.Gestures.ChartScroller ChartScroller {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartScroller> (_members.InstanceFields.GetObjectValue ("chartScroller.Llecho/lib/hellocharts/gesture/ChartScroller;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartScroller> (_members.InstanceFields.GetObjectValue ("chartScroller.Lcyrivik/lib/hellocharts/gesture/ChartScroller;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("chartScroller.Llecho/lib/hellocharts/gesture/ChartScroller;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("chartScroller.Lcyrivik/lib/hellocharts/gesture/ChartScroller;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -45,12 +45,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("chartZoomer")]
 		protected global::NorriLio.HelloCharts.Gestures.ChartZoomer ChartZoomer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartZoomer> (_members.InstanceFields.GetObjectValue ("chartZoomer.Llecho/lib/hellocharts/gesture/ChartZoomer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartZoomer> (_members.InstanceFields.GetObjectValue ("chartZoomer.Lcyrivik/lib/hellocharts/gesture/ChartZoomer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("chartZoomer.Llecho/lib/hellocharts/gesture/ChartZoomer;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("chartZoomer.Lcyrivik/lib/hellocharts/gesture/ChartZoomer;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -61,12 +61,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("computator")]
 		protected global::NorriLio.HelloCharts.Computators.ChartComputator Computator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (_members.InstanceFields.GetObjectValue ("computator.Llecho/lib/hellocharts/computator/ChartComputator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (_members.InstanceFields.GetObjectValue ("computator.Lcyrivik/lib/hellocharts/computator/ChartComputator;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("computator.Llecho/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("computator.Lcyrivik/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -77,12 +77,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("containerScrollType")]
 		protected global::NorriLio.HelloCharts.Gestures.ContainerScrollType ContainerScrollType {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ContainerScrollType> (_members.InstanceFields.GetObjectValue ("containerScrollType.Llecho/lib/hellocharts/gesture/ContainerScrollType;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ContainerScrollType> (_members.InstanceFields.GetObjectValue ("containerScrollType.Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("containerScrollType.Llecho/lib/hellocharts/gesture/ContainerScrollType;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("containerScrollType.Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -153,12 +153,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("oldSelectedValue")]
 		protected global::NorriLio.HelloCharts.Models.SelectedValue OldSelectedValue {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("oldSelectedValue.Llecho/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("oldSelectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("oldSelectedValue.Llecho/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("oldSelectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -169,12 +169,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("renderer")]
 		protected global::NorriLio.HelloCharts.Renderers.IChartRenderer Renderer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (_members.InstanceFields.GetObjectValue ("renderer.Llecho/lib/hellocharts/renderer/ChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (_members.InstanceFields.GetObjectValue ("renderer.Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("renderer.Llecho/lib/hellocharts/renderer/ChartRenderer;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("renderer.Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -201,12 +201,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("selectedValue")]
 		protected global::NorriLio.HelloCharts.Models.SelectedValue SelectedValue {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("selectedValue.Llecho/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("selectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("selectedValue.Llecho/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("selectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -217,12 +217,12 @@ namespace NorriLio.HelloCharts.Gestures
 		[Register ("selectionModeOldValue")]
 		protected global::NorriLio.HelloCharts.Models.SelectedValue SelectionModeOldValue {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("selectionModeOldValue.Llecho/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceFields.GetObjectValue ("selectionModeOldValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("selectionModeOldValue.Llecho/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("selectionModeOldValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -266,7 +266,7 @@ namespace NorriLio.HelloCharts.Gestures
 		protected ChartTouchHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.gesture']/class[@name='ChartTouchHandler']/constructor[@name='ChartTouchHandler' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.view.Chart']]"
-		[Register (".ctor", "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", "")]
+		[Register (".ctor", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", "")]
 		public unsafe ChartTouchHandler (global::Android.Content.Context context, global::NorriLio.HelloCharts.Views.IChart chart)
 			: base (
 				IntPtr.Zero,
@@ -278,9 +278,9 @@ namespace NorriLio.HelloCharts.Gestures
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			__args [1] = new global::Java.Interop.JniArgumentValue ((chart == null) ? IntPtr.Zero : ((global::Java.Lang.Object) chart).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", this, __args);
 		}
 
 		static Delegate cb_isScrollEnabled;
@@ -522,9 +522,9 @@ namespace NorriLio.HelloCharts.Gestures
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.gesture']/class[@name='ChartTouchHandler']/method[@name='getZoomType' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Gestures.ZoomType ZoomType {
-			[Register ("getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")]
+			[Register ("getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")]
 			get {
-				const string __id = "getZoomType.()Llecho/lib/hellocharts/gesture/ZoomType;";
+				const string __id = "getZoomType.()Lcyrivik/lib/hellocharts/gesture/ZoomType;";
 			
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -532,9 +532,9 @@ namespace NorriLio.HelloCharts.Gestures
 				} finally {
 				}
 			}
-			[Register ("setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")]
+			[Register ("setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")]
 			set {
-				const string __id = "setZoomType.(Llecho/lib/hellocharts/gesture/ZoomType;)V";
+				const string __id = "setZoomType.(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -619,10 +619,10 @@ namespace NorriLio.HelloCharts.Gestures
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.gesture']/class[@name='ChartTouchHandler']/method[@name='handleTouchEvent' and count(parameter)=3 and parameter[1][@type='android.view.MotionEvent'] and parameter[2][@type='android.view.ViewParent'] and parameter[3][@type='cyrivik.lib.hellocharts.gesture.ContainerScrollType']]"
-		[Register ("handleTouchEvent", "(Landroid/view/MotionEvent;Landroid/view/ViewParent;Llecho/lib/hellocharts/gesture/ContainerScrollType;)Z", "GetHandleTouchEvent_Landroid_view_MotionEvent_Landroid_view_ViewParent_Llecho_lib_hellocharts_gesture_ContainerScrollType_Handler")]
+		[Register ("handleTouchEvent", "(Landroid/view/MotionEvent;Landroid/view/ViewParent;Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;)Z", "GetHandleTouchEvent_Landroid_view_MotionEvent_Landroid_view_ViewParent_Llecho_lib_hellocharts_gesture_ContainerScrollType_Handler")]
 		public virtual unsafe bool HandleTouchEvent (global::Android.Views.MotionEvent e, global::Android.Views.IViewParent viewParent, global::NorriLio.HelloCharts.Gestures.ContainerScrollType containerScrollType)
 		{
-			const string __id = "handleTouchEvent.(Landroid/view/MotionEvent;Landroid/view/ViewParent;Llecho/lib/hellocharts/gesture/ContainerScrollType;)Z";
+			const string __id = "handleTouchEvent.(Landroid/view/MotionEvent;Landroid/view/ViewParent;Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;)Z";
 		
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -668,12 +668,12 @@ namespace NorriLio.HelloCharts.Gestures
 			[Register ("scrollResult")]
 			protected global::NorriLio.HelloCharts.Gestures.ChartScroller.ScrollResult ScrollResult {
 				get {
-					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartScroller.ScrollResult> (_members.InstanceFields.GetObjectValue ("scrollResult.Llecho/lib/hellocharts/gesture/ChartScroller$ScrollResult;", this).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartScroller.ScrollResult> (_members.InstanceFields.GetObjectValue ("scrollResult.Lcyrivik/lib/hellocharts/gesture/ChartScroller$ScrollResult;", this).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("scrollResult.Llecho/lib/hellocharts/gesture/ChartScroller$ScrollResult;", this, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("scrollResult.Lcyrivik/lib/hellocharts/gesture/ChartScroller$ScrollResult;", this, new JniObjectReference (native_value));
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -699,7 +699,7 @@ namespace NorriLio.HelloCharts.Gestures
 			protected ChartGestureListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.gesture']/class[@name='ChartTouchHandler.ChartGestureListener']/constructor[@name='ChartTouchHandler.ChartGestureListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.gesture.ChartTouchHandler']]"
-			[Register (".ctor", "(Llecho/lib/hellocharts/gesture/ChartTouchHandler;)V", "")]
+			[Register (".ctor", "(Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;)V", "")]
 			protected unsafe ChartGestureListener (global::NorriLio.HelloCharts.Gestures.ChartTouchHandler __self)
 				: base (
 					IntPtr.Zero,
@@ -742,7 +742,7 @@ namespace NorriLio.HelloCharts.Gestures
 			protected ChartScaleGestureListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.gesture']/class[@name='ChartTouchHandler.ChartScaleGestureListener']/constructor[@name='ChartTouchHandler.ChartScaleGestureListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.gesture.ChartTouchHandler']]"
-			[Register (".ctor", "(Llecho/lib/hellocharts/gesture/ChartTouchHandler;)V", "")]
+			[Register (".ctor", "(Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;)V", "")]
 			protected unsafe ChartScaleGestureListener (global::NorriLio.HelloCharts.Gestures.ChartTouchHandler __self)
 				: base (
 					IntPtr.Zero,

@@ -77,7 +77,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnValueSelected (int bubbleIndex, global::NorriLio.HelloCharts.Models.BubbleValue? value)
 		{
 			if (id_onValueSelected_ILlecho_lib_hellocharts_model_BubbleValue_ == IntPtr.Zero)
-				id_onValueSelected_ILlecho_lib_hellocharts_model_BubbleValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(ILlecho/lib/hellocharts/model/BubbleValue;)V");
+				id_onValueSelected_ILlecho_lib_hellocharts_model_BubbleValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(ILcyrivik/lib/hellocharts/model/BubbleValue;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (bubbleIndex);
 			__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);

@@ -77,7 +77,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnValueSelected (int columnIndex, int subcolumnIndex, global::NorriLio.HelloCharts.Models.SubcolumnValue? value)
 		{
 			if (id_onValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ == IntPtr.Zero)
-				id_onValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(IILlecho/lib/hellocharts/model/SubcolumnValue;)V");
+				id_onValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (columnIndex);
 			__args [1] = new JValue (subcolumnIndex);

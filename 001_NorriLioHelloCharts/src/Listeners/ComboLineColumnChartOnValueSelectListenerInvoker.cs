@@ -77,7 +77,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnColumnValueSelected (int columnIndex, int subcolumnIndex, global::NorriLio.HelloCharts.Models.SubcolumnValue? value)
 		{
 			if (id_onColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ == IntPtr.Zero)
-				id_onColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "onColumnValueSelected", "(IILlecho/lib/hellocharts/model/SubcolumnValue;)V");
+				id_onColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_ = JNIEnv.GetMethodID (class_ref, "onColumnValueSelected", "(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (columnIndex);
 			__args [1] = new JValue (subcolumnIndex);
@@ -106,7 +106,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnPointValueSelected (int lineIndex, int pointIndex, global::NorriLio.HelloCharts.Models.PointValue? value)
 		{
 			if (id_onPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_ == IntPtr.Zero)
-				id_onPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "onPointValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V");
+				id_onPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "onPointValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (lineIndex);
 			__args [1] = new JValue (pointIndex);

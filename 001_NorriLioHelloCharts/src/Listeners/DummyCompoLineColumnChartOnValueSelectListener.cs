@@ -44,10 +44,10 @@ namespace NorriLio.HelloCharts.Listeners
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.listener']/class[@name='DummyCompoLineColumnChartOnValueSelectListener']/method[@name='onColumnValueSelected' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='cyrivik.lib.hellocharts.model.SubcolumnValue']]"
-		[global::Android.Runtime.Register ("onColumnValueSelected", "(IILlecho/lib/hellocharts/model/SubcolumnValue;)V", "GetOnColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler")]
+		[global::Android.Runtime.Register ("onColumnValueSelected", "(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V", "GetOnColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler")]
 		public virtual unsafe void OnColumnValueSelected (int columnIndex, int subcolumnIndex, global::NorriLio.HelloCharts.Models.SubcolumnValue value)
 		{
-			const string __id = "onColumnValueSelected.(IILlecho/lib/hellocharts/model/SubcolumnValue;)V";
+			const string __id = "onColumnValueSelected.(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (columnIndex);
@@ -76,10 +76,10 @@ namespace NorriLio.HelloCharts.Listeners
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.listener']/class[@name='DummyCompoLineColumnChartOnValueSelectListener']/method[@name='onPointValueSelected' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='cyrivik.lib.hellocharts.model.PointValue']]"
-		[global::Android.Runtime.Register ("onPointValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V", "GetOnPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler")]
+		[global::Android.Runtime.Register ("onPointValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V", "GetOnPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler")]
 		public virtual unsafe void OnPointValueSelected (int lineIndex, int pointIndex, global::NorriLio.HelloCharts.Models.PointValue value)
 		{
-			const string __id = "onPointValueSelected.(IILlecho/lib/hellocharts/model/PointValue;)V";
+			const string __id = "onPointValueSelected.(IILcyrivik/lib/hellocharts/model/PointValue;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (lineIndex);

@@ -72,10 +72,10 @@ namespace NorriLio.HelloCharts.Listeners
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.listener']/class[@name='DummyLineChartOnValueSelectListener']/method[@name='onValueSelected' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='cyrivik.lib.hellocharts.model.PointValue']]"
-		[global::Android.Runtime.Register ("onValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler")]
+		[global::Android.Runtime.Register ("onValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler")]
 		public virtual unsafe void OnValueSelected (int lineIndex, int pointIndex, global::NorriLio.HelloCharts.Models.PointValue value)
 		{
-			const string __id = "onValueSelected.(IILlecho/lib/hellocharts/model/PointValue;)V";
+			const string __id = "onValueSelected.(IILcyrivik/lib/hellocharts/model/PointValue;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (lineIndex);

@@ -72,10 +72,10 @@ namespace NorriLio.HelloCharts.Listeners
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.listener']/class[@name='DummyPieChartOnValueSelectListener']/method[@name='onValueSelected' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='cyrivik.lib.hellocharts.model.SliceValue']]"
-		[global::Android.Runtime.Register ("onValueSelected", "(ILlecho/lib/hellocharts/model/SliceValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_SliceValue_Handler")]
+		[global::Android.Runtime.Register ("onValueSelected", "(ILcyrivik/lib/hellocharts/model/SliceValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_SliceValue_Handler")]
 		public virtual unsafe void OnValueSelected (int arcIndex, global::NorriLio.HelloCharts.Models.SliceValue value)
 		{
-			const string __id = "onValueSelected.(ILlecho/lib/hellocharts/model/SliceValue;)V";
+			const string __id = "onValueSelected.(ILcyrivik/lib/hellocharts/model/SliceValue;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (arcIndex);

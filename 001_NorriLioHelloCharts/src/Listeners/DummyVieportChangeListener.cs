@@ -44,10 +44,10 @@ namespace NorriLio.HelloCharts.Listeners
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.listener']/class[@name='DummyVieportChangeListener']/method[@name='onViewportChanged' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-		[global::Android.Runtime.Register ("onViewportChanged", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetOnViewportChanged_Llecho_lib_hellocharts_model_Viewport_Handler")]
+		[global::Android.Runtime.Register ("onViewportChanged", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetOnViewportChanged_Llecho_lib_hellocharts_model_Viewport_Handler")]
 		public virtual unsafe void OnViewportChanged (global::NorriLio.HelloCharts.Models.Viewport viewport)
 		{
-			const string __id = "onViewportChanged.(Llecho/lib/hellocharts/model/Viewport;)V";
+			const string __id = "onViewportChanged.(Lcyrivik/lib/hellocharts/model/Viewport;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((viewport == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewport).Handle);

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature carries an int index, then the bubble value, with no result. The index
         /// arrives first, matching the C# order.
         /// </summary>
-        [Register ("onValueSelected", "(ILlecho/lib/hellocharts/model/BubbleValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_BubbleValue_Handler:NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onValueSelected", "(ILcyrivik/lib/hellocharts/model/BubbleValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_BubbleValue_Handler:NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnValueSelected (int bubbleIndex, NorriLio.HelloCharts.Models.BubbleValue value);
     }
 }

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature's two ints map in order to the column index and the subcolumn index,
         /// followed by the value. Swapping the parameters would misread them.
         /// </summary>
-        [Register ("onValueSelected", "(IILlecho/lib/hellocharts/model/SubcolumnValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Listeners.IColumnChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onValueSelected", "(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Listeners.IColumnChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnValueSelected (int columnIndex, int subcolumnIndex, NorriLio.HelloCharts.Models.SubcolumnValue value);
     }
 }

@@ -14,14 +14,14 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature takes the column index, then the subcolumn index, then the subcolumn
         /// value.
         /// </summary>
-        [Register ("onColumnValueSelected", "(IILlecho/lib/hellocharts/model/SubcolumnValue;)V", "GetOnColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onColumnValueSelected", "(IILcyrivik/lib/hellocharts/model/SubcolumnValue;)V", "GetOnColumnValueSelected_IILlecho_lib_hellocharts_model_SubcolumnValue_Handler:NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnColumnValueSelected (int columnIndex, int subcolumnIndex, NorriLio.HelloCharts.Models.SubcolumnValue value);
 
         /// <summary>
         /// The signature takes the line index, then the point index within that line, then the
         /// point value, returning nothing.
         /// </summary>
-        [Register ("onPointValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V", "GetOnPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onPointValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V", "GetOnPointValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnPointValueSelected (int lineIndex, int pointIndex, NorriLio.HelloCharts.Models.PointValue value);
     }
 }

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature's two leading ints are the line index and the point index, in that order,
         /// then the point value.
         /// </summary>
-        [Register ("onValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V", "GetOnValueSelected_IILlecho_lib_hellocharts_model_PointValue_Handler:NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnValueSelected (int lineIndex, int pointIndex, NorriLio.HelloCharts.Models.PointValue value);
     }
 }

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature passes the arc index as an int, then the slice value, returning nothing.
         /// It must stay in this order.
         /// </summary>
-        [Register ("onValueSelected", "(ILlecho/lib/hellocharts/model/SliceValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_SliceValue_Handler:NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListenerInvoker, HelloCharts")]
+        [Register ("onValueSelected", "(ILcyrivik/lib/hellocharts/model/SliceValue;)V", "GetOnValueSelected_ILlecho_lib_hellocharts_model_SliceValue_Handler:NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListenerInvoker, HelloCharts")]
         void OnValueSelected (int arcIndex, NorriLio.HelloCharts.Models.SliceValue value);
     }
 }

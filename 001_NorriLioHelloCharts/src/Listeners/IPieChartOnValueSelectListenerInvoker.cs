@@ -77,7 +77,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnValueSelected (int arcIndex, global::NorriLio.HelloCharts.Models.SliceValue value)
 		{
 			if (id_onValueSelected_ILlecho_lib_hellocharts_model_SliceValue_ == IntPtr.Zero)
-				id_onValueSelected_ILlecho_lib_hellocharts_model_SliceValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(ILlecho/lib/hellocharts/model/SliceValue;)V");
+				id_onValueSelected_ILlecho_lib_hellocharts_model_SliceValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(ILcyrivik/lib/hellocharts/model/SliceValue;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (arcIndex);
 			__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);

@@ -13,7 +13,7 @@ namespace NorriLio.HelloCharts.Listeners
         /// The signature takes one viewport object and returns nothing. The C# parameter type must
         /// stay in step with it.
         /// </summary>
-        [Register ("onViewportChanged", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetOnViewportChanged_Llecho_lib_hellocharts_model_Viewport_Handler:NorriLio.HelloCharts.Listeners.IViewportChangeListenerInvoker, HelloCharts")]
+        [Register ("onViewportChanged", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetOnViewportChanged_Llecho_lib_hellocharts_model_Viewport_Handler:NorriLio.HelloCharts.Listeners.IViewportChangeListenerInvoker, HelloCharts")]
         void OnViewportChanged (NorriLio.HelloCharts.Models.Viewport viewport);
     }
 }

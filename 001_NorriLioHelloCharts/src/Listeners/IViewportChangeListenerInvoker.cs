@@ -81,7 +81,7 @@ namespace NorriLio.HelloCharts.Listeners
         public unsafe void OnViewportChanged(Viewport viewport)
         {
             if (id_onViewportChanged_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-                id_onViewportChanged_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID(class_ref, "onViewportChanged", "(Llecho/lib/hellocharts/model/Viewport;)V");
+                id_onViewportChanged_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID(class_ref, "onViewportChanged", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
             JValue* __args = stackalloc JValue[1];
             __args[0] = new JValue(viewport == null ? IntPtr.Zero : ((Java.Lang.Object)viewport).Handle);
             JNIEnv.CallVoidMethod(Handle, id_onViewportChanged_Llecho_lib_hellocharts_model_Viewport_, __args);

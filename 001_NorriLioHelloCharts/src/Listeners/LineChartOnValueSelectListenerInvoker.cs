@@ -77,7 +77,7 @@ namespace NorriLio.HelloCharts.Listeners {
 		public unsafe void OnValueSelected (int lineIndex, int pointIndex, global::NorriLio.HelloCharts.Models.PointValue? value)
 		{
 			if (id_onValueSelected_IILlecho_lib_hellocharts_model_PointValue_ == IntPtr.Zero)
-				id_onValueSelected_IILlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(IILlecho/lib/hellocharts/model/PointValue;)V");
+				id_onValueSelected_IILlecho_lib_hellocharts_model_PointValue_ = JNIEnv.GetMethodID (class_ref, "onValueSelected", "(IILcyrivik/lib/hellocharts/model/PointValue;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (lineIndex);
 			__args [1] = new JValue (pointIndex);

@@ -20,11 +20,11 @@ namespace NorriLio.HelloCharts.Models
 		[global::Android.Runtime.Register ("axisXBottom")]
 		protected Axis MAxisXBottom {
 			get {
-				const string __id = "axisXBottom.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisXBottom.Lcyrivik/lib/hellocharts/model/Axis;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<Axis> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
-				const string __id = "axisXBottom.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisXBottom.Lcyrivik/lib/hellocharts/model/Axis;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -37,11 +37,11 @@ namespace NorriLio.HelloCharts.Models
 		[global::Android.Runtime.Register ("axisXTop")]
 		protected Axis MAxisXTop {
 			get {
-				const string __id = "axisXTop.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisXTop.Lcyrivik/lib/hellocharts/model/Axis;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<Axis> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
-				const string __id = "axisXTop.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisXTop.Lcyrivik/lib/hellocharts/model/Axis;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -54,11 +54,11 @@ namespace NorriLio.HelloCharts.Models
 		[global::Android.Runtime.Register ("axisYLeft")]
 		protected Axis MAxisYLeft {
 			get {
-				const string __id = "axisYLeft.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisYLeft.Lcyrivik/lib/hellocharts/model/Axis;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<Axis> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
-				const string __id = "axisYLeft.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisYLeft.Lcyrivik/lib/hellocharts/model/Axis;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -71,11 +71,11 @@ namespace NorriLio.HelloCharts.Models
 		[global::Android.Runtime.Register ("axisYRight")]
 		protected Axis MAxisYRight {
 			get {
-				const string __id = "axisYRight.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisYRight.Lcyrivik/lib/hellocharts/model/Axis;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<Axis> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
-				const string __id = "axisYRight.Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "axisYRight.Lcyrivik/lib/hellocharts/model/Axis;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -191,7 +191,7 @@ namespace NorriLio.HelloCharts.Models
 			}
 		}
 
-		[global::Android.Runtime.Register (".ctor", "(Llecho/lib/hellocharts/model/AbstractChartData;)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Lcyrivik/lib/hellocharts/model/AbstractChartData;)V", "")]
 		public unsafe AbstractChartData (AbstractChartData data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -200,10 +200,10 @@ namespace NorriLio.HelloCharts.Models
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/model/AbstractChartData;)V", this.GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/model/AbstractChartData;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				_members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/model/AbstractChartData;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/model/AbstractChartData;)V", this, __args);
 			}
 		}
 
@@ -239,9 +239,9 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		public virtual unsafe Axis AxisXBottom {
-			[global::Android.Runtime.Register ("getAxisXBottom", "()Llecho/lib/hellocharts/model/Axis;", "GetGetAxisXBottomHandler")]
+			[global::Android.Runtime.Register ("getAxisXBottom", "()Lcyrivik/lib/hellocharts/model/Axis;", "GetGetAxisXBottomHandler")]
 			get {
-				const string __id = "getAxisXBottom.()Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "getAxisXBottom.()Lcyrivik/lib/hellocharts/model/Axis;";
 			
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -249,9 +249,9 @@ namespace NorriLio.HelloCharts.Models
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setAxisXBottom", "(Llecho/lib/hellocharts/model/Axis;)V", "GetSetAxisXBottom_Llecho_lib_hellocharts_model_Axis_Handler")]
+			[global::Android.Runtime.Register ("setAxisXBottom", "(Lcyrivik/lib/hellocharts/model/Axis;)V", "GetSetAxisXBottom_Llecho_lib_hellocharts_model_Axis_Handler")]
 			set {
-				const string __id = "setAxisXBottom.(Llecho/lib/hellocharts/model/Axis;)V";
+				const string __id = "setAxisXBottom.(Lcyrivik/lib/hellocharts/model/Axis;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			
@@ -294,9 +294,9 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		public virtual unsafe Axis AxisXTop {
-			[global::Android.Runtime.Register ("getAxisXTop", "()Llecho/lib/hellocharts/model/Axis;", "GetGetAxisXTopHandler")]
+			[global::Android.Runtime.Register ("getAxisXTop", "()Lcyrivik/lib/hellocharts/model/Axis;", "GetGetAxisXTopHandler")]
 			get {
-				const string __id = "getAxisXTop.()Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "getAxisXTop.()Lcyrivik/lib/hellocharts/model/Axis;";
 			
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -304,9 +304,9 @@ namespace NorriLio.HelloCharts.Models
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setAxisXTop", "(Llecho/lib/hellocharts/model/Axis;)V", "GetSetAxisXTop_Llecho_lib_hellocharts_model_Axis_Handler")]
+			[global::Android.Runtime.Register ("setAxisXTop", "(Lcyrivik/lib/hellocharts/model/Axis;)V", "GetSetAxisXTop_Llecho_lib_hellocharts_model_Axis_Handler")]
 			set {
-				const string __id = "setAxisXTop.(Llecho/lib/hellocharts/model/Axis;)V";
+				const string __id = "setAxisXTop.(Lcyrivik/lib/hellocharts/model/Axis;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			
@@ -349,9 +349,9 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		public virtual unsafe Axis AxisYLeft {
-			[global::Android.Runtime.Register ("getAxisYLeft", "()Llecho/lib/hellocharts/model/Axis;", "GetGetAxisYLeftHandler")]
+			[global::Android.Runtime.Register ("getAxisYLeft", "()Lcyrivik/lib/hellocharts/model/Axis;", "GetGetAxisYLeftHandler")]
 			get {
-				const string __id = "getAxisYLeft.()Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "getAxisYLeft.()Lcyrivik/lib/hellocharts/model/Axis;";
 			
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -359,9 +359,9 @@ namespace NorriLio.HelloCharts.Models
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setAxisYLeft", "(Llecho/lib/hellocharts/model/Axis;)V", "GetSetAxisYLeft_Llecho_lib_hellocharts_model_Axis_Handler")]
+			[global::Android.Runtime.Register ("setAxisYLeft", "(Lcyrivik/lib/hellocharts/model/Axis;)V", "GetSetAxisYLeft_Llecho_lib_hellocharts_model_Axis_Handler")]
 			set {
-				const string __id = "setAxisYLeft.(Llecho/lib/hellocharts/model/Axis;)V";
+				const string __id = "setAxisYLeft.(Lcyrivik/lib/hellocharts/model/Axis;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			
@@ -404,9 +404,9 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		public virtual unsafe Axis AxisYRight {
-			[global::Android.Runtime.Register ("getAxisYRight", "()Llecho/lib/hellocharts/model/Axis;", "GetGetAxisYRightHandler")]
+			[global::Android.Runtime.Register ("getAxisYRight", "()Lcyrivik/lib/hellocharts/model/Axis;", "GetGetAxisYRightHandler")]
 			get {
-				const string __id = "getAxisYRight.()Llecho/lib/hellocharts/model/Axis;";
+				const string __id = "getAxisYRight.()Lcyrivik/lib/hellocharts/model/Axis;";
 			
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -414,9 +414,9 @@ namespace NorriLio.HelloCharts.Models
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setAxisYRight", "(Llecho/lib/hellocharts/model/Axis;)V", "GetSetAxisYRight_Llecho_lib_hellocharts_model_Axis_Handler")]
+			[global::Android.Runtime.Register ("setAxisYRight", "(Lcyrivik/lib/hellocharts/model/Axis;)V", "GetSetAxisYRight_Llecho_lib_hellocharts_model_Axis_Handler")]
 			set {
-				const string __id = "setAxisYRight.(Llecho/lib/hellocharts/model/Axis;)V";
+				const string __id = "setAxisYRight.(Lcyrivik/lib/hellocharts/model/Axis;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			

@@ -174,12 +174,12 @@ namespace NorriLio.HelloCharts.Models {
 		public unsafe global::NorriLio.HelloCharts.Models.Axis AxisXBottom {
 			get {
 				if (id_getAxisXBottom == IntPtr.Zero)
-					id_getAxisXBottom = JNIEnv.GetMethodID (class_ref, "getAxisXBottom", "()Llecho/lib/hellocharts/model/Axis;");
+					id_getAxisXBottom = JNIEnv.GetMethodID (class_ref, "getAxisXBottom", "()Lcyrivik/lib/hellocharts/model/Axis;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Axis> (JNIEnv.CallObjectMethod (Handle, id_getAxisXBottom), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setAxisXBottom_Llecho_lib_hellocharts_model_Axis_ == IntPtr.Zero)
-					id_setAxisXBottom_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisXBottom", "(Llecho/lib/hellocharts/model/Axis;)V");
+					id_setAxisXBottom_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisXBottom", "(Lcyrivik/lib/hellocharts/model/Axis;)V");
 				// One JValue on the stack is enough for a single-argument call. It is released
 				// when the setter returns, which is safe to do because CallVoidMethod completes
 				// before then.
@@ -238,12 +238,12 @@ namespace NorriLio.HelloCharts.Models {
 		public unsafe global::NorriLio.HelloCharts.Models.Axis AxisXTop {
 			get {
 				if (id_getAxisXTop == IntPtr.Zero)
-					id_getAxisXTop = JNIEnv.GetMethodID (class_ref, "getAxisXTop", "()Llecho/lib/hellocharts/model/Axis;");
+					id_getAxisXTop = JNIEnv.GetMethodID (class_ref, "getAxisXTop", "()Lcyrivik/lib/hellocharts/model/Axis;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Axis> (JNIEnv.CallObjectMethod (Handle, id_getAxisXTop), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setAxisXTop_Llecho_lib_hellocharts_model_Axis_ == IntPtr.Zero)
-					id_setAxisXTop_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisXTop", "(Llecho/lib/hellocharts/model/Axis;)V");
+					id_setAxisXTop_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisXTop", "(Lcyrivik/lib/hellocharts/model/Axis;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setAxisXTop_Llecho_lib_hellocharts_model_Axis_, __args);
@@ -300,12 +300,12 @@ namespace NorriLio.HelloCharts.Models {
 		public unsafe global::NorriLio.HelloCharts.Models.Axis AxisYLeft {
 			get {
 				if (id_getAxisYLeft == IntPtr.Zero)
-					id_getAxisYLeft = JNIEnv.GetMethodID (class_ref, "getAxisYLeft", "()Llecho/lib/hellocharts/model/Axis;");
+					id_getAxisYLeft = JNIEnv.GetMethodID (class_ref, "getAxisYLeft", "()Lcyrivik/lib/hellocharts/model/Axis;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Axis> (JNIEnv.CallObjectMethod (Handle, id_getAxisYLeft), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setAxisYLeft_Llecho_lib_hellocharts_model_Axis_ == IntPtr.Zero)
-					id_setAxisYLeft_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisYLeft", "(Llecho/lib/hellocharts/model/Axis;)V");
+					id_setAxisYLeft_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisYLeft", "(Lcyrivik/lib/hellocharts/model/Axis;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setAxisYLeft_Llecho_lib_hellocharts_model_Axis_, __args);
@@ -362,12 +362,12 @@ namespace NorriLio.HelloCharts.Models {
 		public unsafe global::NorriLio.HelloCharts.Models.Axis AxisYRight {
 			get {
 				if (id_getAxisYRight == IntPtr.Zero)
-					id_getAxisYRight = JNIEnv.GetMethodID (class_ref, "getAxisYRight", "()Llecho/lib/hellocharts/model/Axis;");
+					id_getAxisYRight = JNIEnv.GetMethodID (class_ref, "getAxisYRight", "()Lcyrivik/lib/hellocharts/model/Axis;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Axis> (JNIEnv.CallObjectMethod (Handle, id_getAxisYRight), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setAxisYRight_Llecho_lib_hellocharts_model_Axis_ == IntPtr.Zero)
-					id_setAxisYRight_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisYRight", "(Llecho/lib/hellocharts/model/Axis;)V");
+					id_setAxisYRight_Llecho_lib_hellocharts_model_Axis_ = JNIEnv.GetMethodID (class_ref, "setAxisYRight", "(Lcyrivik/lib/hellocharts/model/Axis;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setAxisYRight_Llecho_lib_hellocharts_model_Axis_, __args);

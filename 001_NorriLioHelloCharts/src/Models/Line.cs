@@ -132,7 +132,7 @@ namespace NorriLio.HelloCharts.Models
 		/// Creates a Java Line from an existing one through the Java constructor that takes a Line.
 		/// What gets copied is decided by that Java constructor.
 		/// </summary>
-		[global::Android.Runtime.Register (".ctor", "(Llecho/lib/hellocharts/model/Line;)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Lcyrivik/lib/hellocharts/model/Line;)V", "")]
 		public unsafe Line (global::NorriLio.HelloCharts.Models.Line? line) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -142,9 +142,9 @@ namespace NorriLio.HelloCharts.Models
 			// A null line is sent as a zero handle. The existing wrapper's handle is borrowed
 			// rather than duplicated, so line must not be disposed before this call returns.
 			__args [0] = new JniArgumentValue (line == null ? IntPtr.Zero : ((global::Java.Lang.Object) line).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/model/Line;)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/model/Line;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/model/Line;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/model/Line;)V", this, __args);
 		}
 
 		/// <summary>
@@ -292,9 +292,9 @@ namespace NorriLio.HelloCharts.Models
 		/// ILineChartValueFormatter interface. It is read-only here; SetFormatter changes it.
 		/// </summary>
 		public virtual unsafe global::NorriLio.HelloCharts.Formatters.ILineChartValueFormatter? Formatter {
-			[global::Android.Runtime.Register ("getFormatter", "()Llecho/lib/hellocharts/formatter/LineChartValueFormatter;", "GetGetFormatterHandler")]
+			[global::Android.Runtime.Register ("getFormatter", "()Lcyrivik/lib/hellocharts/formatter/LineChartValueFormatter;", "GetGetFormatterHandler")]
 			get {
-				const string __id = "getFormatter.()Llecho/lib/hellocharts/formatter/LineChartValueFormatter;";
+				const string __id = "getFormatter.()Lcyrivik/lib/hellocharts/formatter/LineChartValueFormatter;";
 				// Returns a JniObjectReference to whatever object getFormatter() hands back.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef makes GetObject take over the local reference in __rm and
@@ -667,9 +667,9 @@ namespace NorriLio.HelloCharts.Models
 		/// SetShape changes it.
 		/// </summary>
 		public virtual unsafe global::NorriLio.HelloCharts.Models.ValueShape? Shape {
-			[global::Android.Runtime.Register ("getShape", "()Llecho/lib/hellocharts/model/ValueShape;", "GetGetShapeHandler")]
+			[global::Android.Runtime.Register ("getShape", "()Lcyrivik/lib/hellocharts/model/ValueShape;", "GetGetShapeHandler")]
 			get {
-				const string __id = "getShape.()Llecho/lib/hellocharts/model/ValueShape;";
+				const string __id = "getShape.()Lcyrivik/lib/hellocharts/model/ValueShape;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// Wraps the returned reference as ValueShape, reusing the existing managed wrapper
 				// for that Java object when there is one.
@@ -833,10 +833,10 @@ namespace NorriLio.HelloCharts.Models
 		/// Sends the int to Java unchanged, with no range check on the C# side, and returns the
 		/// Line that Java returns.
 		/// </summary>
-		[global::Android.Runtime.Register ("setAreaTransparency", "(I)Llecho/lib/hellocharts/model/Line;", "GetSetAreaTransparency_IHandler")]
+		[global::Android.Runtime.Register ("setAreaTransparency", "(I)Lcyrivik/lib/hellocharts/model/Line;", "GetSetAreaTransparency_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetAreaTransparency (int areaTransparency)
 		{
-			const string __id = "setAreaTransparency.(I)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setAreaTransparency.(I)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (areaTransparency);
 			// Returns a local reference to the Line from Java. GetObject maps it to its existing
@@ -869,10 +869,10 @@ namespace NorriLio.HelloCharts.Models
 		/// Passes the colour int to Java unchanged; the returned Line is wrapped as in
 		/// SetAreaTransparency.
 		/// </summary>
-		[global::Android.Runtime.Register ("setColor", "(I)Llecho/lib/hellocharts/model/Line;", "GetSetColor_IHandler")]
+		[global::Android.Runtime.Register ("setColor", "(I)Lcyrivik/lib/hellocharts/model/Line;", "GetSetColor_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetColor (int color)
 		{
-			const string __id = "setColor.(I)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setColor.(I)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (color);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -900,10 +900,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the bool as a JNI jboolean to setCubic and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setCubic", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetCubic_ZHandler")]
+		[global::Android.Runtime.Register ("setCubic", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetCubic_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetCubic (bool isCubic)
 		{
-			const string __id = "setCubic.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setCubic.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (isCubic);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -931,10 +931,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the fill flag to Java setFilled and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setFilled", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetFilled_ZHandler")]
+		[global::Android.Runtime.Register ("setFilled", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetFilled_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetFilled (bool isFilled)
 		{
-			const string __id = "setFilled.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setFilled.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (isFilled);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -966,10 +966,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Passes the formatter's Java object to setFormatter and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setFormatter", "(Llecho/lib/hellocharts/formatter/LineChartValueFormatter;)Llecho/lib/hellocharts/model/Line;", "GetSetFormatter_Llecho_lib_hellocharts_formatter_LineChartValueFormatter_Handler")]
+		[global::Android.Runtime.Register ("setFormatter", "(Lcyrivik/lib/hellocharts/formatter/LineChartValueFormatter;)Lcyrivik/lib/hellocharts/model/Line;", "GetSetFormatter_Llecho_lib_hellocharts_formatter_LineChartValueFormatter_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetFormatter (global::NorriLio.HelloCharts.Formatters.ILineChartValueFormatter? formatter)
 		{
-			const string __id = "setFormatter.(Llecho/lib/hellocharts/formatter/LineChartValueFormatter;)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setFormatter.(Lcyrivik/lib/hellocharts/formatter/LineChartValueFormatter;)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The formatter is cast to Java.Lang.Object to get its handle, so an
 			// ILineChartValueFormatter implementation that does not derive from Java.Lang.Object
@@ -1000,10 +1000,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the label flag to Java setHasLabels and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setHasLabels", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetHasLabels_ZHandler")]
+		[global::Android.Runtime.Register ("setHasLabels", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetHasLabels_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetHasLabels (bool hasLabels)
 		{
-			const string __id = "setHasLabels.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setHasLabels.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (hasLabels);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1032,10 +1032,10 @@ namespace NorriLio.HelloCharts.Models
 		/// Sends the flag to Java and wraps the returned Line. This call does not touch the value
 		/// read by HasLabels.
 		/// </summary>
-		[global::Android.Runtime.Register ("setHasLabelsOnlyForSelected", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetHasLabelsOnlyForSelected_ZHandler")]
+		[global::Android.Runtime.Register ("setHasLabelsOnlyForSelected", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetHasLabelsOnlyForSelected_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetHasLabelsOnlyForSelected (bool hasLabelsOnlyForSelected)
 		{
-			const string __id = "setHasLabelsOnlyForSelected.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setHasLabelsOnlyForSelected.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (hasLabelsOnlyForSelected);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1063,10 +1063,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the line-drawing flag to Java setHasLines and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setHasLines", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetHasLines_ZHandler")]
+		[global::Android.Runtime.Register ("setHasLines", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetHasLines_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetHasLines (bool hasLines)
 		{
-			const string __id = "setHasLines.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setHasLines.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (hasLines);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1094,10 +1094,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the marker flag to Java setHasPoints and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setHasPoints", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetHasPoints_ZHandler")]
+		[global::Android.Runtime.Register ("setHasPoints", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetHasPoints_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetHasPoints (bool hasPoints)
 		{
-			const string __id = "setHasPoints.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setHasPoints.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (hasPoints);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1125,10 +1125,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Passes the marker colour int to Java unchanged and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setPointColor", "(I)Llecho/lib/hellocharts/model/Line;", "GetSetPointColor_IHandler")]
+		[global::Android.Runtime.Register ("setPointColor", "(I)Lcyrivik/lib/hellocharts/model/Line;", "GetSetPointColor_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetPointColor (int pointColor)
 		{
-			const string __id = "setPointColor.(I)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setPointColor.(I)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (pointColor);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1157,10 +1157,10 @@ namespace NorriLio.HelloCharts.Models
 		/// Passes the radius to Java unchanged, with no check on the C# side for zero or negative
 		/// values, and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setPointRadius", "(I)Llecho/lib/hellocharts/model/Line;", "GetSetPointRadius_IHandler")]
+		[global::Android.Runtime.Register ("setPointRadius", "(I)Lcyrivik/lib/hellocharts/model/Line;", "GetSetPointRadius_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetPointRadius (int pointRadius)
 		{
-			const string __id = "setPointRadius.(I)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setPointRadius.(I)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (pointRadius);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1192,10 +1192,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Passes the shape's Java object to setShape and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setShape", "(Llecho/lib/hellocharts/model/ValueShape;)Llecho/lib/hellocharts/model/Line;", "GetSetShape_Llecho_lib_hellocharts_model_ValueShape_Handler")]
+		[global::Android.Runtime.Register ("setShape", "(Lcyrivik/lib/hellocharts/model/ValueShape;)Lcyrivik/lib/hellocharts/model/Line;", "GetSetShape_Llecho_lib_hellocharts_model_ValueShape_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetShape (global::NorriLio.HelloCharts.Models.ValueShape? shape)
 		{
-			const string __id = "setShape.(Llecho/lib/hellocharts/model/ValueShape;)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setShape.(Lcyrivik/lib/hellocharts/model/ValueShape;)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null shape is sent as a zero handle; otherwise the wrapper's handle is borrowed
 			// for the call.
@@ -1225,10 +1225,10 @@ namespace NorriLio.HelloCharts.Models
 		/// <summary>
 		/// Sends the flag to Java setSquare and wraps the returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setSquare", "(Z)Llecho/lib/hellocharts/model/Line;", "GetSetSquare_ZHandler")]
+		[global::Android.Runtime.Register ("setSquare", "(Z)Lcyrivik/lib/hellocharts/model/Line;", "GetSetSquare_ZHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetSquare (bool isSquare)
 		{
-			const string __id = "setSquare.(Z)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setSquare.(Z)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (isSquare);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1257,10 +1257,10 @@ namespace NorriLio.HelloCharts.Models
 		/// Passes the width to Java unchanged, with no validation on the C# side, and wraps the
 		/// returned Line.
 		/// </summary>
-		[global::Android.Runtime.Register ("setStrokeWidth", "(I)Llecho/lib/hellocharts/model/Line;", "GetSetStrokeWidth_IHandler")]
+		[global::Android.Runtime.Register ("setStrokeWidth", "(I)Lcyrivik/lib/hellocharts/model/Line;", "GetSetStrokeWidth_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Line? SetStrokeWidth (int strokeWidth)
 		{
-			const string __id = "setStrokeWidth.(I)Llecho/lib/hellocharts/model/Line;";
+			const string __id = "setStrokeWidth.(I)Lcyrivik/lib/hellocharts/model/Line;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (strokeWidth);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);

@@ -114,7 +114,7 @@ namespace NorriLio.HelloCharts.Models
         }
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='LineChartData']/constructor[@name='LineChartData' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.LineChartData']]"
-        [Register (".ctor", "(Llecho/lib/hellocharts/model/LineChartData;)V", "")]
+        [Register (".ctor", "(Lcyrivik/lib/hellocharts/model/LineChartData;)V", "")]
         public unsafe LineChartData (global::NorriLio.HelloCharts.Models.LineChartData data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
@@ -125,9 +125,9 @@ namespace NorriLio.HelloCharts.Models
             // reference is created here, so unlike the list constructor nothing needs deleting.
             __args [0] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
             SetHandle (
-                _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/model/LineChartData;)V", GetType (), __args).Handle,
+                _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/model/LineChartData;)V", GetType (), __args).Handle,
                 JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/model/LineChartData;)V", this, __args);
+            _members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/model/LineChartData;)V", this, __args);
         }
 
         /// <summary>
@@ -237,10 +237,10 @@ namespace NorriLio.HelloCharts.Models
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='LineChartData']/method[@name='generateDummyData' and count(parameter)=0]"
-        [Register ("generateDummyData", "()Llecho/lib/hellocharts/model/LineChartData;", "")]
+        [Register ("generateDummyData", "()Lcyrivik/lib/hellocharts/model/LineChartData;", "")]
         public static unsafe global::NorriLio.HelloCharts.Models.LineChartData GenerateDummyData ()
         {
-            const string __id = "generateDummyData.()Llecho/lib/hellocharts/model/LineChartData;";
+            const string __id = "generateDummyData.()Lcyrivik/lib/hellocharts/model/LineChartData;";
         
             // Static call, so no instance is involved. GetObject returns the wrapper already bound
             // to that Java object, or a new one, and takes over the returned local reference.
@@ -268,10 +268,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='LineChartData']/method[@name='setBaseValue' and count(parameter)=1 and parameter[1][@type='float']]"
-        [Register ("setBaseValue", "(F)Llecho/lib/hellocharts/model/LineChartData;", "GetSetBaseValue_FHandler")]
+        [Register ("setBaseValue", "(F)Lcyrivik/lib/hellocharts/model/LineChartData;", "GetSetBaseValue_FHandler")]
         public virtual unsafe global::NorriLio.HelloCharts.Models.LineChartData SetBaseValue (float baseValue)
         {
-            const string __id = "setBaseValue.(F)Llecho/lib/hellocharts/model/LineChartData;";
+            const string __id = "setBaseValue.(F)Lcyrivik/lib/hellocharts/model/LineChartData;";
         
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (baseValue);
@@ -300,10 +300,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='LineChartData']/method[@name='setLines' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-        [Register ("setLines", "(Ljava/util/List;)Llecho/lib/hellocharts/model/LineChartData;", "GetSetLines_Ljava_util_List_Handler")]
+        [Register ("setLines", "(Ljava/util/List;)Lcyrivik/lib/hellocharts/model/LineChartData;", "GetSetLines_Ljava_util_List_Handler")]
         public virtual unsafe global::NorriLio.HelloCharts.Models.LineChartData SetLines (global::System.Collections.Generic.IList<global::NorriLio.HelloCharts.Models.Line> lines)
         {
-            const string __id = "setLines.(Ljava/util/List;)Llecho/lib/hellocharts/model/LineChartData;";
+            const string __id = "setLines.(Ljava/util/List;)Lcyrivik/lib/hellocharts/model/LineChartData;";
         
             // Same temporary-list pattern as the list constructor. The copy is made on every call,
             // so later changes to `lines` do not reach this Java list.

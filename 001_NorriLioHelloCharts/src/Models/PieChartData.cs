@@ -210,7 +210,7 @@ namespace NorriLio.HelloCharts.Models
         /// Builds a new Java object from an existing one, using the Java constructor that takes a
         /// PieChartData.
         /// </summary>
-        [Register(".ctor", "(Llecho/lib/hellocharts/model/PieChartData;)V", "")]
+        [Register(".ctor", "(Lcyrivik/lib/hellocharts/model/PieChartData;)V", "")]
         public unsafe PieChartData(PieChartData data)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -221,9 +221,9 @@ namespace NorriLio.HelloCharts.Models
             // A null argument becomes IntPtr.Zero, which reaches the Java constructor as a null
             // reference. What happens then is decided on the Java side.
             args[0] = new JniArgumentValue(data == null ? IntPtr.Zero : data.Handle);
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Llecho/lib/hellocharts/model/PieChartData;)V", GetType(), args);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Lcyrivik/lib/hellocharts/model/PieChartData;)V", GetType(), args);
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("(Llecho/lib/hellocharts/model/PieChartData;)V", this, args);
+            _members.InstanceMethods.FinishCreateInstance("(Lcyrivik/lib/hellocharts/model/PieChartData;)V", this, args);
         }
 
         /// <summary>
@@ -516,10 +516,10 @@ namespace NorriLio.HelloCharts.Models
         /// </summary>
         public virtual unsafe IPieChartValueFormatter Formatter
         {
-            [Register("getFormatter", "()Llecho/lib/hellocharts/formatter/PieChartValueFormatter;", "GetGetFormatterHandler")]
+            [Register("getFormatter", "()Lcyrivik/lib/hellocharts/formatter/PieChartValueFormatter;", "GetGetFormatterHandler")]
             get
             {
-                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("getFormatter.()Llecho/lib/hellocharts/formatter/PieChartValueFormatter;", this, null);
+                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("getFormatter.()Lcyrivik/lib/hellocharts/formatter/PieChartValueFormatter;", this, null);
                 // GetObject with the interface type returns a managed wrapper for the Java object,
                 // taking over the local reference returned by the call.
                 return Java.Lang.Object.GetObject<IPieChartValueFormatter>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -702,12 +702,12 @@ namespace NorriLio.HelloCharts.Models
         /// The Register attribute has an empty connector, so the method cannot be overridden from
         /// Java. As a static method, it is called on the class and not on an instance.
         /// </summary>
-        [Register("generateDummyData", "()Llecho/lib/hellocharts/model/PieChartData;", "")]
+        [Register("generateDummyData", "()Lcyrivik/lib/hellocharts/model/PieChartData;", "")]
         public static unsafe PieChartData GenerateDummyData()
         {
             // StaticMethods is used instead of InstanceMethods and no instance is passed. The Java
             // class itself builds and returns a filled PieChartData.
-            JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("generateDummyData.()Llecho/lib/hellocharts/model/PieChartData;", null);
+            JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("generateDummyData.()Lcyrivik/lib/hellocharts/model/PieChartData;", null);
             // If Java hands back an object that already has a managed peer, GetObject returns that
             // peer instead of making a new one.
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -733,14 +733,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterCircleColor(centerCircleColor));
         }
 
-        [Register("setCenterCircleColor", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterCircleColor_IHandler")]
+        [Register("setCenterCircleColor", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterCircleColor_IHandler")]
         public virtual unsafe PieChartData SetCenterCircleColor(int centerCircleColor)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // The int colour is packed into the argument slot as it is, with no conversion from
             // Android.Graphics.Color.
             args[0] = new JniArgumentValue(centerCircleColor);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterCircleColor.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterCircleColor.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             // The setter returns the object Java returns. When that is the same Java object as
             // this one, GetObject finds the existing managed peer, so a chain keeps working on one
             // instance.
@@ -763,14 +763,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterCircleScale(centerCircleScale));
         }
 
-        [Register("setCenterCircleScale", "(F)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterCircleScale_FHandler")]
+        [Register("setCenterCircleScale", "(F)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterCircleScale_FHandler")]
         public virtual unsafe PieChartData SetCenterCircleScale(float centerCircleScale)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // The float goes into the argument slot without change. Any range check on the scale
             // happens, if at all, in the Java setter.
             args[0] = new JniArgumentValue(centerCircleScale);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterCircleScale.(F)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterCircleScale.(F)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -798,7 +798,7 @@ namespace NorriLio.HelloCharts.Models
         /// The managed string is copied into a new Java string for the call. The reference is
         /// released in finally.
         /// </summary>
-        [Register("setCenterText1", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText1_Ljava_lang_String_Handler")]
+        [Register("setCenterText1", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText1_Ljava_lang_String_Handler")]
         public virtual unsafe PieChartData SetCenterText1(string centerText1)
         {
             // NewString makes a local reference that must be deleted by hand. The try/finally
@@ -808,7 +808,7 @@ namespace NorriLio.HelloCharts.Models
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(nativeCenterText1);
-                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1.(Ljava/lang/String;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
                 // The result is turned into the managed object inside the try block, before
                 // finally releases the string argument.
                 return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -837,12 +837,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterText1Color(centerText1Color));
         }
 
-        [Register("setCenterText1Color", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText1Color_IHandler")]
+        [Register("setCenterText1Color", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText1Color_IHandler")]
         public virtual unsafe PieChartData SetCenterText1Color(int centerText1Color)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(centerText1Color);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1Color.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1Color.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -858,12 +858,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterText1FontSize(centerText1FontSize));
         }
 
-        [Register("setCenterText1FontSize", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText1FontSize_IHandler")]
+        [Register("setCenterText1FontSize", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText1FontSize_IHandler")]
         public virtual unsafe PieChartData SetCenterText1FontSize(int centerText1FontSize)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(centerText1FontSize);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1FontSize.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1FontSize.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -891,14 +891,14 @@ namespace NorriLio.HelloCharts.Models
         /// Sets the typeface Java uses to draw the first centre text. A null typeface is allowed
         /// through.
         /// </summary>
-        [Register("setCenterText1Typeface", "(Landroid/graphics/Typeface;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText1Typeface_Landroid_graphics_Typeface_Handler")]
+        [Register("setCenterText1Typeface", "(Landroid/graphics/Typeface;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText1Typeface_Landroid_graphics_Typeface_Handler")]
         public virtual unsafe PieChartData SetCenterText1Typeface(Typeface text1Typeface)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // A null Typeface is sent as IntPtr.Zero, which Java receives as a null reference. No
             // Handle is read from a null object.
             args[0] = new JniArgumentValue(text1Typeface == null ? IntPtr.Zero : text1Typeface.Handle);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1Typeface.(Landroid/graphics/Typeface;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText1Typeface.(Landroid/graphics/Typeface;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -918,7 +918,7 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(self.SetCenterText2(centerText2));
         }
 
-        [Register("setCenterText2", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText2_Ljava_lang_String_Handler")]
+        [Register("setCenterText2", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText2_Ljava_lang_String_Handler")]
         public virtual unsafe PieChartData SetCenterText2(string centerText2)
         {
             // This string is handled the same way as in SetCenterText1. The new local reference
@@ -928,7 +928,7 @@ namespace NorriLio.HelloCharts.Models
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(nativeCenterText2);
-                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2.(Ljava/lang/String;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
                 return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -955,12 +955,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterText2Color(centerText2Color));
         }
 
-        [Register("setCenterText2Color", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText2Color_IHandler")]
+        [Register("setCenterText2Color", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText2Color_IHandler")]
         public virtual unsafe PieChartData SetCenterText2Color(int centerText2Color)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(centerText2Color);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2Color.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2Color.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -980,12 +980,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetCenterText2FontSize(centerText2FontSize));
         }
 
-        [Register("setCenterText2FontSize", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText2FontSize_IHandler")]
+        [Register("setCenterText2FontSize", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText2FontSize_IHandler")]
         public virtual unsafe PieChartData SetCenterText2FontSize(int centerText2FontSize)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(centerText2FontSize);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2FontSize.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2FontSize.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1007,14 +1007,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(self.SetCenterText2Typeface(text2Typeface));
         }
 
-        [Register("setCenterText2Typeface", "(Landroid/graphics/Typeface;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetCenterText2Typeface_Landroid_graphics_Typeface_Handler")]
+        [Register("setCenterText2Typeface", "(Landroid/graphics/Typeface;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetCenterText2Typeface_Landroid_graphics_Typeface_Handler")]
         public virtual unsafe PieChartData SetCenterText2Typeface(Typeface text2Typeface)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // As with the first typeface, a null argument becomes a Java null and is not read
             // through Handle.
             args[0] = new JniArgumentValue(text2Typeface == null ? IntPtr.Zero : text2Typeface.Handle);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2Typeface.(Landroid/graphics/Typeface;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setCenterText2Typeface.(Landroid/graphics/Typeface;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1042,7 +1042,7 @@ namespace NorriLio.HelloCharts.Models
         /// Installs the formatter that the Java side will use. Null is accepted and sent as a Java
         /// null.
         /// </summary>
-        [Register("setFormatter", "(Llecho/lib/hellocharts/formatter/PieChartValueFormatter;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetFormatter_Llecho_lib_hellocharts_formatter_PieChartValueFormatter_Handler")]
+        [Register("setFormatter", "(Lcyrivik/lib/hellocharts/formatter/PieChartValueFormatter;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetFormatter_Llecho_lib_hellocharts_formatter_PieChartValueFormatter_Handler")]
         public virtual unsafe PieChartData SetFormatter(IPieChartValueFormatter formatter)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
@@ -1050,7 +1050,7 @@ namespace NorriLio.HelloCharts.Models
             // own. A formatter that does not derive from Java.Lang.Object makes this cast throw
             // InvalidCastException before Java is called.
             args[0] = new JniArgumentValue(formatter == null ? IntPtr.Zero : ((Java.Lang.Object)formatter).Handle);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setFormatter.(Llecho/lib/hellocharts/formatter/PieChartValueFormatter;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setFormatter.(Lcyrivik/lib/hellocharts/formatter/PieChartValueFormatter;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1070,14 +1070,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetHasCenterCircle(hasCenterCircle));
         }
 
-        [Register("setHasCenterCircle", "(Z)Llecho/lib/hellocharts/model/PieChartData;", "GetSetHasCenterCircle_ZHandler")]
+        [Register("setHasCenterCircle", "(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetHasCenterCircle_ZHandler")]
         public virtual unsafe PieChartData SetHasCenterCircle(bool hasCenterCircle)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // "Z" in the signature is the JNI boolean. JniArgumentValue packs the managed bool
             // into that slot.
             args[0] = new JniArgumentValue(hasCenterCircle);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasCenterCircle.(Z)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasCenterCircle.(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1097,14 +1097,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetHasLabels(hasLabels));
         }
 
-        [Register("setHasLabels", "(Z)Llecho/lib/hellocharts/model/PieChartData;", "GetSetHasLabels_ZHandler")]
+        [Register("setHasLabels", "(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetHasLabels_ZHandler")]
         public virtual unsafe PieChartData SetHasLabels(bool hasLabels)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(hasLabels);
             // Stores the label flag on the Java object. The change is visible through HasLabels on
             // the next read.
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabels.(Z)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabels.(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1124,12 +1124,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetHasLabelsOnlyForSelected(hasLabelsOnlyForSelected));
         }
 
-        [Register("setHasLabelsOnlyForSelected", "(Z)Llecho/lib/hellocharts/model/PieChartData;", "GetSetHasLabelsOnlyForSelected_ZHandler")]
+        [Register("setHasLabelsOnlyForSelected", "(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetHasLabelsOnlyForSelected_ZHandler")]
         public virtual unsafe PieChartData SetHasLabelsOnlyForSelected(bool hasLabelsOnlyForSelected)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(hasLabelsOnlyForSelected);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabelsOnlyForSelected.(Z)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabelsOnlyForSelected.(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1149,12 +1149,12 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetHasLabelsOutside(hasLabelsOutside));
         }
 
-        [Register("setHasLabelsOutside", "(Z)Llecho/lib/hellocharts/model/PieChartData;", "GetSetHasLabelsOutside_ZHandler")]
+        [Register("setHasLabelsOutside", "(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetHasLabelsOutside_ZHandler")]
         public virtual unsafe PieChartData SetHasLabelsOutside(bool hasLabelsOutside)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(hasLabelsOutside);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabelsOutside.(Z)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setHasLabelsOutside.(Z)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1174,14 +1174,14 @@ namespace NorriLio.HelloCharts.Models
             return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<PieChartData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSlicesSpacing(sliceSpacing));
         }
 
-        [Register("setSlicesSpacing", "(I)Llecho/lib/hellocharts/model/PieChartData;", "GetSetSlicesSpacing_IHandler")]
+        [Register("setSlicesSpacing", "(I)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetSlicesSpacing_IHandler")]
         public virtual unsafe PieChartData SetSlicesSpacing(int sliceSpacing)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // The spacing is passed as a raw int. This wrapper does not check it for negative or
             // zero values.
             args[0] = new JniArgumentValue(sliceSpacing);
-            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setSlicesSpacing.(I)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+            JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setSlicesSpacing.(I)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
             return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -1209,7 +1209,7 @@ namespace NorriLio.HelloCharts.Models
         /// Replaces the slices on the Java object. The managed list is converted into a Java list
         /// for the call.
         /// </summary>
-        [Register("setValues", "(Ljava/util/List;)Llecho/lib/hellocharts/model/PieChartData;", "GetSetValues_Ljava_util_List_Handler")]
+        [Register("setValues", "(Ljava/util/List;)Lcyrivik/lib/hellocharts/model/PieChartData;", "GetSetValues_Ljava_util_List_Handler")]
         public virtual unsafe PieChartData SetValues(IList<SliceValue> values)
         {
             // The managed list is turned into a local reference to a Java list. It is needed only
@@ -1219,7 +1219,7 @@ namespace NorriLio.HelloCharts.Models
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(nativeValues);
-                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setValues.(Ljava/util/List;)Llecho/lib/hellocharts/model/PieChartData;", this, args);
+                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("setValues.(Ljava/util/List;)Lcyrivik/lib/hellocharts/model/PieChartData;", this, args);
                 return Java.Lang.Object.GetObject<PieChartData>(result.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally

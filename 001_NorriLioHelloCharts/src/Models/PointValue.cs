@@ -138,7 +138,7 @@ namespace NorriLio.HelloCharts.Models
 			_members.InstanceMethods.FinishCreateInstance ("(FF)V", this, __args);
 		}
 
-		[Register (".ctor", "(Llecho/lib/hellocharts/model/PointValue;)V", "")]
+		[Register (".ctor", "(Lcyrivik/lib/hellocharts/model/PointValue;)V", "")]
 		public unsafe PointValue (global::NorriLio.HelloCharts.Models.PointValue pointValue) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -148,9 +148,9 @@ namespace NorriLio.HelloCharts.Models
 			// A null point is passed as a zero handle, that is Java null; the Java constructor
 			// decides what that means.
 			__args [0] = new global::Java.Interop.JniArgumentValue ((pointValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pointValue).Handle);
-			   global::Java.Interop.JniObjectReference result = _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/model/PointValue;)V", this.GetType (), __args);
+			   global::Java.Interop.JniObjectReference result = _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/model/PointValue;)V", this.GetType (), __args);
 			SetHandle (result.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/model/PointValue;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/model/PointValue;)V", this, __args);
 		}
 
 		static Delegate cb_getLabel;
@@ -294,10 +294,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='PointValue']/method[@name='set' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
-		[Register ("set", "(FF)Llecho/lib/hellocharts/model/PointValue;", "GetSet_FFHandler")]
+		[Register ("set", "(FF)Lcyrivik/lib/hellocharts/model/PointValue;", "GetSet_FFHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.PointValue Set (float x, float y)
 		{
-			const string __id = "set.(FF)Llecho/lib/hellocharts/model/PointValue;";
+			const string __id = "set.(FF)Lcyrivik/lib/hellocharts/model/PointValue;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (x);
@@ -334,10 +334,10 @@ namespace NorriLio.HelloCharts.Models
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='PointValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='char[]']]"
 		[System.Obsolete ("deprecated")]
-		[Register ("setLabel", "([C)Llecho/lib/hellocharts/model/PointValue;", "GetSetLabel_arrayCHandler")]
+		[Register ("setLabel", "([C)Lcyrivik/lib/hellocharts/model/PointValue;", "GetSetLabel_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.PointValue SetLabel (char[] label)
 		{
-			const string __id = "setLabel.([C)Llecho/lib/hellocharts/model/PointValue;";
+			const string __id = "setLabel.([C)Lcyrivik/lib/hellocharts/model/PointValue;";
 			// NewArray builds a Java char[] from label, and only that Java array is what the Java
 			// method sees.
 			IntPtr native_label = JNIEnv.NewArray (label);
@@ -377,10 +377,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='PointValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("setLabel", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/PointValue;", "GetSetLabel_Ljava_lang_String_Handler")]
+		[Register ("setLabel", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PointValue;", "GetSetLabel_Ljava_lang_String_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.PointValue SetLabel (string label)
 		{
-			const string __id = "setLabel.(Ljava/lang/String;)Llecho/lib/hellocharts/model/PointValue;";
+			const string __id = "setLabel.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/PointValue;";
 			// The Java string is a local reference owned here, so the finally block must free it
 			// even when the call throws, or repeated calls would use up local reference slots.
 			IntPtr native_label = JNIEnv.NewString (label);
@@ -414,10 +414,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='PointValue']/method[@name='setTarget' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
-		[Register ("setTarget", "(FF)Llecho/lib/hellocharts/model/PointValue;", "GetSetTarget_FFHandler")]
+		[Register ("setTarget", "(FF)Lcyrivik/lib/hellocharts/model/PointValue;", "GetSetTarget_FFHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.PointValue SetTarget (float targetX, float targetY)
 		{
-			const string __id = "setTarget.(FF)Llecho/lib/hellocharts/model/PointValue;";
+			const string __id = "setTarget.(FF)Lcyrivik/lib/hellocharts/model/PointValue;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// targetX and targetY are placed in signature order; swapping them would silently

@@ -39,10 +39,10 @@ namespace NorriLio.HelloCharts.Models
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
-		[Register (".ctor", "(IILlecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "")]
+		[Register (".ctor", "(IILcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "")]
 		public unsafe SelectedValue (int firstIndex, int secondIndex, SelectedValueType type) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(IILlecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
+			const string __id = "(IILcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
@@ -192,15 +192,15 @@ namespace NorriLio.HelloCharts.Models
 		}
 
 		public virtual unsafe SelectedValueType Type {
-			[Register ("getType", "()Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;", "GetGetTypeHandler")]
+			[Register ("getType", "()Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;", "GetGetTypeHandler")]
 			get {
-				const string __id = "getType.()Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;";
+				const string __id = "getType.()Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<SelectedValueType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setType", "(Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "GetSetType_Llecho_lib_hellocharts_model_SelectedValue_SelectedValueType_Handler")]
+			[Register ("setType", "(Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "GetSetType_Llecho_lib_hellocharts_model_SelectedValue_SelectedValueType_Handler")]
 			set {
-				const string __id = "setType.(Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
+				const string __id = "setType.(Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -243,10 +243,10 @@ namespace NorriLio.HelloCharts.Models
 			__this.Set (firstIndex, secondIndex, type);
 		}
 
-		[Register ("set", "(IILlecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "GetSet_IILlecho_lib_hellocharts_model_SelectedValue_SelectedValueType_Handler")]
+		[Register ("set", "(IILcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V", "GetSet_IILlecho_lib_hellocharts_model_SelectedValue_SelectedValueType_Handler")]
 		public virtual unsafe void Set (int firstIndex, int secondIndex, SelectedValueType type)
 		{
-			const string __id = "set.(IILlecho/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
+			const string __id = "set.(IILcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;)V";
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 			__args [0] = new global::Java.Interop.JniArgumentValue (firstIndex);
 			__args [1] = new global::Java.Interop.JniArgumentValue (secondIndex);
@@ -269,10 +269,10 @@ namespace NorriLio.HelloCharts.Models
 			__this.Set (selectedValue);
 		}
 
-		[Register ("set", "(Llecho/lib/hellocharts/model/SelectedValue;)V", "GetSet_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
+		[Register ("set", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V", "GetSet_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
 		public virtual unsafe void Set (SelectedValue selectedValue)
 		{
-			const string __id = "set.(Llecho/lib/hellocharts/model/SelectedValue;)V";
+			const string __id = "set.(Lcyrivik/lib/hellocharts/model/SelectedValue;)V";
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue ((selectedValue == null) ? IntPtr.Zero : selectedValue.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -286,7 +286,7 @@ namespace NorriLio.HelloCharts.Models
 			public static SelectedValueType Column {
 				get {
 					if (id_COLUMN == IntPtr.Zero)
-						id_COLUMN = JNIEnv.GetStaticFieldID (class_ref, "COLUMN", "Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;");
+						id_COLUMN = JNIEnv.GetStaticFieldID (class_ref, "COLUMN", "Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;");
 					return global::Java.Lang.Object.GetObject<SelectedValueType> (JNIEnv.GetStaticObjectField (class_ref, id_COLUMN), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -297,7 +297,7 @@ namespace NorriLio.HelloCharts.Models
 			public static SelectedValueType Line {
 				get {
 					if (id_LINE == IntPtr.Zero)
-						id_LINE = JNIEnv.GetStaticFieldID (class_ref, "LINE", "Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;");
+						id_LINE = JNIEnv.GetStaticFieldID (class_ref, "LINE", "Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;");
 					return global::Java.Lang.Object.GetObject<SelectedValueType> (JNIEnv.GetStaticObjectField (class_ref, id_LINE), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -308,7 +308,7 @@ namespace NorriLio.HelloCharts.Models
 			public static SelectedValueType None {
 				get {
 					if (id_NONE == IntPtr.Zero)
-						id_NONE = JNIEnv.GetStaticFieldID (class_ref, "NONE", "Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;");
+						id_NONE = JNIEnv.GetStaticFieldID (class_ref, "NONE", "Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;");
 					return global::Java.Lang.Object.GetObject<SelectedValueType> (JNIEnv.GetStaticObjectField (class_ref, id_NONE), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -335,10 +335,10 @@ namespace NorriLio.HelloCharts.Models
 			{
 			}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;", "")]
 			public static unsafe SelectedValueType ValueOf (string name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;";
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -350,10 +350,10 @@ namespace NorriLio.HelloCharts.Models
 				}
 			}
 
-			[Register ("values", "()[Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;", "")]
+			[Register ("values", "()[Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;", "")]
 			public static unsafe SelectedValueType[] Values ()
 			{
-				const string __id = "values.()[Llecho/lib/hellocharts/model/SelectedValue$SelectedValueType;";
+				const string __id = "values.()[Lcyrivik/lib/hellocharts/model/SelectedValue$SelectedValueType;";
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				return (SelectedValueType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (SelectedValueType));
 			}

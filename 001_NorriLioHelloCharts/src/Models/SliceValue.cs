@@ -112,10 +112,10 @@ namespace NorriLio.HelloCharts.Models
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/constructor[@name='SliceValue' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.SliceValue']]"
-		[Register (".ctor", "(Llecho/lib/hellocharts/model/SliceValue;)V", "")]
+		[Register (".ctor", "(Lcyrivik/lib/hellocharts/model/SliceValue;)V", "")]
 		public unsafe SliceValue (global::NorriLio.HelloCharts.Models.SliceValue? sliceValue) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(Llecho/lib/hellocharts/model/SliceValue;)V";
+			const string __id = "(Lcyrivik/lib/hellocharts/model/SliceValue;)V";
 
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -216,10 +216,10 @@ namespace NorriLio.HelloCharts.Models
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("setColor", "(I)Llecho/lib/hellocharts/model/SliceValue;", "GetSetColor_IHandler")]
+		[Register ("setColor", "(I)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetColor_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetColor (int color)
 		{
-			const string __id = "setColor.(I)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setColor.(I)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (color);
 			try {
@@ -233,10 +233,10 @@ namespace NorriLio.HelloCharts.Models
 
 		[global::System.Obsolete ("deprecated")]
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='char[]']]"
-		[Register ("setLabel", "([C)Llecho/lib/hellocharts/model/SliceValue;", "GetSetLabel_arrayCHandler")]
+		[Register ("setLabel", "([C)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetLabel_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetLabel (char[] label)
 		{
-			const string __id = "setLabel.([C)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setLabel.([C)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			IntPtr native_label = global::Android.Runtime.JNIEnv.NewArray (label);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
@@ -255,10 +255,10 @@ namespace NorriLio.HelloCharts.Models
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("setLabel", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/SliceValue;", "GetSetLabel_Ljava_lang_String_Handler")]
+		[Register ("setLabel", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetLabel_Ljava_lang_String_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetLabel (string? label)
 		{
-			const string __id = "setLabel.(Ljava/lang/String;)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setLabel.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			IntPtr native_label = global::Android.Runtime.JNIEnv.NewString (label);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
@@ -274,10 +274,10 @@ namespace NorriLio.HelloCharts.Models
 
 		[global::System.Obsolete ("deprecated")]
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setSliceSpacing' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("setSliceSpacing", "(I)Llecho/lib/hellocharts/model/SliceValue;", "GetSetSliceSpacing_IHandler")]
+		[Register ("setSliceSpacing", "(I)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetSliceSpacing_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetSliceSpacing (int sliceSpacing)
 		{
-			const string __id = "setSliceSpacing.(I)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setSliceSpacing.(I)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (sliceSpacing);
 			try {
@@ -289,10 +289,10 @@ namespace NorriLio.HelloCharts.Models
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setTarget' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("setTarget", "(F)Llecho/lib/hellocharts/model/SliceValue;", "GetSetTarget_FHandler")]
+		[Register ("setTarget", "(F)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetTarget_FHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetTarget (float target)
 		{
-			const string __id = "setTarget.(F)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setTarget.(F)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (target);
 			try {
@@ -304,10 +304,10 @@ namespace NorriLio.HelloCharts.Models
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SliceValue']/method[@name='setValue' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("setValue", "(F)Llecho/lib/hellocharts/model/SliceValue;", "GetSetValue_FHandler")]
+		[Register ("setValue", "(F)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetSetValue_FHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue? SetValue (float value)
 		{
-			const string __id = "setValue.(F)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "setValue.(F)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			try {

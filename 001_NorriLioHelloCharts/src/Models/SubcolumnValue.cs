@@ -71,7 +71,7 @@ namespace NorriLio.HelloCharts.Models
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/constructor[@name='SubcolumnValue' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.SubcolumnValue']]"
-		[Register (".ctor", "(Llecho/lib/hellocharts/model/SubcolumnValue;)V", "")]
+		[Register (".ctor", "(Lcyrivik/lib/hellocharts/model/SubcolumnValue;)V", "")]
 		public unsafe SubcolumnValue (global::NorriLio.HelloCharts.Models.SubcolumnValue columnValue) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -79,9 +79,9 @@ namespace NorriLio.HelloCharts.Models
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (columnValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) columnValue).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Llecho/lib/hellocharts/model/SubcolumnValue;)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcyrivik/lib/hellocharts/model/SubcolumnValue;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Llecho/lib/hellocharts/model/SubcolumnValue;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcyrivik/lib/hellocharts/model/SubcolumnValue;)V", this, __args);
 		}
 
 		static Delegate cb_getColor;
@@ -278,10 +278,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("setColor", "(I)Llecho/lib/hellocharts/model/SubcolumnValue;", "GetSetColor_IHandler")]
+		[Register ("setColor", "(I)Lcyrivik/lib/hellocharts/model/SubcolumnValue;", "GetSetColor_IHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SubcolumnValue SetColor (int color)
 		{
-			const string __id = "setColor.(I)Llecho/lib/hellocharts/model/SubcolumnValue;";
+			const string __id = "setColor.(I)Lcyrivik/lib/hellocharts/model/SubcolumnValue;";
 
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (color);
@@ -312,10 +312,10 @@ namespace NorriLio.HelloCharts.Models
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='char[]']]"
 		[Obsolete ("deprecated")]
-		[Register ("setLabel", "([C)Llecho/lib/hellocharts/model/SubcolumnValue;", "GetSetLabel_arrayCHandler")]
+		[Register ("setLabel", "([C)Lcyrivik/lib/hellocharts/model/SubcolumnValue;", "GetSetLabel_arrayCHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SubcolumnValue SetLabel (char[] label)
 		{
-			const string __id = "setLabel.([C)Llecho/lib/hellocharts/model/SubcolumnValue;";
+			const string __id = "setLabel.([C)Lcyrivik/lib/hellocharts/model/SubcolumnValue;";
 
 			IntPtr native_label = JNIEnv.NewArray (label);
 			var __args = stackalloc JniArgumentValue [1];
@@ -347,10 +347,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("setLabel", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/SubcolumnValue;", "GetSetLabel_Ljava_lang_String_Handler")]
+		[Register ("setLabel", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SubcolumnValue;", "GetSetLabel_Ljava_lang_String_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SubcolumnValue SetLabel (string label)
 		{
-			const string __id = "setLabel.(Ljava/lang/String;)Llecho/lib/hellocharts/model/SubcolumnValue;";
+			const string __id = "setLabel.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/SubcolumnValue;";
 
 			IntPtr native_label = JNIEnv.NewString (label);
 			var __args = stackalloc JniArgumentValue [1];
@@ -378,10 +378,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/method[@name='setTarget' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("setTarget", "(F)Llecho/lib/hellocharts/model/SubcolumnValue;", "GetSetTarget_FHandler")]
+		[Register ("setTarget", "(F)Lcyrivik/lib/hellocharts/model/SubcolumnValue;", "GetSetTarget_FHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SubcolumnValue SetTarget (float target)
 		{
-			const string __id = "setTarget.(F)Llecho/lib/hellocharts/model/SubcolumnValue;";
+			const string __id = "setTarget.(F)Lcyrivik/lib/hellocharts/model/SubcolumnValue;";
 
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (target);
@@ -407,10 +407,10 @@ namespace NorriLio.HelloCharts.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='SubcolumnValue']/method[@name='setValue' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("setValue", "(F)Llecho/lib/hellocharts/model/SubcolumnValue;", "GetSetValue_FHandler")]
+		[Register ("setValue", "(F)Lcyrivik/lib/hellocharts/model/SubcolumnValue;", "GetSetValue_FHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SubcolumnValue SetValue (float value)
 		{
-			const string __id = "setValue.(F)Llecho/lib/hellocharts/model/SubcolumnValue;";
+			const string __id = "setValue.(F)Lcyrivik/lib/hellocharts/model/SubcolumnValue;";
 
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);

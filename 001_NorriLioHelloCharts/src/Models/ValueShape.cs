@@ -11,7 +11,7 @@ namespace NorriLio.HelloCharts.Models
 		[Register ("CIRCLE")]
 		public static global::NorriLio.HelloCharts.Models.ValueShape Circle {
 			get {
-				const string __id = "CIRCLE.Llecho/lib/hellocharts/model/ValueShape;";
+				const string __id = "CIRCLE.Lcyrivik/lib/hellocharts/model/ValueShape;";
 		
 				var __o = _members.StaticFields.GetObjectValue (__id);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ValueShape> (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -22,7 +22,7 @@ namespace NorriLio.HelloCharts.Models
 		[Register ("DIAMOND")]
 		public static global::NorriLio.HelloCharts.Models.ValueShape Diamond {
 			get {
-				const string __id = "DIAMOND.Llecho/lib/hellocharts/model/ValueShape;";
+				const string __id = "DIAMOND.Lcyrivik/lib/hellocharts/model/ValueShape;";
 		
 				var __o = _members.StaticFields.GetObjectValue (__id);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ValueShape> (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -33,7 +33,7 @@ namespace NorriLio.HelloCharts.Models
 		[Register ("SQUARE")]
 		public static global::NorriLio.HelloCharts.Models.ValueShape Square {
 			get {
-				const string __id = "SQUARE.Llecho/lib/hellocharts/model/ValueShape;";
+				const string __id = "SQUARE.Lcyrivik/lib/hellocharts/model/ValueShape;";
 		
 				var __o = _members.StaticFields.GetObjectValue (__id);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ValueShape> (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -63,10 +63,10 @@ namespace NorriLio.HelloCharts.Models
 		internal ValueShape (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='ValueShape']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Llecho/lib/hellocharts/model/ValueShape;", "")]
+		[Register ("valueOf", "(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/ValueShape;", "")]
 		public static unsafe global::NorriLio.HelloCharts.Models.ValueShape ValueOf (string name)
 		{
-			const string __id = "valueOf.(Ljava/lang/String;)Llecho/lib/hellocharts/model/ValueShape;";
+			const string __id = "valueOf.(Ljava/lang/String;)Lcyrivik/lib/hellocharts/model/ValueShape;";
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -79,10 +79,10 @@ namespace NorriLio.HelloCharts.Models
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='ValueShape']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Llecho/lib/hellocharts/model/ValueShape;", "")]
+		[Register ("values", "()[Lcyrivik/lib/hellocharts/model/ValueShape;", "")]
 		public static unsafe global::NorriLio.HelloCharts.Models.ValueShape[] Values ()
 		{
-			const string __id = "values.()[Llecho/lib/hellocharts/model/ValueShape;";
+			const string __id = "values.()[Lcyrivik/lib/hellocharts/model/ValueShape;";
 			try {
 				return (global::NorriLio.HelloCharts.Models.ValueShape[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::NorriLio.HelloCharts.Models.ValueShape));
 			} finally {

@@ -91,12 +91,12 @@ namespace NorriLio.HelloCharts.Providers {
 		public unsafe global::NorriLio.HelloCharts.Models.BubbleChartData BubbleChartData {
 			get {
 				if (id_getBubbleChartData == IntPtr.Zero)
-					id_getBubbleChartData = JNIEnv.GetMethodID (class_ref, "getBubbleChartData", "()Llecho/lib/hellocharts/model/BubbleChartData;");
+					id_getBubbleChartData = JNIEnv.GetMethodID (class_ref, "getBubbleChartData", "()Lcyrivik/lib/hellocharts/model/BubbleChartData;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.BubbleChartData> (JNIEnv.CallObjectMethod  (Handle, id_getBubbleChartData), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_ == IntPtr.Zero)
-					id_setBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_ = JNIEnv.GetMethodID (class_ref, "setBubbleChartData", "(Llecho/lib/hellocharts/model/BubbleChartData;)V");
+					id_setBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_ = JNIEnv.GetMethodID (class_ref, "setBubbleChartData", "(Lcyrivik/lib/hellocharts/model/BubbleChartData;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_, __args);

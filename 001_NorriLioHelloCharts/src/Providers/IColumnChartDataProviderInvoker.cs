@@ -91,12 +91,12 @@ namespace NorriLio.HelloCharts.Providers {
 		public unsafe global::NorriLio.HelloCharts.Models.ColumnChartData ColumnChartData {
 			get {
 				if (id_getColumnChartData == IntPtr.Zero)
-					id_getColumnChartData = JNIEnv.GetMethodID (class_ref, "getColumnChartData", "()Llecho/lib/hellocharts/model/ColumnChartData;");
+					id_getColumnChartData = JNIEnv.GetMethodID (class_ref, "getColumnChartData", "()Lcyrivik/lib/hellocharts/model/ColumnChartData;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ColumnChartData> (JNIEnv.CallObjectMethod  (Handle, id_getColumnChartData), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_ == IntPtr.Zero)
-					id_setColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_ = JNIEnv.GetMethodID (class_ref, "setColumnChartData", "(Llecho/lib/hellocharts/model/ColumnChartData;)V");
+					id_setColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_ = JNIEnv.GetMethodID (class_ref, "setColumnChartData", "(Lcyrivik/lib/hellocharts/model/ColumnChartData;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_, __args);

@@ -91,12 +91,12 @@ namespace NorriLio.HelloCharts.Providers {
 		public unsafe global::NorriLio.HelloCharts.Models.ComboLineColumnChartData ComboLineColumnChartData {
 			get {
 				if (id_getComboLineColumnChartData == IntPtr.Zero)
-					id_getComboLineColumnChartData = JNIEnv.GetMethodID (class_ref, "getComboLineColumnChartData", "()Llecho/lib/hellocharts/model/ComboLineColumnChartData;");
+					id_getComboLineColumnChartData = JNIEnv.GetMethodID (class_ref, "getComboLineColumnChartData", "()Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ComboLineColumnChartData> (JNIEnv.CallObjectMethod  (Handle, id_getComboLineColumnChartData), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_ == IntPtr.Zero)
-					id_setComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_ = JNIEnv.GetMethodID (class_ref, "setComboLineColumnChartData", "(Llecho/lib/hellocharts/model/ComboLineColumnChartData;)V");
+					id_setComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_ = JNIEnv.GetMethodID (class_ref, "setComboLineColumnChartData", "(Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_setComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_, __args);

@@ -84,12 +84,12 @@ namespace NorriLio.HelloCharts.Providers
 		public unsafe NorriLio.HelloCharts.Models.LineChartData LineChartData {
 			get {
 				if (id_getLineChartData == IntPtr.Zero)
-					id_getLineChartData = JNIEnv.GetMethodID (class_ref, "getLineChartData", "()Llecho/lib/hellocharts/model/LineChartData;");
+					id_getLineChartData = JNIEnv.GetMethodID (class_ref, "getLineChartData", "()Lcyrivik/lib/hellocharts/model/LineChartData;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.LineChartData> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLineChartData), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setLineChartData_Llecho_lib_hellocharts_model_LineChartData_ == IntPtr.Zero)
-					id_setLineChartData_Llecho_lib_hellocharts_model_LineChartData_ = JNIEnv.GetMethodID (class_ref, "setLineChartData", "(Llecho/lib/hellocharts/model/LineChartData;)V");
+					id_setLineChartData_Llecho_lib_hellocharts_model_LineChartData_ = JNIEnv.GetMethodID (class_ref, "setLineChartData", "(Lcyrivik/lib/hellocharts/model/LineChartData;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLineChartData_Llecho_lib_hellocharts_model_LineChartData_, __args);

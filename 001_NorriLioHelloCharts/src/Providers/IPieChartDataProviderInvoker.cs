@@ -84,12 +84,12 @@ namespace NorriLio.HelloCharts.Providers
 		public unsafe NorriLio.HelloCharts.Models.PieChartData PieChartData {
 			get {
 				if (id_getPieChartData == IntPtr.Zero)
-					id_getPieChartData = JNIEnv.GetMethodID (class_ref, "getPieChartData", "()Llecho/lib/hellocharts/model/PieChartData;");
+					id_getPieChartData = JNIEnv.GetMethodID (class_ref, "getPieChartData", "()Lcyrivik/lib/hellocharts/model/PieChartData;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.PieChartData> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPieChartData), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setPieChartData_Llecho_lib_hellocharts_model_PieChartData_ == IntPtr.Zero)
-					id_setPieChartData_Llecho_lib_hellocharts_model_PieChartData_ = JNIEnv.GetMethodID (class_ref, "setPieChartData", "(Llecho/lib/hellocharts/model/PieChartData;)V");
+					id_setPieChartData_Llecho_lib_hellocharts_model_PieChartData_ = JNIEnv.GetMethodID (class_ref, "setPieChartData", "(Lcyrivik/lib/hellocharts/model/PieChartData;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPieChartData_Llecho_lib_hellocharts_model_PieChartData_, __args);

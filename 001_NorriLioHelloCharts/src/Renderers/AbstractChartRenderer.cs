@@ -42,15 +42,15 @@ namespace NorriLio.HelloCharts.Renderers
 
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Viewport CurrentViewport {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='getCurrentViewport' and count(parameter)=0]"
-			[Register ("getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
+			[Register ("getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
 			get {
-				const string __id = "getCurrentViewport.()Llecho/lib/hellocharts/model/Viewport;";
+				const string __id = "getCurrentViewport.()Lcyrivik/lib/hellocharts/model/Viewport;";
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='setCurrentViewport' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-			[Register ("setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+			[Register ("setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
 			set {
-				const string __id = "setCurrentViewport.(Llecho/lib/hellocharts/model/Viewport;)V";
+				const string __id = "setCurrentViewport.(Lcyrivik/lib/hellocharts/model/Viewport;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -117,15 +117,15 @@ namespace NorriLio.HelloCharts.Renderers
 
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Viewport MaximumViewport {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='getMaximumViewport' and count(parameter)=0]"
-			[Register ("getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
+			[Register ("getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
 			get {
-				const string __id = "getMaximumViewport.()Llecho/lib/hellocharts/model/Viewport;";
+				const string __id = "getMaximumViewport.()Lcyrivik/lib/hellocharts/model/Viewport;";
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='setMaximumViewport' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-			[Register ("setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+			[Register ("setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
 			set {
-				const string __id = "setMaximumViewport.(Llecho/lib/hellocharts/model/Viewport;)V";
+				const string __id = "setMaximumViewport.(Lcyrivik/lib/hellocharts/model/Viewport;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -148,14 +148,14 @@ namespace NorriLio.HelloCharts.Renderers
 		protected global::NorriLio.HelloCharts.Views.IChart Chart {
 			get {
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Views.IChart> (
-						_members.InstanceFields.GetObjectValue ("chart.Llecho/lib/hellocharts/view/Chart;",
+						_members.InstanceFields.GetObjectValue ("chart.Lcyrivik/lib/hellocharts/view/Chart;",
 								this).Handle,
 						JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("chart.Llecho/lib/hellocharts/view/Chart;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("chart.Lcyrivik/lib/hellocharts/view/Chart;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -167,14 +167,14 @@ namespace NorriLio.HelloCharts.Renderers
 		protected global::NorriLio.HelloCharts.Computators.ChartComputator Computator {
 			get {
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (
-						_members.InstanceFields.GetObjectValue ("computator.Llecho/lib/hellocharts/computator/ChartComputator;",
+						_members.InstanceFields.GetObjectValue ("computator.Lcyrivik/lib/hellocharts/computator/ChartComputator;",
 								this).Handle,
 						JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("computator.Llecho/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("computator.Lcyrivik/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -357,14 +357,14 @@ namespace NorriLio.HelloCharts.Renderers
 		protected global::NorriLio.HelloCharts.Models.SelectedValue MSelectedValue {
 			get {
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (
-						_members.InstanceFields.GetObjectValue ("selectedValue.Llecho/lib/hellocharts/model/SelectedValue;",
+						_members.InstanceFields.GetObjectValue ("selectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;",
 								this).Handle,
 						JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("selectedValue.Llecho/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("selectedValue.Lcyrivik/lib/hellocharts/model/SelectedValue;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -389,9 +389,9 @@ namespace NorriLio.HelloCharts.Renderers
 
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SelectedValue SelectedValue {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='getSelectedValue' and count(parameter)=0]"
-			[Register ("getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")]
+			[Register ("getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")]
 			get {
-				const string __id = "getSelectedValue.()Llecho/lib/hellocharts/model/SelectedValue;";
+				const string __id = "getSelectedValue.()Lcyrivik/lib/hellocharts/model/SelectedValue;";
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -577,10 +577,10 @@ namespace NorriLio.HelloCharts.Renderers
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/method[@name='selectValue' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.SelectedValue']]"
-		[Register ("selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V", "GetSelectValue_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
+		[Register ("selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V", "GetSelectValue_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
 		public virtual unsafe void SelectValue (global::NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
-			const string __id = "selectValue.(Llecho/lib/hellocharts/model/SelectedValue;)V";
+			const string __id = "selectValue.(Lcyrivik/lib/hellocharts/model/SelectedValue;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((object) selectedValue == null ? IntPtr.Zero : selectedValue.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -680,7 +680,7 @@ namespace NorriLio.HelloCharts.Renderers
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='AbstractChartRenderer']/constructor[@name='AbstractChartRenderer' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.view.Chart']]"
-		[Register (".ctor", "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", "")]
+		[Register (".ctor", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", "")]
 		public unsafe AbstractChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Views.IChart chart) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -689,9 +689,9 @@ namespace NorriLio.HelloCharts.Renderers
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			__args [1] = new JniArgumentValue ((object) chart == null ? IntPtr.Zero : ((global::Java.Lang.Object) chart).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", this, __args);
 		}
 
 		internal static IntPtr class_ref {

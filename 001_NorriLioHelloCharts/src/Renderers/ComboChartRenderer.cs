@@ -33,13 +33,13 @@ namespace NorriLio.HelloCharts.Renderers
 		[Register ("unionViewport")]
 		protected global::NorriLio.HelloCharts.Models.Viewport UnionViewport {
 			get {
-				const string __id = "unionViewport.Llecho/lib/hellocharts/model/Viewport;";
+				const string __id = "unionViewport.Lcyrivik/lib/hellocharts/model/Viewport;";
 			
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				const string __id = "unionViewport.Llecho/lib/hellocharts/model/Viewport;";
+				const string __id = "unionViewport.Lcyrivik/lib/hellocharts/model/Viewport;";
 			
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);			
 				try {
@@ -74,7 +74,7 @@ namespace NorriLio.HelloCharts.Renderers
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='ComboChartRenderer']/constructor[@name='ComboChartRenderer' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.view.Chart']]"
-		[Register (".ctor", "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", "")]
+		[Register (".ctor", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", "")]
 		public unsafe ComboChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Views.IChart chart) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -84,9 +84,9 @@ namespace NorriLio.HelloCharts.Renderers
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				__args [1] = new JniArgumentValue ((chart == null) ? IntPtr.Zero : ((global::Java.Lang.Object) chart).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;)V", this, __args);
 			} finally {
 			}
 		}

@@ -97,12 +97,12 @@ namespace NorriLio.HelloCharts.Renderers
 		public unsafe NorriLio.HelloCharts.Models.Viewport CurrentViewport {
 			get {
 				if (id_getCurrentViewport == IntPtr.Zero)
-					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrentViewport), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
@@ -174,12 +174,12 @@ namespace NorriLio.HelloCharts.Renderers
 		public unsafe NorriLio.HelloCharts.Models.Viewport MaximumViewport {
 			get {
 				if (id_getMaximumViewport == IntPtr.Zero)
-					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMaximumViewport), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
@@ -205,7 +205,7 @@ namespace NorriLio.HelloCharts.Renderers
 		public NorriLio.HelloCharts.Models.SelectedValue SelectedValue {
 			get {
 				if (id_getSelectedValue == IntPtr.Zero)
-					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;");
+					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.SelectedValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSelectedValue), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -477,7 +477,7 @@ namespace NorriLio.HelloCharts.Renderers
 		public unsafe void SelectValue (NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
 			if (id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ == IntPtr.Zero)
-				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V");
+				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (selectedValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) selectedValue).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_, __args);

@@ -56,14 +56,14 @@ namespace NorriLio.HelloCharts.Renderers
         }
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='LineChartRenderer']/constructor[@name='LineChartRenderer' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.view.Chart'] and parameter[3][@type='cyrivik.lib.hellocharts.provider.LineChartDataProvider']]"
-        [Register (".ctor", "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;Llecho/lib/hellocharts/provider/LineChartDataProvider;)V", "")]
+        [Register (".ctor", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;Lcyrivik/lib/hellocharts/provider/LineChartDataProvider;)V", "")]
         public unsafe LineChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Views.IChart chart, global::NorriLio.HelloCharts.Providers.ILineChartDataProvider dataProvider)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
 
-            const string __id = "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;Llecho/lib/hellocharts/provider/LineChartDataProvider;)V";
+            const string __id = "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;Lcyrivik/lib/hellocharts/provider/LineChartDataProvider;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [3];
             __args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
             __args [1] = new JniArgumentValue (chart == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) chart).Handle);

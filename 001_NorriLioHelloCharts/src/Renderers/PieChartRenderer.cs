@@ -56,14 +56,14 @@ namespace NorriLio.HelloCharts.Renderers
         }
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='PieChartRenderer']/constructor[@name='PieChartRenderer' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.view.Chart'] and parameter[3][@type='cyrivik.lib.hellocharts.provider.PieChartDataProvider']]"
-        [Register (".ctor", "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;Llecho/lib/hellocharts/provider/PieChartDataProvider;)V", "")]
+        [Register (".ctor", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;Lcyrivik/lib/hellocharts/provider/PieChartDataProvider;)V", "")]
         public unsafe PieChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Views.IChart chart, global::NorriLio.HelloCharts.Providers.IPieChartDataProvider dataProvider)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
 
-            const string __id = "(Landroid/content/Context;Llecho/lib/hellocharts/view/Chart;Llecho/lib/hellocharts/provider/PieChartDataProvider;)V";
+            const string __id = "(Landroid/content/Context;Lcyrivik/lib/hellocharts/view/Chart;Lcyrivik/lib/hellocharts/provider/PieChartDataProvider;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [3];
             __args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
             __args [1] = new JniArgumentValue (chart == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) chart).Handle);
@@ -381,11 +381,11 @@ namespace NorriLio.HelloCharts.Renderers
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.renderer']/class[@name='PieChartRenderer']/method[@name='getValueForAngle' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='cyrivik.lib.hellocharts.model.SelectedValue']]"
-		[global::Android.Runtime.Register("getValueForAngle", "(ILlecho/lib/hellocharts/model/SelectedValue;)Llecho/lib/hellocharts/model/SliceValue;", "GetGetValueForAngle_ILlecho_lib_hellocharts_model_SelectedValue_Handler")]
+		[global::Android.Runtime.Register("getValueForAngle", "(ILcyrivik/lib/hellocharts/model/SelectedValue;)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetGetValueForAngle_ILlecho_lib_hellocharts_model_SelectedValue_Handler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SliceValue GetValueForAngle (int angle, global::NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
 
-			const string __id = "getValueForAngle.(ILlecho/lib/hellocharts/model/SelectedValue;)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "getValueForAngle.(ILcyrivik/lib/hellocharts/model/SelectedValue;)Lcyrivik/lib/hellocharts/model/SliceValue;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (angle);

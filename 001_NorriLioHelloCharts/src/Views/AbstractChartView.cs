@@ -20,8 +20,8 @@ namespace NorriLio.HelloCharts.Views
 		
 		public override global::NorriLio.HelloCharts.Models.IChartData ChartData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getChartData' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
-			get { return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getChartData.()Llecho/lib/hellocharts/model/ChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+			[global::Android.Runtime.Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+			get { return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='callTouchListener' and count(parameter)=0]"

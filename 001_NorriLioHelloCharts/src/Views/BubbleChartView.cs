@@ -11,12 +11,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("bubbleChartRenderer")]
 		protected global::NorriLio.HelloCharts.Renderers.BubbleChartRenderer BubbleChartRenderer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.BubbleChartRenderer> (_members.InstanceFields.GetObjectValue ("bubbleChartRenderer.Llecho/lib/hellocharts/renderer/BubbleChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.BubbleChartRenderer> (_members.InstanceFields.GetObjectValue ("bubbleChartRenderer.Lcyrivik/lib/hellocharts/renderer/BubbleChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("bubbleChartRenderer.Llecho/lib/hellocharts/renderer/BubbleChartRenderer;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("bubbleChartRenderer.Lcyrivik/lib/hellocharts/renderer/BubbleChartRenderer;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -27,12 +27,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("data")]
 		protected global::NorriLio.HelloCharts.Models.BubbleChartData Data {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.BubbleChartData> (_members.InstanceFields.GetObjectValue ("data.Llecho/lib/hellocharts/model/BubbleChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.BubbleChartData> (_members.InstanceFields.GetObjectValue ("data.Lcyrivik/lib/hellocharts/model/BubbleChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("data.Llecho/lib/hellocharts/model/BubbleChartData;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("data.Lcyrivik/lib/hellocharts/model/BubbleChartData;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -43,12 +43,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("onValueTouchListener")]
 		protected global::NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListener MOnValueTouchListener {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -160,9 +160,9 @@ namespace NorriLio.HelloCharts.Views
 
 		public virtual unsafe global::NorriLio.HelloCharts.Models.BubbleChartData BubbleChartData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='BubbleChartView']/method[@name='getBubbleChartData' and count(parameter)=0]"
-			[Register ("getBubbleChartData", "()Llecho/lib/hellocharts/model/BubbleChartData;", "GetGetBubbleChartDataHandler")]
+			[Register ("getBubbleChartData", "()Lcyrivik/lib/hellocharts/model/BubbleChartData;", "GetGetBubbleChartDataHandler")]
 			get {
-				const string __id = "getBubbleChartData.()Llecho/lib/hellocharts/model/BubbleChartData;";
+				const string __id = "getBubbleChartData.()Lcyrivik/lib/hellocharts/model/BubbleChartData;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.BubbleChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -171,9 +171,9 @@ namespace NorriLio.HelloCharts.Views
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='BubbleChartView']/method[@name='setBubbleChartData' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.BubbleChartData']]"
-			[Register ("setBubbleChartData", "(Llecho/lib/hellocharts/model/BubbleChartData;)V", "GetSetBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_Handler")]
+			[Register ("setBubbleChartData", "(Lcyrivik/lib/hellocharts/model/BubbleChartData;)V", "GetSetBubbleChartData_Llecho_lib_hellocharts_model_BubbleChartData_Handler")]
 			set {
-				const string __id = "setBubbleChartData.(Llecho/lib/hellocharts/model/BubbleChartData;)V";
+				const string __id = "setBubbleChartData.(Lcyrivik/lib/hellocharts/model/BubbleChartData;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -201,9 +201,9 @@ namespace NorriLio.HelloCharts.Views
 
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='BubbleChartView']/method[@name='getChartData' and count(parameter)=0]"
-			[Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get {
-				const string __id = "getChartData.()Llecho/lib/hellocharts/model/ChartData;";
+				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -247,9 +247,9 @@ namespace NorriLio.HelloCharts.Views
 
 		public virtual unsafe global::NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListener OnValueTouchListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='BubbleChartView']/method[@name='getOnValueTouchListener' and count(parameter)=0]"
-			[Register ("getOnValueTouchListener", "()Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
+			[Register ("getOnValueTouchListener", "()Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
 			get {
-				const string __id = "getOnValueTouchListener.()Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;";
+				const string __id = "getOnValueTouchListener.()Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IBubbleChartOnValueSelectListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -258,9 +258,9 @@ namespace NorriLio.HelloCharts.Views
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='BubbleChartView']/method[@name='setOnValueTouchListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.listener.BubbleChartOnValueSelectListener']]"
-			[Register ("setOnValueTouchListener", "(Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_BubbleChartOnValueSelectListener_Handler")]
+			[Register ("setOnValueTouchListener", "(Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_BubbleChartOnValueSelectListener_Handler")]
 			set {
-				const string __id = "setOnValueTouchListener.(Llecho/lib/hellocharts/listener/BubbleChartOnValueSelectListener;)V";
+				const string __id = "setOnValueTouchListener.(Lcyrivik/lib/hellocharts/listener/BubbleChartOnValueSelectListener;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);

@@ -17,27 +17,27 @@ namespace NorriLio.HelloCharts.Views
 		/// <summary>
 		/// Returns current axes renderer.
 		/// </summary>
-		AxesRenderer AxesRenderer { [Register ("getAxesRenderer", "()Llecho/lib/hellocharts/renderer/AxesRenderer;", "GetGetAxesRendererHandler")] get; }
+		AxesRenderer AxesRenderer { [Register ("getAxesRenderer", "()Lcyrivik/lib/hellocharts/renderer/AxesRenderer;", "GetGetAxesRendererHandler")] get; }
 
 		/// <summary>
 		/// Returns currently used chart computator.
 		/// </summary>
-		ChartComputator ChartComputator { [Register ("getChartComputator", "()Llecho/lib/hellocharts/computator/ChartComputator;", "GetGetChartComputatorHandler")] get; }
+		ChartComputator ChartComputator { [Register ("getChartComputator", "()Lcyrivik/lib/hellocharts/computator/ChartComputator;", "GetGetChartComputatorHandler")] get; }
 
 		/// <summary>
 		/// Returns current chart data implementation.
 		/// </summary>
-		IChartData ChartData { [Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")] get; }
+		IChartData ChartData { [Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")] get; }
 
 		/// <summary>
 		/// Sets chart renderer.
 		/// </summary>
-		IChartRenderer ChartRenderer { [Register ("getChartRenderer", "()Llecho/lib/hellocharts/renderer/ChartRenderer;", "GetGetChartRendererHandler")] get; [Register ("setChartRenderer", "(Llecho/lib/hellocharts/renderer/ChartRenderer;)V", "GetSetChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_Handler")] set; }
+		IChartRenderer ChartRenderer { [Register ("getChartRenderer", "()Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", "GetGetChartRendererHandler")] get; [Register ("setChartRenderer", "(Lcyrivik/lib/hellocharts/renderer/ChartRenderer;)V", "GetSetChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_Handler")] set; }
 
 		/// <summary>
 		/// Sets current viewport.
 		/// </summary>
-		Viewport CurrentViewport { [Register ("getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")] get; [Register ("setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")] set; }
+		Viewport CurrentViewport { [Register ("getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")] get; [Register ("setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")] set; }
 
 		/// <summary>
 		/// Returns <c>true</c> if chart is interactive.
@@ -54,7 +54,7 @@ namespace NorriLio.HelloCharts.Views
 		/// <summary>
 		/// Maximum viewport to which chart can scroll or zoom.
 		/// </summary>
-		Viewport MaximumViewport { [Register ("getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")] get; [Register ("setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")] set; }
+		Viewport MaximumViewport { [Register ("getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")] get; [Register ("setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")] set; }
 
 		/// <summary>
 		/// Returns <c>true</c> if chart can be scrolled.
@@ -64,12 +64,12 @@ namespace NorriLio.HelloCharts.Views
 		/// <summary>
 		/// Returns currently selected Value.
 		/// </summary>
-		SelectedValue SelectedValue { [Register ("getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")] get; }
+		SelectedValue SelectedValue { [Register ("getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")] get; }
 
 		/// <summary>
 		/// Returns currently used by chart touch handler.
 		/// </summary>
-		ChartTouchHandler TouchHandler { [Register ("getTouchHandler", "()Llecho/lib/hellocharts/gesture/ChartTouchHandler;", "GetGetTouchHandlerHandler")] get; }
+		ChartTouchHandler TouchHandler { [Register ("getTouchHandler", "()Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;", "GetGetTouchHandlerHandler")] get; }
 
 		/// <summary>
 		/// Returns <c>true</c> if value can be selected.
@@ -96,7 +96,7 @@ namespace NorriLio.HelloCharts.Views
 		/// <summary>
 		/// Returns current type of zoom used by chart touch handler.
 		/// </summary>
-		ZoomType ZoomType { [Register ("getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")] get; [Register ("setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")] set; }
+		ZoomType ZoomType { [Register ("getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")] get; [Register ("setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")] set; }
 
 		void AnimationDataFinished ();
 
@@ -249,7 +249,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Renderers.AxesRenderer AxesRenderer {
 			get {
 				if (id_getAxesRenderer == IntPtr.Zero)
-					id_getAxesRenderer = JNIEnv.GetMethodID (class_ref, "getAxesRenderer", "()Llecho/lib/hellocharts/renderer/AxesRenderer;");
+					id_getAxesRenderer = JNIEnv.GetMethodID (class_ref, "getAxesRenderer", "()Lcyrivik/lib/hellocharts/renderer/AxesRenderer;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getAxesRenderer), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -273,7 +273,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Computators.ChartComputator ChartComputator {
 			get {
 				if (id_getChartComputator == IntPtr.Zero)
-					id_getChartComputator = JNIEnv.GetMethodID (class_ref, "getChartComputator", "()Llecho/lib/hellocharts/computator/ChartComputator;");
+					id_getChartComputator = JNIEnv.GetMethodID (class_ref, "getChartComputator", "()Lcyrivik/lib/hellocharts/computator/ChartComputator;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getChartComputator), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -297,7 +297,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
 			get {
 				if (id_getChartData == IntPtr.Zero)
-					id_getChartData = JNIEnv.GetMethodID (class_ref, "getChartData", "()Llecho/lib/hellocharts/model/ChartData;");
+					id_getChartData = JNIEnv.GetMethodID (class_ref, "getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getChartData), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -339,12 +339,12 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Renderers.IChartRenderer ChartRenderer {
 			get {
 				if (id_getChartRenderer == IntPtr.Zero)
-					id_getChartRenderer = JNIEnv.GetMethodID (class_ref, "getChartRenderer", "()Llecho/lib/hellocharts/renderer/ChartRenderer;");
+					id_getChartRenderer = JNIEnv.GetMethodID (class_ref, "getChartRenderer", "()Lcyrivik/lib/hellocharts/renderer/ChartRenderer;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getChartRenderer), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ == IntPtr.Zero)
-					id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ = JNIEnv.GetMethodID (class_ref, "setChartRenderer", "(Llecho/lib/hellocharts/renderer/ChartRenderer;)V");
+					id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ = JNIEnv.GetMethodID (class_ref, "setChartRenderer", "(Lcyrivik/lib/hellocharts/renderer/ChartRenderer;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_, __args);
@@ -388,12 +388,12 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Models.Viewport CurrentViewport {
 			get {
 				if (id_getCurrentViewport == IntPtr.Zero)
-					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrentViewport), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
@@ -557,12 +557,12 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Models.Viewport MaximumViewport {
 			get {
 				if (id_getMaximumViewport == IntPtr.Zero)
-					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMaximumViewport), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
@@ -636,7 +636,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Models.SelectedValue SelectedValue {
 			get {
 				if (id_getSelectedValue == IntPtr.Zero)
-					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;");
+					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;");
 				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.SelectedValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSelectedValue), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -660,7 +660,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Gestures.ChartTouchHandler TouchHandler {
 			get {
 				if (id_getTouchHandler == IntPtr.Zero)
-					id_getTouchHandler = JNIEnv.GetMethodID (class_ref, "getTouchHandler", "()Llecho/lib/hellocharts/gesture/ChartTouchHandler;");
+					id_getTouchHandler = JNIEnv.GetMethodID (class_ref, "getTouchHandler", "()Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTouchHandler), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -918,12 +918,12 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe global::NorriLio.HelloCharts.Gestures.ZoomType ZoomType {
 			get {
 				if (id_getZoomType == IntPtr.Zero)
-					id_getZoomType = JNIEnv.GetMethodID (class_ref, "getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;");
+					id_getZoomType = JNIEnv.GetMethodID (class_ref, "getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;");
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ZoomType> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getZoomType), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ == IntPtr.Zero)
-					id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ = JNIEnv.GetMethodID (class_ref, "setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V");
+					id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ = JNIEnv.GetMethodID (class_ref, "setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_, __args);
@@ -1127,7 +1127,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SelectValue (global::NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
 			if (id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ == IntPtr.Zero)
-				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V");
+				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (selectedValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) selectedValue).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_, __args);
@@ -1154,7 +1154,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SetContainerScrollEnabled (bool isContainerScrollEnabled, global::NorriLio.HelloCharts.Gestures.ContainerScrollType containerScrollType)
 		{
 			if (id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ == IntPtr.Zero)
-				id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ = JNIEnv.GetMethodID (class_ref, "setContainerScrollEnabled", "(ZLlecho/lib/hellocharts/gesture/ContainerScrollType;)V");
+				id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ = JNIEnv.GetMethodID (class_ref, "setContainerScrollEnabled", "(ZLcyrivik/lib/hellocharts/gesture/ContainerScrollType;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (isContainerScrollEnabled);
 			__args [1] = new JValue (containerScrollType == null ? IntPtr.Zero : ((global::Java.Lang.Object) containerScrollType).Handle);
@@ -1182,7 +1182,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SetCurrentViewportWithAnimation (global::NorriLio.HelloCharts.Models.Viewport targetViewport)
 		{
 			if (id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;)V");
+				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (targetViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) targetViewport).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_, __args);
@@ -1209,7 +1209,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SetCurrentViewportWithAnimation (global::NorriLio.HelloCharts.Models.Viewport targetViewport, long duration)
 		{
 			if (id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J == IntPtr.Zero)
-				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;J)V");
+				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;J)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (targetViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) targetViewport).Handle);
 			__args [1] = new JValue (duration);
@@ -1237,7 +1237,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SetViewportAnimationListener (global::NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener)
 		{
 			if (id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ == IntPtr.Zero)
-				id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setViewportAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V");
+				id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setViewportAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (animationListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) animationListener).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_, __args);
@@ -1264,7 +1264,7 @@ namespace NorriLio.HelloCharts.Views
 		public unsafe void SetViewportChangeListener (global::NorriLio.HelloCharts.Listeners.IViewportChangeListener viewportChangeListener)
 		{
 			if (id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ == IntPtr.Zero)
-				id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ = JNIEnv.GetMethodID (class_ref, "setViewportChangeListener", "(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V");
+				id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ = JNIEnv.GetMethodID (class_ref, "setViewportChangeListener", "(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (viewportChangeListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewportChangeListener).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_, __args);

@@ -101,9 +101,9 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
-			[Register ("getChartData", "()Llecho/lib/hellocharts/model/ColumnChartData;", "GetGetChartDataHandler")]
+			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ColumnChartData;", "GetGetChartDataHandler")]
 			get {
-				const string __id = "getChartData.()Llecho/lib/hellocharts/model/ColumnChartData;";
+				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ColumnChartData;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -143,15 +143,15 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		public virtual unsafe global::NorriLio.HelloCharts.Models.ColumnChartData ColumnChartData {
-			[Register ("getColumnChartData", "()Llecho/lib/hellocharts/model/ColumnChartData;", "GetGetColumnChartDataHandler")]
+			[Register ("getColumnChartData", "()Lcyrivik/lib/hellocharts/model/ColumnChartData;", "GetGetColumnChartDataHandler")]
 			get {
-				const string __id = "getColumnChartData.()Llecho/lib/hellocharts/model/ColumnChartData;";
+				const string __id = "getColumnChartData.()Lcyrivik/lib/hellocharts/model/ColumnChartData;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ColumnChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setColumnChartData", "(Llecho/lib/hellocharts/model/ColumnChartData;)V", "GetSetColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_Handler")]
+			[Register ("setColumnChartData", "(Lcyrivik/lib/hellocharts/model/ColumnChartData;)V", "GetSetColumnChartData_Llecho_lib_hellocharts_model_ColumnChartData_Handler")]
 			set {
-				const string __id = "setColumnChartData.(Llecho/lib/hellocharts/model/ColumnChartData;)V";
+				const string __id = "setColumnChartData.(Lcyrivik/lib/hellocharts/model/ColumnChartData;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -192,15 +192,15 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		public virtual unsafe global::NorriLio.HelloCharts.Listeners.IColumnChartOnValueSelectListener OnValueTouchListener {
-			[Register ("getOnValueTouchListener", "()Llecho/lib/hellocharts/listener/ColumnChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
+			[Register ("getOnValueTouchListener", "()Lcyrivik/lib/hellocharts/listener/ColumnChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
 			get {
-				const string __id = "getOnValueTouchListener.()Llecho/lib/hellocharts/listener/ColumnChartOnValueSelectListener;";
+				const string __id = "getOnValueTouchListener.()Lcyrivik/lib/hellocharts/listener/ColumnChartOnValueSelectListener;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IColumnChartOnValueSelectListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setOnValueTouchListener", "(Llecho/lib/hellocharts/listener/ColumnChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_ColumnChartOnValueSelectListener_Handler")]
+			[Register ("setOnValueTouchListener", "(Lcyrivik/lib/hellocharts/listener/ColumnChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_ColumnChartOnValueSelectListener_Handler")]
 			set {
-				const string __id = "setOnValueTouchListener.(Llecho/lib/hellocharts/listener/ColumnChartOnValueSelectListener;)V";
+				const string __id = "setOnValueTouchListener.(Lcyrivik/lib/hellocharts/listener/ColumnChartOnValueSelectListener;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

@@ -19,14 +19,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("axesRenderer")]
 		protected global::NorriLio.HelloCharts.Renderers.AxesRenderer MAxesRenderer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (_members.InstanceFields.GetObjectValue ("axesRenderer.Llecho/lib/hellocharts/renderer/AxesRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (_members.InstanceFields.GetObjectValue ("axesRenderer.Lcyrivik/lib/hellocharts/renderer/AxesRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_axesRenderer = value;
 				var native_axesRenderer = JNIEnv.ToLocalJniHandle (__dynamic_axesRenderer);
 				try {
 
-					_members.InstanceFields.SetValue ("axesRenderer.Llecho/lib/hellocharts/renderer/AxesRenderer;", this, new JniObjectReference (native_axesRenderer));
+					_members.InstanceFields.SetValue ("axesRenderer.Lcyrivik/lib/hellocharts/renderer/AxesRenderer;", this, new JniObjectReference (native_axesRenderer));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_axesRenderer);
 				}
@@ -37,14 +37,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("chartComputator")]
 		protected global::NorriLio.HelloCharts.Computators.ChartComputator MChartComputator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (_members.InstanceFields.GetObjectValue ("chartComputator.Llecho/lib/hellocharts/computator/ChartComputator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (_members.InstanceFields.GetObjectValue ("chartComputator.Lcyrivik/lib/hellocharts/computator/ChartComputator;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_chartComputator = value;
 				var native_chartComputator = JNIEnv.ToLocalJniHandle (__dynamic_chartComputator);
 				try {
 
-					_members.InstanceFields.SetValue ("chartComputator.Llecho/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_chartComputator));
+					_members.InstanceFields.SetValue ("chartComputator.Lcyrivik/lib/hellocharts/computator/ChartComputator;", this, new JniObjectReference (native_chartComputator));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_chartComputator);
 				}
@@ -55,14 +55,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("chartRenderer")]
 		protected global::NorriLio.HelloCharts.Renderers.IChartRenderer MChartRenderer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (_members.InstanceFields.GetObjectValue ("chartRenderer.Llecho/lib/hellocharts/renderer/ChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (_members.InstanceFields.GetObjectValue ("chartRenderer.Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_chartRenderer = value;
 				var native_chartRenderer = JNIEnv.ToLocalJniHandle (__dynamic_chartRenderer);
 				try {
 
-					_members.InstanceFields.SetValue ("chartRenderer.Llecho/lib/hellocharts/renderer/ChartRenderer;", this, new JniObjectReference (native_chartRenderer));
+					_members.InstanceFields.SetValue ("chartRenderer.Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", this, new JniObjectReference (native_chartRenderer));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_chartRenderer);
 				}
@@ -73,14 +73,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("containerScrollType")]
 		protected global::NorriLio.HelloCharts.Gestures.ContainerScrollType ContainerScrollType {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ContainerScrollType> (_members.InstanceFields.GetObjectValue ("containerScrollType.Llecho/lib/hellocharts/gesture/ContainerScrollType;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ContainerScrollType> (_members.InstanceFields.GetObjectValue ("containerScrollType.Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_containerScrollType = value;
 				var native_containerScrollType = JNIEnv.ToLocalJniHandle (__dynamic_containerScrollType);
 				try {
 
-					_members.InstanceFields.SetValue ("containerScrollType.Llecho/lib/hellocharts/gesture/ContainerScrollType;", this, new JniObjectReference (native_containerScrollType));
+					_members.InstanceFields.SetValue ("containerScrollType.Lcyrivik/lib/hellocharts/gesture/ContainerScrollType;", this, new JniObjectReference (native_containerScrollType));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_containerScrollType);
 				}
@@ -91,14 +91,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("dataAnimator")]
 		protected global::NorriLio.HelloCharts.Animations.IChartDataAnimator DataAnimator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IChartDataAnimator> (_members.InstanceFields.GetObjectValue ("dataAnimator.Llecho/lib/hellocharts/animation/ChartDataAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IChartDataAnimator> (_members.InstanceFields.GetObjectValue ("dataAnimator.Lcyrivik/lib/hellocharts/animation/ChartDataAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_dataAnimator = value;
 				var native_dataAnimator = JNIEnv.ToLocalJniHandle (__dynamic_dataAnimator);
 				try {
 
-					_members.InstanceFields.SetValue ("dataAnimator.Llecho/lib/hellocharts/animation/ChartDataAnimator;", this, new JniObjectReference (native_dataAnimator));
+					_members.InstanceFields.SetValue ("dataAnimator.Lcyrivik/lib/hellocharts/animation/ChartDataAnimator;", this, new JniObjectReference (native_dataAnimator));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_dataAnimator);
 				}
@@ -131,14 +131,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("touchHandler")]
 		protected global::NorriLio.HelloCharts.Gestures.ChartTouchHandler MTouchHandler {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (_members.InstanceFields.GetObjectValue ("touchHandler.Llecho/lib/hellocharts/gesture/ChartTouchHandler;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (_members.InstanceFields.GetObjectValue ("touchHandler.Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_touchHandler = value;
 				var native_touchHandler = JNIEnv.ToLocalJniHandle (__dynamic_touchHandler);
 				try {
 
-					_members.InstanceFields.SetValue ("touchHandler.Llecho/lib/hellocharts/gesture/ChartTouchHandler;", this, new JniObjectReference (native_touchHandler));
+					_members.InstanceFields.SetValue ("touchHandler.Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;", this, new JniObjectReference (native_touchHandler));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_touchHandler);
 				}
@@ -149,14 +149,14 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("viewportAnimator")]
 		protected global::NorriLio.HelloCharts.Animations.IChartViewportAnimator ViewportAnimator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IChartViewportAnimator> (_members.InstanceFields.GetObjectValue ("viewportAnimator.Llecho/lib/hellocharts/animation/ChartViewportAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IChartViewportAnimator> (_members.InstanceFields.GetObjectValue ("viewportAnimator.Lcyrivik/lib/hellocharts/animation/ChartViewportAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				global::Android.Runtime.IJavaObject __dynamic_viewportAnimator = value;
 				var native_viewportAnimator = JNIEnv.ToLocalJniHandle (__dynamic_viewportAnimator);
 				try {
 
-					_members.InstanceFields.SetValue ("viewportAnimator.Llecho/lib/hellocharts/animation/ChartViewportAnimator;", this, new JniObjectReference (native_viewportAnimator));
+					_members.InstanceFields.SetValue ("viewportAnimator.Lcyrivik/lib/hellocharts/animation/ChartViewportAnimator;", this, new JniObjectReference (native_viewportAnimator));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_viewportAnimator);
 				}
@@ -166,7 +166,7 @@ namespace NorriLio.HelloCharts.Views
 		[global::Android.Runtime.Register ("callTouchListener", "()V", "GetCallTouchListenerHandler")]
 		public abstract void CallTouchListener ();
 
-		[global::Android.Runtime.Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+		[global::Android.Runtime.Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 		public abstract global::NorriLio.HelloCharts.Models.IChartData ChartData { get; }
 
 		internal static IntPtr class_ref {
@@ -258,17 +258,17 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_getAxesRenderer;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getAxesRenderer' and count(parameter)=0]"
-		[Register ("getAxesRenderer", "()Llecho/lib/hellocharts/renderer/AxesRenderer;", "GetGetAxesRendererHandler")]
+		[Register ("getAxesRenderer", "()Lcyrivik/lib/hellocharts/renderer/AxesRenderer;", "GetGetAxesRendererHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Renderers.AxesRenderer AxesRenderer {
 			get {
 				if (id_getAxesRenderer == IntPtr.Zero)
-					id_getAxesRenderer = JNIEnv.GetMethodID (class_ref, "getAxesRenderer", "()Llecho/lib/hellocharts/renderer/AxesRenderer;");
+					id_getAxesRenderer = JNIEnv.GetMethodID (class_ref, "getAxesRenderer", "()Lcyrivik/lib/hellocharts/renderer/AxesRenderer;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getAxesRenderer), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getAxesRenderer", "()Llecho/lib/hellocharts/renderer/AxesRenderer;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.AxesRenderer> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getAxesRenderer", "()Lcyrivik/lib/hellocharts/renderer/AxesRenderer;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -292,17 +292,17 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_getChartComputator;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getChartComputator' and count(parameter)=0]"
-		[Register ("getChartComputator", "()Llecho/lib/hellocharts/computator/ChartComputator;", "GetGetChartComputatorHandler")]
+		[Register ("getChartComputator", "()Lcyrivik/lib/hellocharts/computator/ChartComputator;", "GetGetChartComputatorHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Computators.ChartComputator ChartComputator {
 			get {
 				if (id_getChartComputator == IntPtr.Zero)
-					id_getChartComputator = JNIEnv.GetMethodID (class_ref, "getChartComputator", "()Llecho/lib/hellocharts/computator/ChartComputator;");
+					id_getChartComputator = JNIEnv.GetMethodID (class_ref, "getChartComputator", "()Lcyrivik/lib/hellocharts/computator/ChartComputator;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getChartComputator), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getChartComputator", "()Llecho/lib/hellocharts/computator/ChartComputator;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Computators.ChartComputator> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getChartComputator", "()Lcyrivik/lib/hellocharts/computator/ChartComputator;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -344,32 +344,32 @@ namespace NorriLio.HelloCharts.Views
 		static IntPtr id_getChartRenderer;
 		static IntPtr id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getChartRenderer' and count(parameter)=0]"
-		[Register ("getChartRenderer", "()Llecho/lib/hellocharts/renderer/ChartRenderer;", "GetGetChartRendererHandler")]
+		[Register ("getChartRenderer", "()Lcyrivik/lib/hellocharts/renderer/ChartRenderer;", "GetGetChartRendererHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Renderers.IChartRenderer ChartRenderer {
 			get {
 				if (id_getChartRenderer == IntPtr.Zero)
-					id_getChartRenderer = JNIEnv.GetMethodID (class_ref, "getChartRenderer", "()Llecho/lib/hellocharts/renderer/ChartRenderer;");
+					id_getChartRenderer = JNIEnv.GetMethodID (class_ref, "getChartRenderer", "()Lcyrivik/lib/hellocharts/renderer/ChartRenderer;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getChartRenderer), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getChartRenderer", "()Llecho/lib/hellocharts/renderer/ChartRenderer;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.IChartRenderer> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getChartRenderer", "()Lcyrivik/lib/hellocharts/renderer/ChartRenderer;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setChartRenderer' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.renderer.ChartRenderer']]"
-			[Register ("setChartRenderer", "(Llecho/lib/hellocharts/renderer/ChartRenderer;)V", "GetSetChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_Handler")]
+			[Register ("setChartRenderer", "(Lcyrivik/lib/hellocharts/renderer/ChartRenderer;)V", "GetSetChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_Handler")]
 			set {
 				if (id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ == IntPtr.Zero)
-					id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ = JNIEnv.GetMethodID (class_ref, "setChartRenderer", "(Llecho/lib/hellocharts/renderer/ChartRenderer;)V");
+					id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_ = JNIEnv.GetMethodID (class_ref, "setChartRenderer", "(Lcyrivik/lib/hellocharts/renderer/ChartRenderer;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (PeerReference.Handle, id_setChartRenderer_Llecho_lib_hellocharts_renderer_ChartRenderer_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setChartRenderer", "(Llecho/lib/hellocharts/renderer/ChartRenderer;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setChartRenderer", "(Lcyrivik/lib/hellocharts/renderer/ChartRenderer;)V"), __args);
 				} finally {
 				}
 			}
@@ -411,32 +411,32 @@ namespace NorriLio.HelloCharts.Views
 		static IntPtr id_getCurrentViewport;
 		static IntPtr id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getCurrentViewport' and count(parameter)=0]"
-		[Register ("getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
+		[Register ("getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetCurrentViewportHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Viewport CurrentViewport {
 			get {
 				if (id_getCurrentViewport == IntPtr.Zero)
-					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getCurrentViewport = JNIEnv.GetMethodID (class_ref, "getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getCurrentViewport), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getCurrentViewport", "()Llecho/lib/hellocharts/model/Viewport;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getCurrentViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setCurrentViewport' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-			[Register ("setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+			[Register ("setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
 			set {
 				if (id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (PeerReference.Handle, id_setCurrentViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewport", "(Llecho/lib/hellocharts/model/Viewport;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V"), __args);
 				} finally {
 				}
 			}
@@ -644,32 +644,32 @@ namespace NorriLio.HelloCharts.Views
 		static IntPtr id_getMaximumViewport;
 		static IntPtr id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getMaximumViewport' and count(parameter)=0]"
-		[Register ("getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
+		[Register ("getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;", "GetGetMaximumViewportHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.Viewport MaximumViewport {
 			get {
 				if (id_getMaximumViewport == IntPtr.Zero)
-					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;");
+					id_getMaximumViewport = JNIEnv.GetMethodID (class_ref, "getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getMaximumViewport), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMaximumViewport", "()Llecho/lib/hellocharts/model/Viewport;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.Viewport> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMaximumViewport", "()Lcyrivik/lib/hellocharts/model/Viewport;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setMaximumViewport' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-			[Register ("setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
+			[Register ("setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetMaximumViewport_Llecho_lib_hellocharts_model_Viewport_Handler")]
 			set {
 				if (id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V");
+					id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (PeerReference.Handle, id_setMaximumViewport_Llecho_lib_hellocharts_model_Viewport_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setMaximumViewport", "(Llecho/lib/hellocharts/model/Viewport;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setMaximumViewport", "(Lcyrivik/lib/hellocharts/model/Viewport;)V"), __args);
 				} finally {
 				}
 			}
@@ -759,17 +759,17 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_getSelectedValue;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getSelectedValue' and count(parameter)=0]"
-		[Register ("getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")]
+		[Register ("getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;", "GetGetSelectedValueHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Models.SelectedValue SelectedValue {
 			get {
 				if (id_getSelectedValue == IntPtr.Zero)
-					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;");
+					id_getSelectedValue = JNIEnv.GetMethodID (class_ref, "getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getSelectedValue), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getSelectedValue", "()Llecho/lib/hellocharts/model/SelectedValue;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.SelectedValue> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getSelectedValue", "()Lcyrivik/lib/hellocharts/model/SelectedValue;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -793,17 +793,17 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_getTouchHandler;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getTouchHandler' and count(parameter)=0]"
-		[Register ("getTouchHandler", "()Llecho/lib/hellocharts/gesture/ChartTouchHandler;", "GetGetTouchHandlerHandler")]
+		[Register ("getTouchHandler", "()Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;", "GetGetTouchHandlerHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Gestures.ChartTouchHandler TouchHandler {
 			get {
 				if (id_getTouchHandler == IntPtr.Zero)
-					id_getTouchHandler = JNIEnv.GetMethodID (class_ref, "getTouchHandler", "()Llecho/lib/hellocharts/gesture/ChartTouchHandler;");
+					id_getTouchHandler = JNIEnv.GetMethodID (class_ref, "getTouchHandler", "()Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getTouchHandler), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getTouchHandler", "()Llecho/lib/hellocharts/gesture/ChartTouchHandler;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ChartTouchHandler> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getTouchHandler", "()Lcyrivik/lib/hellocharts/gesture/ChartTouchHandler;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1143,32 +1143,32 @@ namespace NorriLio.HelloCharts.Views
 		static IntPtr id_getZoomType;
 		static IntPtr id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getZoomType' and count(parameter)=0]"
-		[Register ("getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")]
+		[Register ("getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;", "GetGetZoomTypeHandler")]
 		public virtual unsafe global::NorriLio.HelloCharts.Gestures.ZoomType ZoomType {
 			get {
 				if (id_getZoomType == IntPtr.Zero)
-					id_getZoomType = JNIEnv.GetMethodID (class_ref, "getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;");
+					id_getZoomType = JNIEnv.GetMethodID (class_ref, "getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ZoomType> (JNIEnv.CallObjectMethod (PeerReference.Handle, id_getZoomType), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ZoomType> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getZoomType", "()Llecho/lib/hellocharts/gesture/ZoomType;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Gestures.ZoomType> (JNIEnv.CallNonvirtualObjectMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getZoomType", "()Lcyrivik/lib/hellocharts/gesture/ZoomType;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setZoomType' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.gesture.ZoomType']]"
-			[Register ("setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")]
+			[Register ("setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V", "GetSetZoomType_Llecho_lib_hellocharts_gesture_ZoomType_Handler")]
 			set {
 				if (id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ == IntPtr.Zero)
-					id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ = JNIEnv.GetMethodID (class_ref, "setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V");
+					id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_ = JNIEnv.GetMethodID (class_ref, "setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (PeerReference.Handle, id_setZoomType_Llecho_lib_hellocharts_gesture_ZoomType_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setZoomType", "(Llecho/lib/hellocharts/gesture/ZoomType;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setZoomType", "(Lcyrivik/lib/hellocharts/gesture/ZoomType;)V"), __args);
 				} finally {
 				}
 			}
@@ -1462,18 +1462,18 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='selectValue' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.SelectedValue']]"
-		[Register ("selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V", "GetSelectValue_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
+		[Register ("selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V", "GetSelectValue_Llecho_lib_hellocharts_model_SelectedValue_Handler")]
 		public virtual unsafe void SelectValue (global::NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
 			if (id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ == IntPtr.Zero)
-				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V");
+				id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_ = JNIEnv.GetMethodID (class_ref, "selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (selectedValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) selectedValue).Handle);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_selectValue_Llecho_lib_hellocharts_model_SelectedValue_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "selectValue", "(Llecho/lib/hellocharts/model/SelectedValue;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "selectValue", "(Lcyrivik/lib/hellocharts/model/SelectedValue;)V"), __args);
 			} finally {
 			}
 		}
@@ -1497,11 +1497,11 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setContainerScrollEnabled' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='cyrivik.lib.hellocharts.gesture.ContainerScrollType']]"
-		[Register ("setContainerScrollEnabled", "(ZLlecho/lib/hellocharts/gesture/ContainerScrollType;)V", "GetSetContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_Handler")]
+		[Register ("setContainerScrollEnabled", "(ZLcyrivik/lib/hellocharts/gesture/ContainerScrollType;)V", "GetSetContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_Handler")]
 		public virtual unsafe void SetContainerScrollEnabled (bool isContainerScrollEnabled, global::NorriLio.HelloCharts.Gestures.ContainerScrollType containerScrollType)
 		{
 			if (id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ == IntPtr.Zero)
-				id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ = JNIEnv.GetMethodID (class_ref, "setContainerScrollEnabled", "(ZLlecho/lib/hellocharts/gesture/ContainerScrollType;)V");
+				id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_ = JNIEnv.GetMethodID (class_ref, "setContainerScrollEnabled", "(ZLcyrivik/lib/hellocharts/gesture/ContainerScrollType;)V");
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (isContainerScrollEnabled);
@@ -1509,7 +1509,7 @@ namespace NorriLio.HelloCharts.Views
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_setContainerScrollEnabled_ZLlecho_lib_hellocharts_gesture_ContainerScrollType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setContainerScrollEnabled", "(ZLlecho/lib/hellocharts/gesture/ContainerScrollType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setContainerScrollEnabled", "(ZLcyrivik/lib/hellocharts/gesture/ContainerScrollType;)V"), __args);
 			} finally {
 			}
 		}
@@ -1533,18 +1533,18 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setCurrentViewportWithAnimation' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport']]"
-		[Register ("setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_Handler")]
+		[Register ("setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;)V", "GetSetCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_Handler")]
 		public virtual unsafe void SetCurrentViewportWithAnimation (global::NorriLio.HelloCharts.Models.Viewport targetViewport)
 		{
 			if (id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ == IntPtr.Zero)
-				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;)V");
+				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_ = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;)V");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (targetViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) targetViewport).Handle);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;)V"), __args);
 			} finally {
 			}
 		}
@@ -1568,11 +1568,11 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setCurrentViewportWithAnimation' and count(parameter)=2 and parameter[1][@type='cyrivik.lib.hellocharts.model.Viewport'] and parameter[2][@type='long']]"
-		[Register ("setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;J)V", "GetSetCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_JHandler")]
+		[Register ("setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;J)V", "GetSetCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_JHandler")]
 		public virtual unsafe void SetCurrentViewportWithAnimation (global::NorriLio.HelloCharts.Models.Viewport targetViewport, long duration)
 		{
 			if (id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J == IntPtr.Zero)
-				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;J)V");
+				id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J = JNIEnv.GetMethodID (class_ref, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;J)V");
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (targetViewport == null ? IntPtr.Zero : ((global::Java.Lang.Object) targetViewport).Handle);
@@ -1580,7 +1580,7 @@ namespace NorriLio.HelloCharts.Views
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_setCurrentViewportWithAnimation_Llecho_lib_hellocharts_model_Viewport_J, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewportWithAnimation", "(Llecho/lib/hellocharts/model/Viewport;J)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setCurrentViewportWithAnimation", "(Lcyrivik/lib/hellocharts/model/Viewport;J)V"), __args);
 			} finally {
 			}
 		}
@@ -1604,18 +1604,18 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setViewportAnimationListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.animation.ChartAnimationListener']]"
-		[Register ("setViewportAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
+		[Register ("setViewportAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V", "GetSetViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_Handler")]
 		public virtual unsafe void SetViewportAnimationListener (global::NorriLio.HelloCharts.Animations.IChartAnimationListener animationListener)
 		{
 			if (id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ == IntPtr.Zero)
-				id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setViewportAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V");
+				id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_ = JNIEnv.GetMethodID (class_ref, "setViewportAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (animationListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) animationListener).Handle);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_setViewportAnimationListener_Llecho_lib_hellocharts_animation_ChartAnimationListener_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setViewportAnimationListener", "(Llecho/lib/hellocharts/animation/ChartAnimationListener;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setViewportAnimationListener", "(Lcyrivik/lib/hellocharts/animation/ChartAnimationListener;)V"), __args);
 			} finally {
 			}
 		}
@@ -1685,18 +1685,18 @@ namespace NorriLio.HelloCharts.Views
 
 		static IntPtr id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='setViewportChangeListener' and count(parameter)=1 and parameter[1][@type='cyrivik.lib.hellocharts.listener.ViewportChangeListener']]"
-		[Register ("setViewportChangeListener", "(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V", "GetSetViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_Handler")]
+		[Register ("setViewportChangeListener", "(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V", "GetSetViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_Handler")]
 		public virtual unsafe void SetViewportChangeListener (global::NorriLio.HelloCharts.Listeners.IViewportChangeListener viewportChangeListener)
 		{
 			if (id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ == IntPtr.Zero)
-				id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ = JNIEnv.GetMethodID (class_ref, "setViewportChangeListener", "(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V");
+				id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_ = JNIEnv.GetMethodID (class_ref, "setViewportChangeListener", "(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (viewportChangeListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewportChangeListener).Handle);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (PeerReference.Handle, id_setViewportChangeListener_Llecho_lib_hellocharts_listener_ViewportChangeListener_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setViewportChangeListener", "(Llecho/lib/hellocharts/listener/ViewportChangeListener;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setViewportChangeListener", "(Lcyrivik/lib/hellocharts/listener/ViewportChangeListener;)V"), __args);
 			} finally {
 			}
 		}

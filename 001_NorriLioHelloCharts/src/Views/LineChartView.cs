@@ -19,12 +19,12 @@ namespace NorriLio.HelloCharts.Views
         [Register ("data")]
         protected LineChartData Data {
             get {
-                return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.LineChartData> (_members.InstanceFields.GetObjectValue ("data.Llecho/lib/hellocharts/model/LineChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.LineChartData> (_members.InstanceFields.GetObjectValue ("data.Lcyrivik/lib/hellocharts/model/LineChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
 				var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("data.Llecho/lib/hellocharts/model/LineChartData;", this, new JniObjectReference (native_value));
+                    _members.InstanceFields.SetValue ("data.Lcyrivik/lib/hellocharts/model/LineChartData;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
                 }
@@ -35,12 +35,12 @@ namespace NorriLio.HelloCharts.Views
         [Register ("onValueTouchListener")]
         protected ILineChartOnValueSelectListener MOnValueTouchListener {
             get {
-                return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
 				var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;", this, new JniObjectReference (native_value));
+                    _members.InstanceFields.SetValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
                 }
@@ -129,9 +129,9 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='LineChartView']/method[@name='getChartData' and count(parameter)=0]"
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
-			[Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.IChartData> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getChartData.()Llecho/lib/hellocharts/model/ChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.IChartData> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -169,15 +169,15 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='LineChartView']/method[@name='getLineChartData' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Models.LineChartData LineChartData {
-			[Register ("getLineChartData", "()Llecho/lib/hellocharts/model/LineChartData;", "GetGetLineChartDataHandler")]
+			[Register ("getLineChartData", "()Lcyrivik/lib/hellocharts/model/LineChartData;", "GetGetLineChartDataHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.LineChartData> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLineChartData.()Llecho/lib/hellocharts/model/LineChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Models.LineChartData> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLineChartData.()Lcyrivik/lib/hellocharts/model/LineChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLineChartData", "(Llecho/lib/hellocharts/model/LineChartData;)V", "GetSetLineChartData_Llecho_lib_hellocharts_model_LineChartData_Handler")]
+			[Register ("setLineChartData", "(Lcyrivik/lib/hellocharts/model/LineChartData;)V", "GetSetLineChartData_Llecho_lib_hellocharts_model_LineChartData_Handler")]
 			set {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLineChartData.(Llecho/lib/hellocharts/model/LineChartData;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLineChartData.(Lcyrivik/lib/hellocharts/model/LineChartData;)V", this, __args);
 			}
 		}
 
@@ -215,15 +215,15 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='LineChartView']/method[@name='getOnValueTouchListener' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListener OnValueTouchListener {
-			[Register ("getOnValueTouchListener", "()Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
+			[Register ("getOnValueTouchListener", "()Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListener> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getOnValueTouchListener.()Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<NorriLio.HelloCharts.Listeners.ILineChartOnValueSelectListener> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getOnValueTouchListener.()Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setOnValueTouchListener", "(Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_LineChartOnValueSelectListener_Handler")]
+			[Register ("setOnValueTouchListener", "(Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_LineChartOnValueSelectListener_Handler")]
 			set {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setOnValueTouchListener.(Llecho/lib/hellocharts/listener/LineChartOnValueSelectListener;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setOnValueTouchListener.(Lcyrivik/lib/hellocharts/listener/LineChartOnValueSelectListener;)V", this, __args);
 			}
 		}
 

@@ -139,18 +139,18 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='ComboLineColumnChartView']/method[@name='getComboLineColumnChartData' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Models.ComboLineColumnChartData ComboLineColumnChartData {
-			[global::Android.Runtime.Register ("getComboLineColumnChartData", "()Llecho/lib/hellocharts/model/ComboLineColumnChartData;", "GetGetComboLineColumnChartDataHandler")]
+			[global::Android.Runtime.Register ("getComboLineColumnChartData", "()Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;", "GetGetComboLineColumnChartDataHandler")]
 			get {
-				const string __id = "getComboLineColumnChartData.()Llecho/lib/hellocharts/model/ComboLineColumnChartData;";
+				const string __id = "getComboLineColumnChartData.()Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ComboLineColumnChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setComboLineColumnChartData", "(Llecho/lib/hellocharts/model/ComboLineColumnChartData;)V", "GetSetComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_Handler")]
+			[global::Android.Runtime.Register ("setComboLineColumnChartData", "(Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;)V", "GetSetComboLineColumnChartData_Llecho_lib_hellocharts_model_ComboLineColumnChartData_Handler")]
 			set {
-				const string __id = "setComboLineColumnChartData.(Llecho/lib/hellocharts/model/ComboLineColumnChartData;)V";
+				const string __id = "setComboLineColumnChartData.(Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -195,7 +195,7 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("onValueTouchListener")]
 		protected  global::NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListener MOnValueTouchListener {
 			get {
-				const string __id = "onValueTouchListener.Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
+				const string __id = "onValueTouchListener.Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
 				try {
 					var __v = _members.InstanceFields.GetObjectValue (__id, this);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListener> (__v.Handle, JniHandleOwnership.TransferLocalRef);
@@ -203,7 +203,7 @@ namespace NorriLio.HelloCharts.Views
 				}
 			}
 			set {
-				const string __id = "onValueTouchListener.Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
+				const string __id = "onValueTouchListener.Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -214,18 +214,18 @@ namespace NorriLio.HelloCharts.Views
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='ComboLineColumnChartView']/method[@name='getOnValueTouchListener' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListener OnValueTouchListener {
-			[global::Android.Runtime.Register ("getOnValueTouchListener", "()Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
+			[global::Android.Runtime.Register ("getOnValueTouchListener", "()Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
 			get {
-				const string __id = "getOnValueTouchListener.()Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
+				const string __id = "getOnValueTouchListener.()Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IComboLineColumnChartOnValueSelectListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setOnValueTouchListener", "(Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_ComboLineColumnChartOnValueSelectListener_Handler")]
+			[global::Android.Runtime.Register ("setOnValueTouchListener", "(Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_ComboLineColumnChartOnValueSelectListener_Handler")]
 			set {
-				const string __id = "setOnValueTouchListener.(Llecho/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;)V";
+				const string __id = "setOnValueTouchListener.(Lcyrivik/lib/hellocharts/listener/ComboLineColumnChartOnValueSelectListener;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -281,10 +281,10 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='ComboLineColumnChartView']/method[@name='setColumnChartRenderer' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.renderer.ColumnChartRenderer']]"
-		[global::Android.Runtime.Register ("setColumnChartRenderer", "(Landroid/content/Context;Llecho/lib/hellocharts/renderer/ColumnChartRenderer;)V", "GetSetColumnChartRenderer_Landroid_content_Context_Llecho_lib_hellocharts_renderer_ColumnChartRenderer_Handler")]
+		[global::Android.Runtime.Register ("setColumnChartRenderer", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/renderer/ColumnChartRenderer;)V", "GetSetColumnChartRenderer_Landroid_content_Context_Llecho_lib_hellocharts_renderer_ColumnChartRenderer_Handler")]
 		public virtual unsafe void SetColumnChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Renderers.ColumnChartRenderer columnChartRenderer)
 		{
-			const string __id = "setColumnChartRenderer.(Landroid/content/Context;Llecho/lib/hellocharts/renderer/ColumnChartRenderer;)V";
+			const string __id = "setColumnChartRenderer.(Landroid/content/Context;Lcyrivik/lib/hellocharts/renderer/ColumnChartRenderer;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
@@ -313,10 +313,10 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='ComboLineColumnChartView']/method[@name='setLineChartRenderer' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='cyrivik.lib.hellocharts.renderer.LineChartRenderer']]"
-		[global::Android.Runtime.Register ("setLineChartRenderer", "(Landroid/content/Context;Llecho/lib/hellocharts/renderer/LineChartRenderer;)V", "GetSetLineChartRenderer_Landroid_content_Context_Llecho_lib_hellocharts_renderer_LineChartRenderer_Handler")]
+		[global::Android.Runtime.Register ("setLineChartRenderer", "(Landroid/content/Context;Lcyrivik/lib/hellocharts/renderer/LineChartRenderer;)V", "GetSetLineChartRenderer_Landroid_content_Context_Llecho_lib_hellocharts_renderer_LineChartRenderer_Handler")]
 		public virtual unsafe void SetLineChartRenderer (global::Android.Content.Context context, global::NorriLio.HelloCharts.Renderers.LineChartRenderer lineChartRenderer)
 		{
-			const string __id = "setLineChartRenderer.(Landroid/content/Context;Llecho/lib/hellocharts/renderer/LineChartRenderer;)V";
+			const string __id = "setLineChartRenderer.(Landroid/content/Context;Lcyrivik/lib/hellocharts/renderer/LineChartRenderer;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
@@ -328,9 +328,9 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='ComboLineColumnChartView']/method[@name='getChartData' and count(parameter)=0]"
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
-			[global::Android.Runtime.Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+			[global::Android.Runtime.Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get {
-				const string __id = "getChartData.()Llecho/lib/hellocharts/model/ChartData;";
+				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -343,7 +343,7 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("columnChartDataProvider")]
 		protected  global::NorriLio.HelloCharts.Providers.IColumnChartDataProvider ColumnChartDataProvider {
 			get {
-				const string __id = "columnChartDataProvider.Llecho/lib/hellocharts/provider/ColumnChartDataProvider;";
+				const string __id = "columnChartDataProvider.Lcyrivik/lib/hellocharts/provider/ColumnChartDataProvider;";
 				try {
 					var __v = _members.InstanceFields.GetObjectValue (__id, this);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Providers.IColumnChartDataProvider> (__v.Handle, JniHandleOwnership.TransferLocalRef);
@@ -351,7 +351,7 @@ namespace NorriLio.HelloCharts.Views
 				}
 			}
 			set {
-				const string __id = "columnChartDataProvider.Llecho/lib/hellocharts/provider/ColumnChartDataProvider;";
+				const string __id = "columnChartDataProvider.Lcyrivik/lib/hellocharts/provider/ColumnChartDataProvider;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -365,7 +365,7 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("data")]
 		protected  global::NorriLio.HelloCharts.Models.ComboLineColumnChartData Data {
 			get {
-				const string __id = "data.Llecho/lib/hellocharts/model/ComboLineColumnChartData;";
+				const string __id = "data.Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;";
 				try {
 					var __v = _members.InstanceFields.GetObjectValue (__id, this);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.ComboLineColumnChartData> (__v.Handle, JniHandleOwnership.TransferLocalRef);
@@ -373,7 +373,7 @@ namespace NorriLio.HelloCharts.Views
 				}
 			}
 			set {
-				const string __id = "data.Llecho/lib/hellocharts/model/ComboLineColumnChartData;";
+				const string __id = "data.Lcyrivik/lib/hellocharts/model/ComboLineColumnChartData;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -387,7 +387,7 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("lineChartDataProvider")]
 		protected  global::NorriLio.HelloCharts.Providers.ILineChartDataProvider LineChartDataProvider {
 			get {
-				const string __id = "lineChartDataProvider.Llecho/lib/hellocharts/provider/LineChartDataProvider;";
+				const string __id = "lineChartDataProvider.Lcyrivik/lib/hellocharts/provider/LineChartDataProvider;";
 				try {
 					var __v = _members.InstanceFields.GetObjectValue (__id, this);
 					return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Providers.ILineChartDataProvider> (__v.Handle, JniHandleOwnership.TransferLocalRef);
@@ -395,7 +395,7 @@ namespace NorriLio.HelloCharts.Views
 				}
 			}
 			set {
-				const string __id = "lineChartDataProvider.Llecho/lib/hellocharts/provider/LineChartDataProvider;";
+				const string __id = "lineChartDataProvider.Lcyrivik/lib/hellocharts/provider/LineChartDataProvider;";
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));

@@ -18,12 +18,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("data")]
 		protected NorriLio.HelloCharts.Models.PieChartData Data {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.PieChartData> (_members.InstanceFields.GetObjectValue ("data.Llecho/lib/hellocharts/model/PieChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.PieChartData> (_members.InstanceFields.GetObjectValue ("data.Lcyrivik/lib/hellocharts/model/PieChartData;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("data.Llecho/lib/hellocharts/model/PieChartData;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("data.Lcyrivik/lib/hellocharts/model/PieChartData;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -34,12 +34,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("onValueTouchListener")]
 		protected NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListener MOnValueTouchListener {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListener> (_members.InstanceFields.GetObjectValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("onValueTouchListener.Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("onValueTouchListener.Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -50,12 +50,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("pieChartRenderer")]
 		protected NorriLio.HelloCharts.Renderers.PieChartRenderer PieChartRenderer {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.PieChartRenderer> (_members.InstanceFields.GetObjectValue ("pieChartRenderer.Llecho/lib/hellocharts/renderer/PieChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Renderers.PieChartRenderer> (_members.InstanceFields.GetObjectValue ("pieChartRenderer.Lcyrivik/lib/hellocharts/renderer/PieChartRenderer;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("pieChartRenderer.Llecho/lib/hellocharts/renderer/PieChartRenderer;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("pieChartRenderer.Lcyrivik/lib/hellocharts/renderer/PieChartRenderer;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -66,12 +66,12 @@ namespace NorriLio.HelloCharts.Views
 		[Register ("rotationAnimator")]
 		protected NorriLio.HelloCharts.Animations.IPieChartRotationAnimator RotationAnimator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IPieChartRotationAnimator> (_members.InstanceFields.GetObjectValue ("rotationAnimator.Llecho/lib/hellocharts/animation/PieChartRotationAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Animations.IPieChartRotationAnimator> (_members.InstanceFields.GetObjectValue ("rotationAnimator.Lcyrivik/lib/hellocharts/animation/PieChartRotationAnimator;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("rotationAnimator.Llecho/lib/hellocharts/animation/PieChartRotationAnimator;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("rotationAnimator.Lcyrivik/lib/hellocharts/animation/PieChartRotationAnimator;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -169,9 +169,9 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='PieChartView']/method[@name='getChartData' and count(parameter)=0]"
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
-			[Register ("getChartData", "()Llecho/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
+			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get {
-				const string __id = "getChartData.()Llecho/lib/hellocharts/model/ChartData;";
+				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -394,16 +394,16 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='PieChartView']/method[@name='getOnValueTouchListener' and count(parameter)=0]"
 		public virtual unsafe global::NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListener OnValueTouchListener {
-			[Register ("getOnValueTouchListener", "()Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
+			[Register ("getOnValueTouchListener", "()Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;", "GetGetOnValueTouchListenerHandler")]
 			get {
-				const string __id = "getOnValueTouchListener.()Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;";
+				const string __id = "getOnValueTouchListener.()Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Listeners.IPieChartOnValueSelectListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setOnValueTouchListener", "(Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_PieChartOnValueSelectListener_Handler")]
+			[Register ("setOnValueTouchListener", "(Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;)V", "GetSetOnValueTouchListener_Llecho_lib_hellocharts_listener_PieChartOnValueSelectListener_Handler")]
 			set {
-				const string __id = "setOnValueTouchListener.(Llecho/lib/hellocharts/listener/PieChartOnValueSelectListener;)V";
+				const string __id = "setOnValueTouchListener.(Lcyrivik/lib/hellocharts/listener/PieChartOnValueSelectListener;)V";
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -446,16 +446,16 @@ namespace NorriLio.HelloCharts.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='PieChartView']/method[@name='getPieChartData' and count(parameter)=0]"
 		public virtual unsafe NorriLio.HelloCharts.Models.PieChartData PieChartData {
-			[Register ("getPieChartData", "()Llecho/lib/hellocharts/model/PieChartData;", "GetGetPieChartDataHandler")]
+			[Register ("getPieChartData", "()Lcyrivik/lib/hellocharts/model/PieChartData;", "GetGetPieChartDataHandler")]
 			get {
-				const string __id = "getPieChartData.()Llecho/lib/hellocharts/model/PieChartData;";
+				const string __id = "getPieChartData.()Lcyrivik/lib/hellocharts/model/PieChartData;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.PieChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setPieChartData", "(Llecho/lib/hellocharts/model/PieChartData;)V", "GetSetPieChartData_Llecho_lib_hellocharts_model_PieChartData_Handler")]
+			[Register ("setPieChartData", "(Lcyrivik/lib/hellocharts/model/PieChartData;)V", "GetSetPieChartData_Llecho_lib_hellocharts_model_PieChartData_Handler")]
 			set {
-				const string __id = "setPieChartData.(Llecho/lib/hellocharts/model/PieChartData;)V";
+				const string __id = "setPieChartData.(Lcyrivik/lib/hellocharts/model/PieChartData;)V";
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -506,10 +506,10 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='PieChartView']/method[@name='getValueForAngle' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='cyrivik.lib.hellocharts.model.SelectedValue']]"
-		[Register ("getValueForAngle", "(ILlecho/lib/hellocharts/model/SelectedValue;)Llecho/lib/hellocharts/model/SliceValue;", "GetGetValueForAngle_ILlecho_lib_hellocharts_model_SelectedValue_Handler")]
+		[Register ("getValueForAngle", "(ILcyrivik/lib/hellocharts/model/SelectedValue;)Lcyrivik/lib/hellocharts/model/SliceValue;", "GetGetValueForAngle_ILlecho_lib_hellocharts_model_SelectedValue_Handler")]
 		public virtual unsafe NorriLio.HelloCharts.Models.SliceValue GetValueForAngle (int angle, NorriLio.HelloCharts.Models.SelectedValue selectedValue)
 		{
-			const string __id = "getValueForAngle.(ILlecho/lib/hellocharts/model/SelectedValue;)Llecho/lib/hellocharts/model/SliceValue;";
+			const string __id = "getValueForAngle.(ILcyrivik/lib/hellocharts/model/SelectedValue;)Lcyrivik/lib/hellocharts/model/SliceValue;";
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (angle);
