@@ -178,7 +178,7 @@ namespace NorriLio.HelloCharts.Models
 		protected AbstractChartData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AbstractChartData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AbstractChartData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

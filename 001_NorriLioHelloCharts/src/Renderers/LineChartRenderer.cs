@@ -8,7 +8,7 @@ using Android.Graphics.Drawables;
 using Java.Lang;
 using NorriLio.HelloCharts.Providers;
 using NorriLio.HelloCharts.Views;
-using NorriLio.HelloCharts.Model;
+using NorriLio.HelloCharts.Models;
 
 namespace NorriLio.HelloCharts.Renderers
 {

@@ -8,7 +8,7 @@ using NorriLio.HelloCharts.Views;
 using Runtime = Java.Lang.Runtime;
 using Android.Graphics.Drawables;
 using Java.Lang;
-using NorriLio.HelloCharts.Model;
+using NorriLio.HelloCharts.Models;
 
 namespace NorriLio.HelloCharts.Renderers
 {

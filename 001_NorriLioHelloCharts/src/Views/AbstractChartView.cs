@@ -18,7 +18,7 @@ namespace NorriLio.HelloCharts.Views
 			get { return _members.ManagedPeerType; }
 		}
 		
-		public override global::NorriLio.HelloCharts.Models.IChartData ChartData {
+		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyrivik.lib.hellocharts.view']/class[@name='AbstractChartView']/method[@name='getChartData' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }

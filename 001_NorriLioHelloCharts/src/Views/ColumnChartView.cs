@@ -101,9 +101,9 @@ namespace NorriLio.HelloCharts.Views
 #pragma warning restore 0169
 
 		public override unsafe global::NorriLio.HelloCharts.Models.IChartData ChartData {
-			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ColumnChartData;", "GetGetChartDataHandler")]
+			[Register ("getChartData", "()Lcyrivik/lib/hellocharts/model/ChartData;", "GetGetChartDataHandler")]
 			get {
-				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ColumnChartData;";
+				const string __id = "getChartData.()Lcyrivik/lib/hellocharts/model/ChartData;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::NorriLio.HelloCharts.Models.IChartData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -585,9 +585,9 @@ namespace NorriLio.HelloCharts.Views
 				try {
 
 					if (GetType () == ThresholdType)
-						return JNIEnv.CallSingleMethod (PeerReference.Handle, id_getMaxZoom);
+						return JNIEnv.CallFloatMethod (PeerReference.Handle, id_getMaxZoom);
 					else
-						return JNIEnv.CallNonvirtualSingleMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMaxZoom", "()F"));
+						return JNIEnv.CallNonvirtualFloatMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMaxZoom", "()F"));
 				} finally {
 				}
 			}
@@ -1099,9 +1099,9 @@ namespace NorriLio.HelloCharts.Views
 				try {
 
 					if (GetType () == ThresholdType)
-						return JNIEnv.CallSingleMethod (PeerReference.Handle, id_getZoomLevel);
+						return JNIEnv.CallFloatMethod (PeerReference.Handle, id_getZoomLevel);
 					else
-						return JNIEnv.CallNonvirtualSingleMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getZoomLevel", "()F"));
+						return JNIEnv.CallNonvirtualFloatMethod (PeerReference.Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getZoomLevel", "()F"));
 				} finally {
 				}
 			}

@@ -19,6 +19,10 @@ namespace Android.Graphics
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
 	public class Paint : Java.Lang.Object
 	{
+		[Register ("android/graphics/Paint$FontMetricsInt", DoNotGenerateAcw = true)]
+		public class FontMetricsInt : Java.Lang.Object
+		{
+		}
 	}
 
 	[Register ("android/graphics/Path", DoNotGenerateAcw = true)]

@@ -1,0 +1,37 @@
+/*
+ * Wraps one Java axis value with its label, as an axis value formatter takes it.
+ * Only the peer shape is bound: the type, its member table and the constructor the runtime uses
+ * to wrap an existing Java object.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace NorriLio.HelloCharts.Models
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='cyrivik.lib.hellocharts.model']/class[@name='AxisValue']"
+	[global::Android.Runtime.Register ("cyrivik/lib/hellocharts/model/AxisValue", DoNotGenerateAcw=true)]
+	public class AxisValue : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("cyrivik/lib/hellocharts/model/AxisValue", typeof (AxisValue));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AxisValue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
