@@ -9,6 +9,13 @@ namespace Android.Graphics
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed class Bitmap : Java.Lang.Object
 	{
+		internal Bitmap (byte [] bytes)
+		{
+			Bytes = bytes;
+		}
+
+		/// <summary>The encoded image the bitmap was made from (the stand-in device keeps no pixels).</summary>
+		internal byte [] Bytes { get; }
 	}
 
 	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]

@@ -16,6 +16,10 @@ namespace Android.Widget
 		{
 		}
 
+		public LinearLayout (Context context, Android.Util.IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -1,0 +1,26 @@
+/*
+ * Stand-in for Mono.Android's Android.App.NotificationChannel: a channel's id, name and importance.
+ */
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/NotificationChannel", DoNotGenerateAcw = true)]
+	public sealed class NotificationChannel : Java.Lang.Object
+	{
+		public NotificationChannel (string id, string name, NotificationImportance importance)
+		{
+			Id = id;
+			Name = name;
+			Importance = importance;
+		}
+
+		public string Id { get; }
+		public string Name { get; }
+		public NotificationImportance Importance { get; }
+		public string Description { get; set; }
+		public Android.Net.Uri Sound { get; private set; }
+
+		public void SetSound (Android.Net.Uri sound, Android.Media.AudioAttributes audioAttributes) => Sound = sound;
+	}
+}

@@ -1,0 +1,55 @@
+/*
+ * Stand-in for Mono.Android's Android.App.NotificationManager: the device's notification shade.
+ * It holds the channels and the notifications posted and not yet cancelled, by id.
+ */
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+using Android.Service.Notification;
+
+namespace Android.App
+{
+	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
+	public class NotificationManager : Java.Lang.Object
+	{
+		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
+		readonly SortedDictionary<int, Notification> active = new SortedDictionary<int, Notification> ();
+
+		internal NotificationManager ()
+		{
+		}
+
+		/// <summary>The notifications showing, by id.</summary>
+		internal IDictionary<int, Notification> Active => active;
+
+		public void CreateNotificationChannel (NotificationChannel channel)
+		{
+			lock (channels)
+				channels [channel.Id] = channel;
+		}
+
+		public void Notify (int id, Notification notification)
+		{
+			lock (active)
+				active [id] = notification;
+		}
+
+		public void Cancel (int id)
+		{
+			lock (active)
+				active.Remove (id);
+		}
+
+		public void CancelAll ()
+		{
+			lock (active)
+				active.Clear ();
+		}
+
+		public StatusBarNotification [] GetActiveNotifications ()
+		{
+			lock (active)
+				return active.Select (pair => new StatusBarNotification (pair.Key, pair.Value)).ToArray ();
+		}
+	}
+}

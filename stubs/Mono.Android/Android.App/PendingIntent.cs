@@ -1,0 +1,52 @@
+/*
+ * Stand-in for Mono.Android's Android.App.PendingIntent: an intent to start later (an activity,
+ * a broadcast or a service), as a notification or a widget holds it.
+ */
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Flags]
+	public enum PendingIntentFlags
+	{
+		OneShot = 0x40000000,
+		NoCreate = 0x20000000,
+		CancelCurrent = 0x10000000,
+		UpdateCurrent = 0x08000000,
+	}
+
+	internal enum PendingIntentKind
+	{
+		Activity,
+		Broadcast,
+		Service,
+	}
+
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed class PendingIntent : Java.Lang.Object
+	{
+		PendingIntent (PendingIntentKind kind, int requestCode, Intent intent, PendingIntentFlags flags)
+		{
+			Kind = kind;
+			RequestCode = requestCode;
+			Intent = intent;
+			Flags = flags;
+		}
+
+		internal PendingIntentKind Kind { get; }
+		internal int RequestCode { get; }
+		internal Intent Intent { get; }
+		internal PendingIntentFlags Flags { get; }
+
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+			=> new PendingIntent (PendingIntentKind.Activity, requestCode, intent, flags);
+
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+			=> new PendingIntent (PendingIntentKind.Broadcast, requestCode, intent, flags);
+
+		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+			=> new PendingIntent (PendingIntentKind.Service, requestCode, intent, flags);
+	}
+}

@@ -1,0 +1,35 @@
+/*
+ * Stand-in for Mono.Android's Android.OS.AsyncTask (the untyped form the project derives from):
+ * Execute runs OnPreExecute at once, DoInBackground on a worker, and posts OnPostExecute to the
+ * main looper.
+ */
+using System.Threading.Tasks;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
+	public abstract class AsyncTask : Java.Lang.Object
+	{
+		protected abstract Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms);
+
+		protected virtual void OnPreExecute ()
+		{
+		}
+
+		protected virtual void OnPostExecute (Java.Lang.Object result)
+		{
+		}
+
+		public AsyncTask Execute (params Java.Lang.Object [] @params)
+		{
+			OnPreExecute ();
+			var main = new Handler (Looper.MainLooper);
+			Task.Run (() => {
+				var result = DoInBackground (@params);
+				main.Post (() => OnPostExecute (result));
+			});
+			return this;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+/*
+ * Stand-in for Mono.Android's Android.OS.IBinder and Binder: what a bound service hands back.
+ */
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public interface IBinder : IJavaObject
+	{
+	}
+
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public class Binder : Java.Lang.Object, IBinder
+	{
+	}
+}

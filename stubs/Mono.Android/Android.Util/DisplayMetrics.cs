@@ -1,0 +1,18 @@
+/*
+ * Stand-in for Mono.Android's Android.Util.DisplayMetrics: the stand-in device's screen, a
+ * 720x1280 xhdpi phone (density 2).
+ */
+using Android.Runtime;
+
+namespace Android.Util
+{
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		public float Density { get; set; } = 2f;
+		public int DensityDpi { get; set; } = 320;
+		public float ScaledDensity { get; set; } = 2f;
+		public int WidthPixels { get; set; } = 720;
+		public int HeightPixels { get; set; } = 1280;
+	}
+}

@@ -1,0 +1,186 @@
+/*
+ * Stand-in for Mono.Android's Android.Widget.AdapterView and AdapterView<T>: a view whose items
+ * come from an adapter. It holds the selected position; SetSelection changes it and raises
+ * ItemSelected, and PerformItemClick raises ItemClick. (On Android the first selection after an
+ * adapter is set is reported on the next layout pass; the device host does that.)
+ */
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
+	public abstract class AdapterView : ViewGroup
+	{
+		public const int InvalidPosition = -1;
+
+		int selected = InvalidPosition;
+
+		protected AdapterView (Context context) : base (context)
+		{
+		}
+
+		protected AdapterView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		/// <summary>The adapter, whatever its kind.</summary>
+		protected abstract IAdapter RawAdapter { get; }
+
+		public int Count => RawAdapter?.Count ?? 0;
+
+		public int SelectedItemPosition => selected;
+
+		public Java.Lang.Object SelectedItem => selected >= 0 && selected < Count ? RawAdapter.GetItem (selected) : null;
+
+		public event EventHandler<ItemClickEventArgs> ItemClick;
+
+		public event EventHandler<ItemSelectedEventArgs> ItemSelected;
+
+		public event EventHandler<NothingSelectedEventArgs> NothingSelected;
+
+		public Java.Lang.Object GetItemAtPosition (int position) => RawAdapter?.GetItem (position);
+
+		public virtual void SetSelection (int position)
+		{
+			if (position == selected)
+				return;
+			selected = position;
+			if (position >= 0 && position < Count)
+				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, position, RawAdapter.GetItemId (position)));
+			else
+				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
+		}
+
+		/// <summary>A new adapter: the first item is selected if there is one (reported on the next layout).</summary>
+		protected void AdapterChanged ()
+		{
+			selected = Count > 0 ? 0 : InvalidPosition;
+		}
+
+		public bool PerformItemClick (View view, int position, long id)
+		{
+			var handler = ItemClick;
+			if (handler == null)
+				return false;
+			handler (this, new ItemClickEventArgs (this, view, position, id));
+			return true;
+		}
+
+		public class ItemClickEventArgs : EventArgs
+		{
+			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent;
+				View = view;
+				Position = position;
+				Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+
+		public class ItemSelectedEventArgs : EventArgs
+		{
+			public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent;
+				View = view;
+				Position = position;
+				Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+
+		public class NothingSelectedEventArgs : EventArgs
+		{
+			public NothingSelectedEventArgs (AdapterView parent)
+			{
+				Parent = parent;
+			}
+
+			public AdapterView Parent { get; }
+		}
+	}
+
+	public abstract class AdapterView<T> : AdapterView where T : class, IAdapter
+	{
+		T adapter;
+
+		protected AdapterView (Context context) : base (context)
+		{
+		}
+
+		protected AdapterView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public virtual T Adapter {
+			get => adapter;
+			set {
+				adapter = value;
+				AdapterChanged ();
+			}
+		}
+
+		protected override IAdapter RawAdapter => adapter;
+	}
+
+	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]
+	public abstract class AbsListView : AdapterView<IListAdapter>
+	{
+		protected AbsListView (Context context) : base (context)
+		{
+		}
+
+		protected AbsListView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+	}
+
+	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
+	public class ListView : AbsListView
+	{
+		public ListView (Context context) : base (context)
+		{
+		}
+
+		public ListView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+	}
+
+	[Register ("android/widget/AbsSpinner", DoNotGenerateAcw = true)]
+	public abstract class AbsSpinner : AdapterView<ISpinnerAdapter>
+	{
+		protected AbsSpinner (Context context) : base (context)
+		{
+		}
+
+		protected AbsSpinner (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+	}
+
+	[Register ("android/widget/Spinner", DoNotGenerateAcw = true)]
+	public class Spinner : AbsSpinner
+	{
+		public Spinner (Context context) : base (context)
+		{
+		}
+
+		public Spinner (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+	}
+}

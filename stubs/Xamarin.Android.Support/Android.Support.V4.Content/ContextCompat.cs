@@ -1,0 +1,15 @@
+/*
+ * Stand-in for the Support Library's Android.Support.V4.Content.ContextCompat: a colour resource
+ * through the context's resources.
+ */
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Support.V4.Content
+{
+	[Register ("android/support/v4/content/ContextCompat", DoNotGenerateAcw = true)]
+	public class ContextCompat : Java.Lang.Object
+	{
+		public static int GetColor (Context context, int id) => context.Resources.GetColor (id);
+	}
+}

@@ -1,0 +1,22 @@
+/*
+ * Stand-in for Google Play services' Android.Gms.Common.ConnectionResult: the outcome of a
+ * connection to Play services.
+ */
+using Android.Runtime;
+
+namespace Android.Gms.Common
+{
+	[Register ("com/google/android/gms/common/ConnectionResult", DoNotGenerateAcw = true)]
+	public sealed class ConnectionResult : Java.Lang.Object
+	{
+		public const int Success = 0;
+		public const int ServiceMissing = 1;
+
+		public ConnectionResult (int statusCode)
+		{
+			ErrorCode = statusCode;
+		}
+
+		public int ErrorCode { get; }
+	}
+}
