@@ -54,9 +54,6 @@ namespace Android.App
 		}
 
 		public string [] Actions { get; }
-		public string [] Categories { get; set; }
-		public string DataScheme { get; set; }
-		public int Priority { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]

@@ -75,7 +75,6 @@ namespace Android.App
 			public Builder SetCancelable (bool cancelable) => Set (d => d.SetCancelable (cancelable));
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => Set (d => d.SetButton ((int) DialogButtonType.Positive, text, handler));
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => Set (d => d.SetButton ((int) DialogButtonType.Negative, text, handler));
-			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) => Set (d => d.SetButton ((int) DialogButtonType.Neutral, text, handler));
 
 			public AlertDialog Create ()
 			{

@@ -35,17 +35,7 @@ namespace Android.App
 		/// <summary>The container the fragment was put into by a transaction.</summary>
 		internal int ContainerId { get; set; }
 
-		public bool IsAdded => Activity != null;
-
-		public bool HasOptionsMenu { get; private set; }
-
-		public void SetHasOptionsMenu (bool hasMenu) => HasOptionsMenu = hasMenu;
-
 		public string GetString (int resId) => Resources.GetString (resId);
-
-		public virtual void OnAttach (Context context)
-		{
-		}
 
 		public virtual void OnCreate (Bundle savedInstanceState)
 		{

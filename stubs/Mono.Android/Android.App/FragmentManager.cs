@@ -28,8 +28,6 @@ namespace Android.App
 
 		public virtual FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 
-		public virtual Fragment FindFragmentById (int id) => fragments.FindLast (f => f.ContainerId == id);
-
 		internal void Put (int containerViewId, Fragment fragment)
 		{
 			if (containerViewId != 0)

@@ -1,6 +1,6 @@
 /*
- * Stand-in for Mono.Android's Android.App.PendingIntent: an intent to start later (an activity,
- * a broadcast or a service), as a notification or a widget holds it.
+ * Stand-in for Mono.Android's Android.App.PendingIntent: an intent to start later (an activity or
+ * a broadcast), as a notification or a widget holds it.
  */
 using System;
 using Android.Content;
@@ -21,7 +21,6 @@ namespace Android.App
 	{
 		Activity,
 		Broadcast,
-		Service,
 	}
 
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
@@ -46,7 +45,5 @@ namespace Android.App
 		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
 			=> new PendingIntent (PendingIntentKind.Broadcast, requestCode, intent, flags);
 
-		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-			=> new PendingIntent (PendingIntentKind.Service, requestCode, intent, flags);
 	}
 }

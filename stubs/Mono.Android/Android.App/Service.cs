@@ -52,7 +52,5 @@ namespace Android.App
 		public void StopSelf () => Stopped = true;
 
 		public void StartForeground (int id, Notification notification) => ForegroundNotification = notification;
-
-		public void StopForeground (bool removeNotification) => ForegroundNotification = null;
 	}
 }

@@ -35,6 +35,5 @@ namespace Android.Content
 		public void Put (string key, sbyte value) => Set (key, value);
 		public void Put (string key, short value) => Set (key, value);
 		public void Put (string key, string value) => Set (key, value);
-		public void PutNull (string key) => Set (key, null);
 	}
 }

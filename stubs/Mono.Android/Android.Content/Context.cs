@@ -45,23 +45,12 @@ namespace Android.Content
 
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
 
-		/// <summary>The app's data folder on the device.</summary>
-		public virtual Java.IO.File DataDir => new Java.IO.File (DeviceSettings.DataFolder);
-
-		public virtual Java.IO.File FilesDir => Folder ("files");
-
-		public virtual Java.IO.File CacheDir => Folder ("cache");
-
-		static Java.IO.File Folder (string name)
-		{
-			var path = Path.Combine (DeviceSettings.DataFolder, name);
-			Directory.CreateDirectory (path);
-			return new Java.IO.File (path);
-		}
-
+		/// <summary>The database file of that name, in the "databases" folder of the app's data folder.</summary>
 		public virtual Java.IO.File GetDatabasePath (string name)
 		{
-			return new Java.IO.File (Path.Combine (Folder ("databases").Path, name));
+			var folder = Path.Combine (DeviceSettings.DataFolder, "databases");
+			Directory.CreateDirectory (folder);
+			return new Java.IO.File (Path.Combine (folder, name));
 		}
 
 		public string GetString (int resId) => Resources.GetString (resId);

@@ -19,11 +19,6 @@ namespace Android.Content
 		{
 		}
 
-		public virtual Context BaseContext { get; private set; }
-
-		protected virtual void AttachBaseContext (Context @base)
-		{
-			BaseContext = @base;
-		}
+		public virtual Context BaseContext { get; }
 	}
 }

@@ -1,8 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.Content.ISharedPreferences and ISharedPreferencesEditor,
  * with the device's store behind them: one named map of values per preferences file, kept in
- * memory. An editor's changes land together on Apply or Commit, a Clear before the rest. As on
- * Android, reading a value as another type than it was written throws ClassCastException.
+ * memory. An editor's changes land together on Apply or Commit. As on Android, reading a value as
+ * another type than it was written throws ClassCastException.
  */
 using System;
 using System.Collections.Generic;
@@ -13,10 +13,8 @@ namespace Android.Content
 	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
 	public interface ISharedPreferences : IJavaObject
 	{
-		bool Contains (string key);
 		ISharedPreferencesEditor Edit ();
 		bool GetBoolean (string key, bool defValue);
-		float GetFloat (string key, float defValue);
 		int GetInt (string key, int defValue);
 		long GetLong (string key, long defValue);
 		string GetString (string key, string defValue);
@@ -26,14 +24,11 @@ namespace Android.Content
 	public interface ISharedPreferencesEditor : IJavaObject
 	{
 		void Apply ();
-		ISharedPreferencesEditor Clear ();
 		bool Commit ();
 		ISharedPreferencesEditor PutBoolean (string key, bool value);
-		ISharedPreferencesEditor PutFloat (string key, float value);
 		ISharedPreferencesEditor PutInt (string key, int value);
 		ISharedPreferencesEditor PutLong (string key, long value);
 		ISharedPreferencesEditor PutString (string key, string value);
-		ISharedPreferencesEditor Remove (string key);
 	}
 
 	/// <summary>The device's preferences file of one name: its values, in memory.</summary>
@@ -70,15 +65,8 @@ namespace Android.Content
 			}
 		}
 
-		public bool Contains (string key)
-		{
-			lock (Values)
-				return key != null && Values.ContainsKey (key);
-		}
-
 		public ISharedPreferencesEditor Edit () => new Editor (this);
 		public bool GetBoolean (string key, bool defValue) => Read (key, defValue);
-		public float GetFloat (string key, float defValue) => Read (key, defValue);
 		public int GetInt (string key, int defValue) => Read (key, defValue);
 		public long GetLong (string key, long defValue) => Read (key, defValue);
 		public string GetString (string key, string defValue) => Read (key, defValue);
@@ -87,7 +75,6 @@ namespace Android.Content
 		{
 			readonly SharedPreferences file;
 			readonly List<Action<Dictionary<string, object>>> edits = new List<Action<Dictionary<string, object>>> ();
-			bool clear;
 
 			public Editor (SharedPreferences file)
 			{
@@ -102,29 +89,17 @@ namespace Android.Content
 			}
 
 			public ISharedPreferencesEditor PutBoolean (string key, bool value) => Edit (v => v [key] = value);
-			public ISharedPreferencesEditor PutFloat (string key, float value) => Edit (v => v [key] = value);
 			public ISharedPreferencesEditor PutInt (string key, int value) => Edit (v => v [key] = value);
 			public ISharedPreferencesEditor PutLong (string key, long value) => Edit (v => v [key] = value);
 			public ISharedPreferencesEditor PutString (string key, string value) => Edit (v => { if (value == null) v.Remove (key); else v [key] = value; });
-			public ISharedPreferencesEditor Remove (string key) => Edit (v => v.Remove (key));
-			public ISharedPreferencesEditor Clear ()
-			{
-				lock (edits)
-					clear = true;
-				return this;
-			}
 
 			public bool Commit ()
 			{
 				lock (edits) {
-					lock (file.Values) {
-						if (clear)
-							file.Values.Clear ();
+					lock (file.Values)
 						foreach (var edit in edits)
 							edit (file.Values);
-					}
 					edits.Clear ();
-					clear = false;
 				}
 				return true;
 			}

@@ -17,11 +17,9 @@ namespace Android.Content
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionSendMultiple = "android.intent.action.SEND_MULTIPLE";
 		public const string ActionSendto = "android.intent.action.SENDTO";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 		public const string ExtraStream = "android.intent.extra.STREAM";
 		public const string ExtraText = "android.intent.extra.TEXT";
@@ -82,7 +80,6 @@ namespace Android.Content
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent SetPackage (string packageName) { Package = packageName; return this; }
-		public Intent SetComponent (ComponentName component) { Component = component; return this; }
 		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); ComponentType = null; return this; }
 
 		public Intent SetClass (Context packageContext, Type type)
@@ -91,8 +88,6 @@ namespace Android.Content
 			Component = new ComponentName (packageContext, Java.Lang.Class.FromType (type));
 			return this;
 		}
-
-		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
 
 		public Intent PutExtra (string name, string value) { ExtrasToWrite.Put (name, value); return this; }
 		public Intent PutExtra (string name, int value) { ExtrasToWrite.Put (name, value); return this; }
@@ -119,12 +114,8 @@ namespace Android.Content
 
 		public string GetStringExtra (string name) => extras?.Value (name) as string;
 		public int GetIntExtra (string name, int defaultValue) => extras?.Value (name) is int v ? v : defaultValue;
-		public long GetLongExtra (string name, long defaultValue) => extras?.Value (name) is long v ? v : defaultValue;
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras?.Value (name) is bool v ? v : defaultValue;
-		public double GetDoubleExtra (string name, double defaultValue) => extras?.Value (name) is double v ? v : defaultValue;
 		public int [] GetIntArrayExtra (string name) => extras?.Value (name) as int [];
-		public string [] GetStringArrayExtra (string name) => extras?.Value (name) as string [];
-		public Bundle GetBundleExtra (string name) => extras?.Value (name) as Bundle;
 		public Java.Lang.Object GetParcelableExtra (string name) => extras?.Value (name) as Java.Lang.Object;
 
 		/// <summary>The intent as an "intent:" URI: its action, data, type, component and simple extras.</summary>

@@ -35,8 +35,6 @@ namespace Android.Database.Sqlite
 
 		public int ColumnCount => columns.Length;
 
-		public bool IsClosed => closed;
-
 		public void Close () => closed = true;
 
 		protected override void Dispose (bool disposing) => Close ();

@@ -105,8 +105,6 @@ namespace Android.Database.Sqlite
 
 		public long Replace (string table, string nullColumnHack, ContentValues values) => InsertOr ("OR REPLACE ", table, nullColumnHack, values);
 
-		public long InsertOrThrow (string table, string nullColumnHack, ContentValues values) => InsertWith (null, table, nullColumnHack, values);
-
 		long InsertOr (string conflict, string table, string nullColumnHack, ContentValues values)
 		{
 			try {

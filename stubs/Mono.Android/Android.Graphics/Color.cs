@@ -25,13 +25,6 @@ namespace Android.Graphics
 			argb = (a << 24) | (r << 16) | (g << 8) | b;
 		}
 
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-
-		public int ToArgb () => argb;
-
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));

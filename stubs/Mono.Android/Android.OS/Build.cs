@@ -28,8 +28,6 @@ namespace Android.OS
 		public class VERSION : Java.Lang.Object
 		{
 			public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
-
-			public static string Release => "9";
 		}
 	}
 }

@@ -23,19 +23,7 @@ namespace Android.OS
 				PutAll (b);
 		}
 
-		public int Size () => values.Count;
-
-		public bool IsEmpty => values.Count == 0;
-
 		public ICollection<string> KeySet () => new List<string> (values.Keys);
-
-		public bool ContainsKey (string key) => key != null && values.ContainsKey (key);
-
-		public Java.Lang.Object Get (string key) => Value (key) as Java.Lang.Object;
-
-		public void Remove (string key) => values.Remove (key);
-
-		public void Clear () => values.Clear ();
 
 		public void PutAll (Bundle bundle)
 		{
@@ -54,12 +42,8 @@ namespace Android.OS
 		public void PutInt (string key, int value) => Put (key, value);
 		public void PutLong (string key, long value) => Put (key, value);
 		public void PutBoolean (string key, bool value) => Put (key, value);
-		public void PutDouble (string key, double value) => Put (key, value);
 		public void PutFloat (string key, float value) => Put (key, value);
 		public void PutBundle (string key, Bundle value) => Put (key, value);
-		public void PutParcelable (string key, IParcelable value) => Put (key, value);
-		public void PutStringArray (string key, string [] value) => Put (key, value);
-		public void PutIntArray (string key, int [] value) => Put (key, value);
 
 		public string GetString (string key) => Read<string> (key, null);
 		public string GetString (string key, string defaultValue) => Read (key, defaultValue);
@@ -74,8 +58,5 @@ namespace Android.OS
 		public float GetFloat (string key) => Read (key, 0f);
 		public float GetFloat (string key, float defaultValue) => Read (key, defaultValue);
 		public Bundle GetBundle (string key) => Read<Bundle> (key, null);
-		public Java.Lang.Object GetParcelable (string key) => Read<Java.Lang.Object> (key, null);
-		public string [] GetStringArray (string key) => Read<string []> (key, null);
-		public int [] GetIntArray (string key) => Read<int []> (key, null);
 	}
 }

@@ -27,18 +27,12 @@ namespace Android.OS
 			return true;
 		}
 
-		public bool Post (Java.Lang.IRunnable r) => Post (r.Run);
-
 		public bool PostDelayed (Action action, long delayMillis)
 		{
 			Looper.Enqueue (this, action, DateTime.UtcNow.AddMilliseconds (delayMillis));
 			return true;
 		}
 
-		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) => PostDelayed (r.Run, delayMillis);
-
 		public void RemoveCallbacks (Action action) => Looper.Remove (this, action);
-
-		public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Looper.Remove (this, null);
 	}
 }

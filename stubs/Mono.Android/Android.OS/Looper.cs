@@ -44,7 +44,7 @@ namespace Android.OS
 		internal void Remove (Handler target, Action callback)
 		{
 			lock (queue)
-				queue.RemoveAll (m => m.Target == target && (callback == null || m.Callback == callback));
+				queue.RemoveAll (m => m.Target == target && m.Callback == callback);
 		}
 
 		/// <summary>Takes the messages due by the given time, earliest first, out of the queue.</summary>

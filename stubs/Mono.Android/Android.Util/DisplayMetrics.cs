@@ -1,6 +1,6 @@
 /*
- * Stand-in for Mono.Android's Android.Util.DisplayMetrics: the stand-in device's screen, a
- * 720x1280 xhdpi phone (density 2).
+ * Stand-in for Mono.Android's Android.Util.DisplayMetrics: the stand-in device's screen, an
+ * xhdpi phone (density 2).
  */
 using Android.Runtime;
 
@@ -12,7 +12,5 @@ namespace Android.Util
 		public float Density { get; set; } = 2f;
 		public int DensityDpi { get; set; } = 320;
 		public float ScaledDensity { get; set; } = 2f;
-		public int WidthPixels { get; set; } = 720;
-		public int HeightPixels { get; set; } = 1280;
 	}
 }

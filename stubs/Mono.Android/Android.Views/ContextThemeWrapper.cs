@@ -1,5 +1,5 @@
 /*
- * Stand-in for Mono.Android's Android.Views.ContextThemeWrapper: a ContextWrapper with a theme.
+ * Stand-in for Mono.Android's Android.Views.ContextThemeWrapper: the base of an activity.
  */
 using System;
 using Android.Content;
@@ -17,10 +17,5 @@ namespace Android.Views
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		/// <summary>The theme's resource id; 0 for the default theme.</summary>
-		public virtual int ThemeResId { get; private set; }
-
-		public virtual void SetTheme (int resid) => ThemeResId = resid;
 	}
 }

@@ -25,7 +25,6 @@ namespace Android.Views
 	public class View : Java.Lang.Object
 	{
 		IOnClickListener onClick;
-		IOnTouchListener onTouch;
 
 		public View (Context context)
 		{
@@ -91,11 +90,7 @@ namespace Android.Views
 
 		public event EventHandler<LongClickEventArgs> LongClick;
 
-		public event EventHandler<TouchEventArgs> Touch;
-
 		public void SetOnClickListener (IOnClickListener l) => onClick = l;
-
-		public void SetOnTouchListener (IOnTouchListener l) => onTouch = l;
 
 		/// <summary>A click on the view: its listener, then its Click handlers.</summary>
 		public virtual bool PerformClick ()
@@ -115,19 +110,6 @@ namespace Android.Views
 			var e = new LongClickEventArgs (true);
 			handler (this, e);
 			return e.Handled;
-		}
-
-		/// <summary>A touch on the view: its touch listener, then its Touch handlers.</summary>
-		public virtual bool DispatchTouchEvent (MotionEvent e)
-		{
-			bool handled = onTouch != null && onTouch.OnTouch (this, e);
-			var handler = Touch;
-			if (handler != null) {
-				var args = new TouchEventArgs (true, e);
-				handler (this, args);
-				handled |= args.Handled;
-			}
-			return handled;
 		}
 
 		public virtual View FindViewById (int id) => id == Id ? this : null;
@@ -155,8 +137,6 @@ namespace Android.Views
 			IsFocused = true;
 			return true;
 		}
-
-		public void ClearFocus () => IsFocused = false;
 
 		/// <summary>The focused view in this view's tree, or null.</summary>
 		public virtual View FindFocus () => IsFocused ? this : null;
@@ -186,19 +166,6 @@ namespace Android.Views
 			}
 
 			public bool Handled { get; set; }
-		}
-
-		public class TouchEventArgs : EventArgs
-		{
-			public TouchEventArgs (bool handled, MotionEvent e)
-			{
-				Handled = handled;
-				Event = e;
-			}
-
-			public bool Handled { get; set; }
-
-			public MotionEvent Event { get; }
 		}
 	}
 
@@ -247,19 +214,6 @@ namespace Android.Views
 			AddView (child);
 		}
 
-		public virtual void RemoveView (View view)
-		{
-			if (children.Remove (view))
-				view.Parent = null;
-		}
-
-		public virtual void RemoveAllViews ()
-		{
-			foreach (var child in children)
-				child.Parent = null;
-			children.Clear ();
-		}
-
 		public override View FindFocus ()
 		{
 			var found = base.FindFocus ();
@@ -281,7 +235,6 @@ namespace Android.Views
 		public class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
 			{

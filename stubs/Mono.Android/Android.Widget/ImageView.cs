@@ -1,10 +1,9 @@
 /*
  * Stand-in for Mono.Android's Android.Widget.ImageView: a view that holds the image it was given
- * (a drawable resource id, a bitmap, a drawable or a URI).
+ * (a drawable resource id or a bitmap).
  */
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
@@ -22,15 +21,11 @@ namespace Android.Widget
 		{
 		}
 
-		/// <summary>The image shown: a resource id (int), a Bitmap, a Drawable, a Uri, or null.</summary>
+		/// <summary>The image shown: a resource id (int), a Bitmap, or null.</summary>
 		internal object Image { get; private set; }
 
 		public virtual void SetImageResource (int resId) => Image = resId;
 
 		public virtual void SetImageBitmap (Bitmap bm) => Image = bm;
-
-		public virtual void SetImageDrawable (Drawable drawable) => Image = drawable;
-
-		public virtual void SetImageURI (Android.Net.Uri uri) => Image = uri;
 	}
 }

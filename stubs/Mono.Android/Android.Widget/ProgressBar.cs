@@ -1,6 +1,6 @@
 /*
  * Stand-in for Mono.Android's Android.Widget.ProgressBar and RatingBar: a progress value and its
- * maximum; a rating.
+ * maximum, and the rating bar built on it.
  */
 using Android.Content;
 using Android.Runtime;
@@ -35,7 +35,5 @@ namespace Android.Widget
 		public RatingBar (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
-
-		public virtual float Rating { get; set; }
 	}
 }

@@ -35,11 +35,6 @@ namespace Android.Widget
 			set => SetText (new Java.Lang.String (value), BufferType.Normal);
 		}
 
-		public ICharSequence TextFormatted {
-			get => text;
-			set => SetText (value, BufferType.Normal);
-		}
-
 		public virtual string Hint { get; set; }
 
 		/// <summary>The error message shown on the view, or null.</summary>

@@ -37,14 +37,6 @@ namespace Java.IO
 			return true;
 		}
 
-		public bool Mkdirs ()
-		{
-			if (Exists ())
-				return false;
-			System.IO.Directory.CreateDirectory (Path);
-			return true;
-		}
-
 		public override string ToString () => Path;
 	}
 }

@@ -16,10 +16,7 @@ namespace Java.Util.Concurrent
 			this.seconds = seconds;
 		}
 
-		public static TimeUnit Seconds { get; } = new TimeUnit (1);
-		public static TimeUnit Minutes { get; } = new TimeUnit (60);
 		public static TimeUnit Hours { get; } = new TimeUnit (3600);
-		public static TimeUnit Days { get; } = new TimeUnit (86400);
 
 		public long ToSeconds (long duration) => duration * seconds;
 	}

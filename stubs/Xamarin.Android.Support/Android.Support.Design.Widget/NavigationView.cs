@@ -30,8 +30,6 @@ namespace Android.Support.Design.Widget
 
 		public IMenu Menu => menu;
 
-		public int HeaderCount => headers.Count;
-
 		public void AddHeaderView (View view) => headers.Add (view);
 
 		public View GetHeaderView (int index) => index >= 0 && index < headers.Count ? headers [index] : null;

@@ -34,8 +34,6 @@ namespace Android.Support.V7.Widget
 
 		public virtual void SetLayoutManager (LayoutManager layout) => this.layout = layout;
 
-		public LayoutManager GetLayoutManager () => layout;
-
 		[Register ("android/support/v7/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
 		public abstract class Adapter : Java.Lang.Object
 		{

@@ -9,19 +9,7 @@ namespace Android.Gms.Ads
 	[Register ("com/google/android/gms/ads/AdListener", DoNotGenerateAcw = true)]
 	public abstract class AdListener : Java.Lang.Object
 	{
-		public virtual void OnAdClosed ()
-		{
-		}
-
-		public virtual void OnAdFailedToLoad (int errorCode)
-		{
-		}
-
 		public virtual void OnAdLoaded ()
-		{
-		}
-
-		public virtual void OnAdOpened ()
 		{
 		}
 	}
