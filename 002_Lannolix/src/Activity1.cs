@@ -22,7 +22,7 @@ namespace Lannolix
 	[Activity(Label = "Activity1")]
 	public class Activity1 : Activity
 	{
-		private WebServiceLannolix35 getApi;
+		private WebServiceLannolix35.WebServiceLannolix35 getApi;
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
@@ -32,7 +32,7 @@ namespace Lannolix
 
 
 			string Da= "2018-01-02";
-			var GetDirectoryDate = new WebServiceLannolix35();
+			var GetDirectoryDate = new WebServiceLannolix35.WebServiceLannolix35();
 			GetDirectoryDate.GetDirectoryDateAsync("YOUR_SECURITY_KEY", Da);
 			GetDirectoryDate.GetDirectoryDateCompleted += Webser_GetDirectoryDateCompleted;
 

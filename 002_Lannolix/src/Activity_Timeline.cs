@@ -115,7 +115,7 @@ namespace Lannolix
 						progress.Show();
 
 
-						var Getitems = new WebServiceLannolix35();
+						var Getitems = new WebServiceLannolix35.WebServiceLannolix35();
 						Getitems.GetExchangeTchatCompleted += Request_ExchangeTchat;
 						Getitems.GetExchangeTchatAsync("YOUR_SECURITY_KEY", "1", cod, city_SortId.ToString());
 					}

@@ -81,7 +81,7 @@ namespace Lannolix
 
             Spinner city_spinner = FindViewById<Spinner>(Resource.Id.spinner_dialog);
 
-            List<CityItem> cityItems = exchangeDatabase.GetCityItems(Template.InformationType.Cur);
+            List<CityItem> cityItems = exchangeDatabase.GetCityItems(Template.InformationType.Cur, 0);
 
             var cityAdapter = new CitySpinnerAdapter(this, cityItems);
 
@@ -146,7 +146,7 @@ namespace Lannolix
         }
         private void deleteArchive()
         {
-            exchangeDatabase.DeleteExchangeItemsArchive(SelectedCity);
+            exchangeDatabase.DeleteExchangeItemsArchive(SelectedCity, 0);
         }
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
@@ -195,7 +195,7 @@ namespace Lannolix
 
         private void updateArchive()
         {
-            List<ExchangeItem> exchangeItems = exchangeDatabase.GetExchangeItemsArchive(SelectedCity);
+            List<ExchangeItem> exchangeItems = exchangeDatabase.GetExchangeItemsArchive(SelectedCity, 0);
 
             if (exchangeItems.Count > 0)
             {

@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using System;
 using System.Collections.Generic;
-using Template;
+using static Lannolix.Template;
 
 
 namespace Lannolix

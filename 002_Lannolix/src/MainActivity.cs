@@ -36,7 +36,7 @@ using Java.Math;
 using Java.Net;
 using Java.Text;
 using Org.Json;
-using Template;
+using static Lannolix.Template;
 
 namespace Lannolix
 {

@@ -23,7 +23,7 @@ using Android.Views;
 using Android.Widget;
 using Java.Interop;
 using Org.Json;
-using Template;
+using static Lannolix.Template;
 using static Android.Views.View;
 using Linkify = Android.Text.Util.Linkify;
 

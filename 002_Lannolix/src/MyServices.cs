@@ -11,8 +11,6 @@ using Android.Preferences;
 using Android.Support.V4.App;
 using Android.Util;
 using Bindings.CrashlyticsKit;
-using Com.Balysv.Materialripple;
-using com.refractored.monodroidtoolkit;
 using Lannolix.Exchange;
 using Lannolix.Resources.Menu;
 using Lannolix.WebServiceLannolix35;
@@ -25,7 +23,7 @@ using Java.Lang;
 using Java.Net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Template;
+using static Lannolix.Template;
 using Exception = System.Exception;
 
 namespace Lannolix

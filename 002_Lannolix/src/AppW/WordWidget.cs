@@ -195,7 +195,7 @@ namespace Lannolix.AppW
 
                         // Opens the news item screen for the tapped item's id; a missing id
                         // becomes 0.
-                        Intent intent_news = new Intent(context, typeof(News.NewsItemActivity));
+                        Intent intent_news = new Intent(context, typeof(News.Activity_Image));
                         Bundle extras_news = new Bundle();
                         extras_news.PutInt("id", intent.GetIntExtra("id", 0));
                         intent_news.PutExtras(extras_news);

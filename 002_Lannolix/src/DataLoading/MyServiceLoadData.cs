@@ -8,7 +8,7 @@ using Android.Util;
 using Lannolix.Exchange;
 using Lannolix.News;
 using System.Collections.Generic;
-using Template;
+using static Lannolix.Template;
 using Android.Widget;
 using Newtonsoft.Json.Linq;
 using Bindings.CrashlyticsKit;

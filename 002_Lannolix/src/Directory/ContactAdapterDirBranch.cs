@@ -50,7 +50,7 @@ namespace Lannolix.Directory
             View view = convertView;
             view = context.LayoutInflater.Inflate(Resource.Layout.view_branch_item, null);
             view.FindViewById<TextView>(Resource.Id.tvAddress_ir).Text = item.City.Name + " - " + item.Address;
-            view.FindViewById<TextView>(Resource.Id.tvAddress_ir).SetTypeface(Lannolix.CustomControls.ClassFonts.Kufi(), TypefaceStyle.Normal);
+            view.FindViewById<TextView>(Resource.Id.tvAddress_ir).SetTypeface(ClassFonts.Kufi(), TypefaceStyle.Normal);
             var Img_Map = view.FindViewById<ImageView>(Resource.Id.ivLocation_ir);
             if ((item.MapX == 0) | (item.MapY == 0))
             {

@@ -1,4 +1,4 @@
-using Template;
+using static Lannolix.Template;
 
 namespace Lannolix.Directory
 {

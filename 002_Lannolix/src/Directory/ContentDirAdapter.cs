@@ -46,7 +46,7 @@ namespace Lannolix.Directory
             view = context.LayoutInflater.Inflate(Resource.Layout.view_dir_item, null);
 
             view.FindViewById<TextView>(Resource.Id.tvName).Text = item.DiName.ToString();
-            view.FindViewById<TextView>(Resource.Id.tvName).SetTypeface(Lannolix.CustomControls.ClassFonts.Kufi(), TypefaceStyle.Normal);
+            view.FindViewById<TextView>(Resource.Id.tvName).SetTypeface(ClassFonts.Kufi(), TypefaceStyle.Normal);
 
             var Image = view.FindViewById<ImageViewAsync>(Resource.Id.imIcon);
             var service = view.FindViewById<ImageView>(Resource.Id.imIcon2);

@@ -9,7 +9,7 @@ using FFImageLoading.Views;
 using System;
 using System.Collections.Generic;
 using static Android.Support.V7.Widget.RecyclerView;
-using static Lannolix.App;
+using static Lannolix.MainApplication;
 
 namespace Lannolix.Exchange
 {

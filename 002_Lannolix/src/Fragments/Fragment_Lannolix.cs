@@ -10,7 +10,7 @@ using Android.Support.V7.Widget;
 using Lannolix.Exchange;
 using Android.Preferences;
 using Android.Content;
-using Template;
+using static Lannolix.Template;
 using Android.Gms.Ads;
 using System.Threading.Tasks;
 using System.Timers;

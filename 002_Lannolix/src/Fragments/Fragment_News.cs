@@ -338,7 +338,7 @@ namespace Lannolix.Fragments
 
         private void OnItemClick(object sender, NewsAdapterClickEventArgs e)
         {
-        Intent intent = new Intent(Activity, typeof(NewsItemActivity));
+        Intent intent = new Intent(Activity, typeof(Activity_Image));
         Bundle extras = new Bundle();
         extras.PutInt("id", newsList[e.Position].NeId1);
         intent.PutExtras(extras);

@@ -37,7 +37,7 @@ namespace Lannolix.LannolixWorld
         JArray jsonArray;
         List<ClassContactLannolixWord> contactItems;
         List<ClassContactLannolixWord> contactItemsTemplary;
-        List<ClassCurrency> contactItemsCur;
+        List<ClassContactCurrency> contactItemsCur;
         AutoCompleteTextView autotextview;
         private List<string> datalistCur;
         int coutnAll = 30;
@@ -256,7 +256,7 @@ namespace Lannolix.LannolixWorld
                 {
                     jsonArray = JArray.Parse(jsonString);
 
-                    contactItemsCur = new List<ClassCurrency>();
+                    contactItemsCur = new List<ClassContactCurrency>();
 
                     for (int i = 0; i < jsonArray.Count; i++)
                     {

@@ -301,7 +301,7 @@ namespace Lannolix.News
 
         private void OnItemClick(object sender, NewsAdapterClickEventArgs e)
         {
-            Intent myIntent = new Intent(this, typeof(NewsItemActivity));
+            Intent myIntent = new Intent(this, typeof(Activity_Image));
             Bundle bundle = new Bundle();
             bundle.PutInt("id", newsList[e.Position].NeId1);
             myIntent.PutExtras(bundle);

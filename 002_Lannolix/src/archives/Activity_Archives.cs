@@ -11,7 +11,7 @@ using Android.Content;
 using System;
 using Android.Views;
 using FFImageLoading;
-using ClassSqliteDB;
+using static Lannolix.ClassSqliteDB;
 using Android.Graphics;
 using Android.Preferences;
 using Lannolix.Extensions;
@@ -38,7 +38,7 @@ namespace Lannolix.archives
     public class Activity_Archives : AppCompatActivity
 
     {
-        ClassSqliteDB.ClassSqliteDB sq = new ClassSqliteDB.ClassSqliteDB();
+        ClassSqliteDB sq = new ClassSqliteDB();
         RecyclerView listview;
         TextView textView1;
         List<TableItem> tableItems;
@@ -76,7 +76,7 @@ namespace Lannolix.archives
             exchangeDatabase = new Exchange.ExchangeDatabase(this);
             autotextview.TextChanged += Autotextview_TextChanged;
             Spinner spinner = FindViewById<Spinner>(Resource.Id.recent_city);
-            List<CityItem> cityItems = exchangeDatabase.GetCityItems(Template.InformationType.Cur);
+            List<CityItem> cityItems = exchangeDatabase.GetCityItems(Template.InformationType.Cur, 0);
             CitySpinnerAdapter cityAdapter = new CitySpinnerAdapter(this, cityItems);
             spinner.Adapter = cityAdapter;
             listview = FindViewById<RecyclerView>(Resource.Id.listview1);
@@ -156,7 +156,7 @@ namespace Lannolix.archives
         }
         void deleteArchive()
         {
-            exchangeDatabase.DeleteExchangeItemsArchive(SelectedCity);
+            exchangeDatabase.DeleteExchangeItemsArchive(SelectedCity, 0);
         }
         
         public override bool OnCreateOptionsMenu(IMenu menu)
@@ -209,7 +209,7 @@ namespace Lannolix.archives
         void updateArchive()
         {
 
-            var dbExchangeItems = exchangeDatabase.GetExchangeItemsArchive(SelectedCity);
+            var dbExchangeItems = exchangeDatabase.GetExchangeItemsArchive(SelectedCity, 0);
 
             if (dbExchangeItems.Count > 0)
             {
@@ -266,7 +266,7 @@ namespace Lannolix.archives
                 while (i <count)
                 {
                    
-                    SQLiteConnection db = new SQLiteConnection(ClassSqliteDB.ClassSqliteDB.dbPath);
+                    SQLiteConnection db = new SQLiteConnection(ClassSqliteDB.dbPath);
                     List<ExchangeReat> query = db.Query<ExchangeReat>("SELECT distinct id,cu_id,ci_id,us_id,sell,buy,type,status,date FROM ExchangeArchive ");
                     foreach (var message in query)
                     {
