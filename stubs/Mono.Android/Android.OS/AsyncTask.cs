@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.OS.AsyncTask (the untyped form the project derives from):
  * Execute runs OnPreExecute at once, DoInBackground on a worker, and posts OnPostExecute to the
- * main looper.
+ * main looper. GetResult waits for DoInBackground's result.
  */
 using System.Threading.Tasks;
 using Android.Runtime;
@@ -11,6 +11,8 @@ namespace Android.OS
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
 	public abstract class AsyncTask : Java.Lang.Object
 	{
+		Task<Java.Lang.Object> work;
+
 		protected abstract Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms);
 
 		protected virtual void OnPreExecute ()
@@ -25,11 +27,14 @@ namespace Android.OS
 		{
 			OnPreExecute ();
 			var main = new Handler (Looper.MainLooper);
-			Task.Run (() => {
+			work = Task.Run (() => {
 				var result = DoInBackground (@params);
 				main.Post (() => OnPostExecute (result));
+				return result;
 			});
 			return this;
 		}
+
+		public Java.Lang.Object GetResult () => work.Result;
 	}
 }

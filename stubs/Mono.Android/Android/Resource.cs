@@ -13,6 +13,9 @@ namespace Android
 
 		public sealed class Id
 		{
+			/// <summary>An activity's content view (the container SetContentView fills).</summary>
+			public const int Content = 16908290;
+
 			/// <summary>The action bar's home ("up") item.</summary>
 			public const int Home = 16908332;
 		}

@@ -55,6 +55,8 @@ namespace Java.Lang
 		{
 		}
 
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
 			return (T) GetObject (handle, transfer, typeof (T));
