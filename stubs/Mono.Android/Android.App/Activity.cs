@@ -32,7 +32,7 @@ namespace Android.App
 		public Application Application => Application.Context as Application;
 
 		/// <summary>The view that SetContentView put on the screen.</summary>
-		public View ContentView { get; private set; }
+		internal View ContentView { get; private set; }
 
 		public virtual Window Window => window ?? (window = new Window (this));
 
@@ -139,9 +139,7 @@ namespace Android.App
 		{
 		}
 
-		public void StartActivityForResult (Type activityType, int requestCode) => StartActivityForResult (new Intent (this, activityType), requestCode);
-
-		/// <summary>Asks for permissions; the stand-in device grants every permission at once.</summary>
+		/// <summary>Asks for permissions; the device host answers (CheckSelfPermission grants every permission).</summary>
 		public void RequestPermissions (string [] permissions, int requestCode)
 		{
 		}

@@ -17,7 +17,6 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract class Context : Java.Lang.Object
 	{
-		public const string ConnectivityService = "connectivity";
 		public const string InputMethodService = "input_method";
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string NotificationService = "notification";
@@ -65,7 +64,6 @@ namespace Android.Content
 			lock (services) {
 				if (!services.TryGetValue (name, out var service)) {
 					switch (name) {
-					case ConnectivityService: service = new Android.Net.ConnectivityManager (); break;
 					case InputMethodService: service = new Android.Views.InputMethods.InputMethodManager (); break;
 					case NotificationService: service = new Android.App.NotificationManager (); break;
 					case TelephonyService: service = new Android.Telephony.TelephonyManager (); break;

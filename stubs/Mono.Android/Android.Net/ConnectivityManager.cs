@@ -1,6 +1,6 @@
 /*
- * Stand-in for Mono.Android's Android.Net.ConnectivityManager: the device's network, which is the
- * DeviceSettings.IsConnected setting.
+ * Stand-in for Mono.Android's Android.Net.ConnectivityManager: the broadcast action the project
+ * listens to when the network changes.
  */
 using Android.Runtime;
 
@@ -11,7 +11,7 @@ namespace Android.Net
 	{
 		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
 
-		internal ConnectivityManager ()
+		ConnectivityManager ()
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace Android.Views
 		{
 		}
 
-		public Context Context { get; private set; }
+		public Context Context { get; }
 
 		public virtual int Id { get; set; } = -1;
 
@@ -81,10 +81,6 @@ namespace Android.Views
 
 		/// <summary>A window token; the stand-in device has one window per screen.</summary>
 		public Android.OS.IBinder WindowToken => null;
-
-		public int Width { get; internal set; }
-
-		public int Height { get; internal set; }
 
 		public event EventHandler Click;
 

@@ -1,8 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.Widget.AdapterView and AdapterView<T>: a view whose items
- * come from an adapter. It holds the selected position; SetSelection changes it and raises
- * ItemSelected, and PerformItemClick raises ItemClick. (On Android the first selection after an
- * adapter is set is reported on the next layout pass; the device host does that.)
+ * come from an adapter. It holds the selected position (the first item once an adapter is set).
+ * As on Android, a new selection is reported to ItemSelected on the next layout pass, which the
+ * device host runs through ReportSelection. PerformItemClick raises ItemClick.
  */
 using System;
 using Android.Content;
@@ -18,6 +18,7 @@ namespace Android.Widget
 		public const int InvalidPosition = -1;
 
 		int selected = InvalidPosition;
+		int reported = InvalidPosition;
 
 		protected AdapterView (Context context) : base (context)
 		{
@@ -44,21 +45,24 @@ namespace Android.Widget
 
 		public Java.Lang.Object GetItemAtPosition (int position) => RawAdapter?.GetItem (position);
 
-		public virtual void SetSelection (int position)
-		{
-			if (position == selected)
-				return;
-			selected = position;
-			if (position >= 0 && position < Count)
-				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, position, RawAdapter.GetItemId (position)));
-			else
-				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
-		}
+		public virtual void SetSelection (int position) => selected = position;
 
-		/// <summary>A new adapter: the first item is selected if there is one (reported on the next layout).</summary>
+		/// <summary>A new adapter: the first item is selected if there is one.</summary>
 		protected void AdapterChanged ()
 		{
 			selected = Count > 0 ? 0 : InvalidPosition;
+		}
+
+		/// <summary>The layout pass: a selection that changed since the last report raises ItemSelected (or NothingSelected).</summary>
+		internal void ReportSelection ()
+		{
+			if (selected == reported)
+				return;
+			reported = selected;
+			if (selected >= 0 && selected < Count)
+				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, selected, RawAdapter.GetItemId (selected)));
+			else
+				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
 		}
 
 		public bool PerformItemClick (View view, int position, long id)

@@ -27,8 +27,6 @@ namespace Android.Widget
 
 		public override int Count => items.Count;
 
-		internal object Item (int position) => items [position];
-
 		public override Java.Lang.Object GetItem (int position) => JavaObject.Wrap (items [position]);
 
 		public override long GetItemId (int position) => position;
@@ -65,7 +63,5 @@ namespace Android.Widget
 			foreach (var o in objects)
 				yield return o;
 		}
-
-		public new T GetItem (int position) => (T) Item (position);
 	}
 }

@@ -25,7 +25,7 @@ namespace Android.Support.V4.App
 		public Context Context => Activity;
 
 		/// <summary>The view that OnCreateView returned; the device host sets it.</summary>
-		public Android.Views.View View { get; set; }
+		public Android.Views.View View { get; internal set; }
 
 		public virtual Android.Views.View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 
