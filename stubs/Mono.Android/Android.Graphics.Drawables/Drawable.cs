@@ -1,6 +1,5 @@
 /*
- * Stand-in for Mono.Android's Android.Graphics.Drawables.Drawable. The project names the namespace
- * in using directives only; this base type is what makes the namespace exist.
+ * Stand-in for Mono.Android's Android.Graphics.Drawables.Drawable: something that can be drawn.
  */
 using Android.Runtime;
 

@@ -1,6 +1,6 @@
 /*
- * Stand-in for Mono.Android's Android.Views.MotionEvent: only what the project names. The bound
- * libraries reach it as a Java object through its handle.
+ * Stand-in for Mono.Android's Android.Views.MotionEvent: a touch. The project only names it (in a
+ * touch listener's signature), so it has no members.
  */
 using Android.Runtime;
 
@@ -9,5 +9,8 @@ namespace Android.Views
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed class MotionEvent : Java.Lang.Object
 	{
+		MotionEvent ()
+		{
+		}
 	}
 }

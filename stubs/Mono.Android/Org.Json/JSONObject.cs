@@ -1,6 +1,6 @@
 /*
- * Stand-in for Mono.Android's Org.Json types: only what the project calls. Plain managed classes
- * that hold their state; the bound libraries reach them as Java objects through their handles.
+ * Stand-in for Mono.Android's Org.Json namespace. The project names the namespace only (a using);
+ * JSONObject is here so that the namespace exists, with no members.
  */
 using Android.Runtime;
 
