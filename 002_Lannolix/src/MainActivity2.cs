@@ -433,7 +433,7 @@ namespace Lannolix
 
             }
             var drawer = FindViewById<DrawerLayout>(Resource.Id.drawer_layout);
-            drawer.CloseDrawer(GravityCompat.Start);
+            drawer.CloseDrawer(Android.Support.V4.View.GravityCompat.Start);
             return true;
         }
         private void UpdDis(int id)
