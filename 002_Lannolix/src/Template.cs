@@ -2,8 +2,9 @@
  * Holds the kinds and states that the rates, the directory and the server's data share, and the
  * address of the account service. The values are the bytes that GetInformation sends in Ty and St
  * and that the tables store: Cur is 0 and Gold 1, as the "type" extra and the timeline expect.
- * Money marks the seeded currencies and the Yemeni rial row; Normal and Special are the directory
- * tabs (DiTy). UrlWeb comes from the settings, so the host can point it at another server.
+ * Money marks the seeded currencies and the converter's Yemeni rial row; Normal and Special are
+ * the directory tabs (DiTy). UrlWeb comes from the settings, so a host's configuration can point it
+ * at another server.
  */
 namespace Lannolix
 {
