@@ -1,8 +1,10 @@
 /*
  * Stand-in for Mono.Android's Android.App.Activity: a screen. It holds its intent, its content
- * view (FindViewById looks there), its window, its options menu inflater and its fragments; the
- * lifecycle methods are the ones the device host calls. SetContentView with a layout id asks the
- * layout inflater, which the device host gives the app's layouts.
+ * (a frame with the id android:content that SetContentView fills and FindViewById searches), its
+ * window, its options menu and its fragments. The device (ActivityStack) moves it through its
+ * lifecycle with MoveTo, as Android's activity thread does: OnCreate, OnStart, OnResume, then
+ * OnPause, OnStop, OnDestroy, with its fragments following it. Finish asks the device to take it
+ * off the back stack.
  */
 using System;
 using Android.Content;
@@ -13,11 +15,23 @@ using Android.Views;
 
 namespace Android.App
 {
+	/// <summary>Where an activity (or one of its fragments) is in its lifecycle; a paused one is Started again, a stopped one Created.</summary>
+	internal enum ActivityState
+	{
+		Destroyed = -1,
+		Initialized = 0,
+		Created = 1,
+		Started = 2,
+		Resumed = 3,
+	}
+
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : ContextThemeWrapper
 	{
 		Window window;
 		FragmentManager fragmentManager;
+		Android.Widget.FrameLayout content;
+		bool stopped;
 
 		public Activity ()
 		{
@@ -34,6 +48,14 @@ namespace Android.App
 		/// <summary>The view that SetContentView put on the screen.</summary>
 		internal View ContentView { get; private set; }
 
+		/// <summary>The frame that holds the content (android:content).</summary>
+		internal ViewGroup Content => content ?? (content = new Android.Widget.FrameLayout (this) { Id = Android.Resource.Id.Content });
+
+		internal ActivityState State { get; private set; }
+
+		/// <summary>The options menu, made by OnCreateOptionsMenu when the activity first resumes.</summary>
+		internal IMenu OptionsMenu { get; private set; }
+
 		public virtual Window Window => window ?? (window = new Window (this));
 
 		public virtual LayoutInflater LayoutInflater => new LayoutInflater (this);
@@ -42,7 +64,7 @@ namespace Android.App
 
 		public virtual FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new FragmentManager (this));
 
-		public virtual View CurrentFocus => ContentView?.FindFocus ();
+		public virtual View CurrentFocus => Content.FindFocus ();
 
 		public virtual string Title { get; set; }
 
@@ -109,10 +131,13 @@ namespace Android.App
 
 		public virtual void SetContentView (View view)
 		{
+			if (ContentView != null)
+				Content.RemoveChild (ContentView);
 			ContentView = view;
+			Content.AddView (view);
 		}
 
-		public virtual View FindViewById (int id) => ContentView?.FindViewById (id);
+		public virtual View FindViewById (int id) => Content.FindViewById (id);
 
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
@@ -121,6 +146,7 @@ namespace Android.App
 		public virtual void Finish ()
 		{
 			IsFinishing = true;
+			ActivityStack.Finish (this);
 		}
 
 		public void SetResult (Result resultCode)
@@ -146,6 +172,65 @@ namespace Android.App
 
 		public Android.Database.ICursor ManagedQuery (Android.Net.Uri uri, string [] projection, string selection, string [] selectionArgs, string sortOrder)
 			=> ContentResolver.Query (uri, projection, selection, selectionArgs, sortOrder);
+
+		/// <summary>
+		/// Moves the activity one lifecycle step at a time to the state, calling its lifecycle
+		/// methods, the application's lifecycle callbacks and its fragments' methods in Android's
+		/// order. An activity that finishes in OnCreate goes no further up.
+		/// </summary>
+		internal void MoveTo (ActivityState target)
+		{
+			var callbacks = Application?.ActivityLifecycleCallbacks ?? new Application.IActivityLifecycleCallbacks [0];
+			while (State < target && !(State == ActivityState.Created && IsFinishing)) {
+				switch (State) {
+				case ActivityState.Initialized:
+					OnCreate (null);
+					foreach (var c in callbacks)
+						c.OnActivityCreated (this, null);
+					break;
+				case ActivityState.Created:
+					if (stopped)
+						OnRestart ();
+					OnStart ();
+					foreach (var c in callbacks)
+						c.OnActivityStarted (this);
+					break;
+				case ActivityState.Started:
+					OnResume ();
+					foreach (var c in callbacks)
+						c.OnActivityResumed (this);
+					break;
+				}
+				State++;
+				FragmentManager.MoveTo (State);
+				if (State == ActivityState.Resumed && OptionsMenu == null) {
+					OptionsMenu = new Menu ();
+					OnCreateOptionsMenu (OptionsMenu);
+				}
+			}
+			while (State > target) {
+				FragmentManager.MoveTo (State == ActivityState.Created ? ActivityState.Destroyed : State - 1);
+				switch (State) {
+				case ActivityState.Resumed:
+					OnPause ();
+					foreach (var c in callbacks)
+						c.OnActivityPaused (this);
+					break;
+				case ActivityState.Started:
+					OnStop ();
+					stopped = true;
+					foreach (var c in callbacks)
+						c.OnActivityStopped (this);
+					break;
+				case ActivityState.Created:
+					OnDestroy ();
+					foreach (var c in callbacks)
+						c.OnActivityDestroyed (this);
+					break;
+				}
+				State = State == ActivityState.Created ? ActivityState.Destroyed : State - 1;
+			}
+		}
 
 		/// <summary>Runs the action now on the main thread, else posts it to the main looper.</summary>
 		public void RunOnUiThread (Action action)

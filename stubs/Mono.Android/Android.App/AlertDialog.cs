@@ -1,7 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.App.AlertDialog and its Builder: a dialog with a title, a
- * message or a view, and up to three buttons. Each button is a Button view; a click on it runs the
- * handler that the builder was given and dismisses the dialog, as on Android.
+ * message or a view (its content view), and up to three buttons. Each button is a Button view;
+ * a click on it runs the handler that the builder was given and dismisses the dialog, as on
+ * Android.
  */
 using System;
 using System.Collections.Generic;
@@ -31,7 +32,11 @@ namespace Android.App
 
 		public void SetMessage (string message) => Message = message;
 
-		public void SetView (View view) => View = view;
+		public void SetView (View view)
+		{
+			View = view;
+			SetContentView (view);
+		}
 
 		public void SetButton (int whichButton, string text, EventHandler<DialogClickEventArgs> handler)
 		{

@@ -1,6 +1,6 @@
 /*
  * Stand-in for Mono.Android's Android.App.Dialog: a window over the screen with its own content
- * view. It holds whether it is showing; the device host shows what is open.
+ * view. It holds whether it is showing, and tells the device, which shows what is open.
  */
 using Android.Content;
 using Android.Runtime;
@@ -50,9 +50,17 @@ namespace Android.App
 
 		public virtual void SetCancelable (bool flag) => Cancelable = flag;
 
-		public virtual void Show () => IsShowing = true;
+		public virtual void Show ()
+		{
+			IsShowing = true;
+			Device.Showing (this, true);
+		}
 
-		public virtual void Dismiss () => IsShowing = false;
+		public virtual void Dismiss ()
+		{
+			IsShowing = false;
+			Device.Showing (this, false);
+		}
 
 		public virtual void Cancel () => Dismiss ();
 	}

@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.App.Fragment: a part of an activity's screen. It holds its
  * arguments, its activity once added, and its view once created; the lifecycle methods are the
- * ones the device host calls when a transaction puts the fragment into a container.
+ * ones its FragmentManager calls once a transaction puts the fragment into a container.
  */
 using Android.Content;
 using Android.Content.PM;
@@ -34,6 +34,9 @@ namespace Android.App
 
 		/// <summary>The container the fragment was put into by a transaction.</summary>
 		internal int ContainerId { get; set; }
+
+		/// <summary>Where the fragment is in its lifecycle (it follows its activity's).</summary>
+		internal ActivityState State { get; set; }
 
 		public string GetString (int resId) => Resources.GetString (resId);
 

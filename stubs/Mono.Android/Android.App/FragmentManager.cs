@@ -1,11 +1,16 @@
 /*
  * Stand-in for Mono.Android's Android.App.FragmentManager and FragmentTransaction: a transaction
- * lists what goes into which container; Commit makes each fragment the one its container holds
- * (the device host then runs its lifecycle and shows its view).
+ * lists what goes into which container; Commit schedules it on the main looper, as on Android,
+ * and it runs then or when its activity is created, whichever comes first. A fragment put into a
+ * container follows its activity's lifecycle: OnCreate, OnCreateView (its view goes into the
+ * container), OnStart, OnResume, and back down OnPause, OnStop, OnDestroy (its view leaves the
+ * container). A fragment that another replaces is taken down and destroyed.
  */
 using System;
 using System.Collections.Generic;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.App
 {
@@ -14,6 +19,8 @@ namespace Android.App
 	{
 		readonly Activity activity;
 		readonly List<Fragment> fragments = new List<Fragment> ();
+		readonly List<Action> pending = new List<Action> ();
+		ActivityState level;
 
 		internal FragmentManager (Activity activity)
 		{
@@ -31,15 +38,83 @@ namespace Android.App
 		internal void Put (int containerViewId, Fragment fragment)
 		{
 			if (containerViewId != 0)
-				fragments.RemoveAll (f => f.ContainerId == containerViewId);
+				foreach (var old in fragments.FindAll (f => f.ContainerId == containerViewId && f != fragment))
+					Remove (old);
 			fragment.ContainerId = containerViewId;
 			fragment.Activity = activity;
-			fragments.Add (fragment);
+			if (!fragments.Contains (fragment))
+				fragments.Add (fragment);
+			Bring (fragment, level);
 		}
 
 		internal void Remove (Fragment fragment)
 		{
+			Bring (fragment, ActivityState.Destroyed);
 			fragments.Remove (fragment);
+		}
+
+		/// <summary>A committed transaction's operations: they run on the main looper, or when the activity is created.</summary>
+		internal void Schedule (IEnumerable<Action> operations)
+		{
+			pending.AddRange (operations);
+			new Handler (Looper.MainLooper).Post (ExecutePending);
+		}
+
+		void ExecutePending ()
+		{
+			if (level < ActivityState.Created)
+				return;
+			var operations = pending.ToArray ();
+			pending.Clear ();
+			foreach (var operation in operations)
+				operation ();
+		}
+
+		/// <summary>The activity reached this state: pending transactions run, and every fragment follows.</summary>
+		internal void MoveTo (ActivityState state)
+		{
+			level = state;
+			ExecutePending ();
+			foreach (var fragment in fragments.ToArray ())
+				Bring (fragment, state);
+		}
+
+		/// <summary>Moves a fragment one lifecycle step at a time to the state, as its activity's.</summary>
+		void Bring (Fragment fragment, ActivityState target)
+		{
+			while (fragment.State < target) {
+				switch (fragment.State) {
+				case ActivityState.Initialized:
+					fragment.OnCreate (null);
+					var container = activity.FindViewById (fragment.ContainerId) as ViewGroup;
+					fragment.View = fragment.OnCreateView (activity.LayoutInflater, container, null);
+					if (fragment.View != null && container != null)
+						container.AddView (fragment.View);
+					break;
+				case ActivityState.Created:
+					fragment.OnStart ();
+					break;
+				case ActivityState.Started:
+					fragment.OnResume ();
+					break;
+				}
+				fragment.State++;
+			}
+			while (fragment.State > target && fragment.State > ActivityState.Initialized) {
+				switch (fragment.State) {
+				case ActivityState.Resumed:
+					fragment.OnPause ();
+					break;
+				case ActivityState.Started:
+					fragment.OnStop ();
+					break;
+				case ActivityState.Created:
+					(fragment.View?.Parent as ViewGroup)?.RemoveChild (fragment.View);
+					fragment.OnDestroy ();
+					break;
+				}
+				fragment.State = fragment.State == ActivityState.Created ? ActivityState.Destroyed : fragment.State - 1;
+			}
 		}
 	}
 
@@ -83,8 +158,7 @@ namespace Android.App
 
 		public virtual int Commit ()
 		{
-			foreach (var operation in operations)
-				operation ();
+			manager.Schedule (operations);
 			if (addToBackStack)
 				manager.BackStack.Add (backStackName);
 			return addToBackStack ? manager.BackStack.Count - 1 : -1;

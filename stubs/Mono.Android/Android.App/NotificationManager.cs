@@ -1,6 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.App.NotificationManager: the device's notification shade.
- * It holds the channels and the notifications posted and not yet cancelled, by id.
+ * It holds the channels and the notifications posted and not yet cancelled, by id, and tells the
+ * device of each one posted.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -32,6 +33,7 @@ namespace Android.App
 		{
 			lock (active)
 				active [id] = notification;
+			Device.Notified (id, notification);
 		}
 
 		public void Cancel (int id)

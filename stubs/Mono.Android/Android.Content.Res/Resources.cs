@@ -1,9 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.Content.Res.Resources: the app's resource values by id and
- * the screen's metrics. The values (strings, colours) are loaded by the device host from the app's
- * resources; an id it holds no value for throws NotFoundException, as on Android.
+ * the screen's metrics. The values (strings, colours) come from the app's values/ resources
+ * (ResourceTable); an id with no value throws NotFoundException, as on Android.
  */
-using System.Collections.Generic;
 using Android.Runtime;
 using Android.Util;
 
@@ -14,27 +13,19 @@ namespace Android.Content.Res
 	{
 		internal static readonly Resources App = new Resources ();
 
-		/// <summary>The string values by resource id.</summary>
-		internal readonly Dictionary<int, string> Strings = new Dictionary<int, string> ();
-
-		/// <summary>The colour values (ARGB) by resource id.</summary>
-		internal readonly Dictionary<int, int> Colors = new Dictionary<int, int> ();
-
 		public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
 		public virtual string GetString (int id)
 		{
-			lock (Strings)
-				if (Strings.TryGetValue (id, out var value))
-					return value;
+			if (ResourceTable.TryGetString (id, out var value))
+				return value;
 			throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
 		}
 
 		public virtual int GetColor (int id)
 		{
-			lock (Colors)
-				if (Colors.TryGetValue (id, out var value))
-					return value;
+			if (ResourceTable.TryGetColor (id, out var value))
+				return value;
 			throw new NotFoundException ("Color resource ID #0x" + id.ToString ("x"));
 		}
 

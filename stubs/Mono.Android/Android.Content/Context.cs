@@ -2,8 +2,9 @@
  * Stand-in for Mono.Android's Android.Content types: only what the project calls. Plain managed classes
  * that hold their state; the bound libraries reach them as Java objects through their handles.
  * Context gives the app's data folder (DeviceSettings.DataFolder, which a setting can move), its
- * shared preferences, its system services and its resources. Starting an activity or a service
- * and sending a broadcast belong to the device host; here they do nothing.
+ * shared preferences, its system services and its resources. StartActivity goes to the device's
+ * activity stack. Starting or stopping a service and sending a broadcast do nothing on this
+ * device yet.
  */
 using System;
 using System.Collections.Generic;
@@ -77,20 +78,21 @@ namespace Android.Content
 
 		public virtual Permission CheckSelfPermission (string permission) => Permission.Granted;
 
-		/// <summary>Starts the activity that the intent names; the device host does this.</summary>
+		/// <summary>Starts the activity that the intent names: the device's activity stack launches it on the main looper.</summary>
 		public virtual void StartActivity (Intent intent)
 		{
+			ActivityStack.Start (intent);
 		}
 
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 
-		/// <summary>Starts the service that the intent names; the device host does this.</summary>
+		/// <summary>Starts the service that the intent names; nothing runs it on this device yet.</summary>
 		public virtual ComponentName StartService (Intent service) => service.Component;
 
-		/// <summary>Stops the service that the intent names; the device host does this.</summary>
+		/// <summary>Stops the service that the intent names; nothing runs it on this device yet.</summary>
 		public virtual bool StopService (Intent name) => false;
 
-		/// <summary>Sends the broadcast to its receivers; the device host does this.</summary>
+		/// <summary>Sends the broadcast to its receivers; none hears it on this device yet.</summary>
 		public virtual void SendBroadcast (Intent intent)
 		{
 		}

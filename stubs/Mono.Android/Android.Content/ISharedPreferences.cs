@@ -1,11 +1,17 @@
 /*
  * Stand-in for Mono.Android's Android.Content.ISharedPreferences and ISharedPreferencesEditor,
- * with the device's store behind them: one named map of values per preferences file, kept in
- * memory. An editor's changes land together on Apply or Commit. As on Android, reading a value as
- * another type than it was written throws ClassCastException.
+ * with the device's store behind them: one named map of values per preferences file, kept in the
+ * app's data folder as Android keeps it (shared_prefs/<name>.xml, a <map> of typed entries), so a
+ * later start reads what an earlier one wrote. An editor's changes land together on Apply or
+ * Commit, which writes the file. As on Android, reading a value as another type than it was
+ * written throws ClassCastException.
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Xml.Linq;
 using Android.Runtime;
 
 namespace Android.Content
@@ -31,27 +37,59 @@ namespace Android.Content
 		ISharedPreferencesEditor PutString (string key, string value);
 	}
 
-	/// <summary>The device's preferences file of one name: its values, in memory.</summary>
+	/// <summary>The device's preferences file of one name: its values, read from its file once and written back on each commit.</summary>
 	internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
 	{
 		static readonly Dictionary<string, SharedPreferences> files = new Dictionary<string, SharedPreferences> ();
 
 		internal readonly Dictionary<string, object> Values = new Dictionary<string, object> ();
 
-		SharedPreferences (string name)
+		readonly string path;
+
+		SharedPreferences (string name, string path)
 		{
 			Name = name;
+			this.path = path;
+			if (!File.Exists (path))
+				return;
+			foreach (var entry in XDocument.Load (path).Root.Elements ()) {
+				var key = (string) entry.Attribute ("name");
+				var value = (string) entry.Attribute ("value");
+				switch (entry.Name.LocalName) {
+				case "boolean": Values [key] = bool.Parse (value); break;
+				case "int": Values [key] = int.Parse (value, CultureInfo.InvariantCulture); break;
+				case "long": Values [key] = long.Parse (value, CultureInfo.InvariantCulture); break;
+				case "string": Values [key] = entry.Value; break;
+				}
+			}
 		}
 
 		public string Name { get; }
 
+		/// <summary>The file of that name in the data folder's shared_prefs folder.</summary>
 		public static SharedPreferences Get (string name)
 		{
+			var path = Path.Combine (DeviceSettings.DataFolder, "shared_prefs", name + ".xml");
 			lock (files) {
-				if (!files.TryGetValue (name, out var file))
-					files [name] = file = new SharedPreferences (name);
+				if (!files.TryGetValue (path, out var file))
+					files [path] = file = new SharedPreferences (name, path);
 				return file;
 			}
+		}
+
+		void Save ()
+		{
+			var map = new XElement ("map");
+			foreach (var pair in Values) {
+				switch (pair.Value) {
+				case string text: map.Add (new XElement ("string", new XAttribute ("name", pair.Key), text)); break;
+				case bool flag: map.Add (new XElement ("boolean", new XAttribute ("name", pair.Key), new XAttribute ("value", flag ? "true" : "false"))); break;
+				default: map.Add (new XElement (pair.Value is long ? "long" : "int", new XAttribute ("name", pair.Key), new XAttribute ("value", Convert.ToString (pair.Value, CultureInfo.InvariantCulture)))); break;
+				}
+			}
+			Directory.CreateDirectory (Path.GetDirectoryName (path));
+			using (var writer = new StreamWriter (path, false, new UTF8Encoding (false)))
+				new XDocument (new XDeclaration ("1.0", "utf-8", "yes"), map).Save (writer);
 		}
 
 		T Read<T> (string key, T defValue)
@@ -96,9 +134,11 @@ namespace Android.Content
 			public bool Commit ()
 			{
 				lock (edits) {
-					lock (file.Values)
+					lock (file.Values) {
 						foreach (var edit in edits)
 							edit (file.Values);
+						file.Save ();
+					}
 					edits.Clear ();
 				}
 				return true;

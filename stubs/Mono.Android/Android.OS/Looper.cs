@@ -1,7 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.OS.Looper: a thread's message queue. The main looper belongs
  * to the thread that first asks for it. Messages wait in the queue with the time they are due; the
- * device host runs what is due (here nothing runs them on its own).
+ * device runs what is due on the main thread (Device.RunDue) and, while the host waits, sleeps
+ * until the next message is due or a new one comes.
  */
 using System;
 using System.Collections.Generic;
@@ -37,8 +38,10 @@ namespace Android.OS
 
 		internal void Enqueue (Handler target, Action callback, DateTime due)
 		{
-			lock (queue)
+			lock (queue) {
 				queue.Add (new Message { Target = target, Callback = callback, Due = due });
+				Monitor.PulseAll (queue);
+			}
 		}
 
 		internal void Remove (Handler target, Action callback)
@@ -47,14 +50,32 @@ namespace Android.OS
 				queue.RemoveAll (m => m.Target == target && m.Callback == callback);
 		}
 
-		/// <summary>Takes the messages due by the given time, earliest first, out of the queue.</summary>
-		internal List<Message> TakeDue (DateTime now)
+		/// <summary>Takes the earliest message due by the given time (the first posted of equals) out of the queue, or null.</summary>
+		internal Message TakeNext (DateTime now)
 		{
 			lock (queue) {
-				var due = queue.FindAll (m => m.Due <= now);
-				due.Sort ((a, b) => a.Due.CompareTo (b.Due));
-				queue.RemoveAll (m => m.Due <= now);
-				return due;
+				Message next = null;
+				foreach (var m in queue)
+					if (m.Due <= now && (next == null || m.Due < next.Due))
+						next = m;
+				queue.Remove (next);
+				return next;
+			}
+		}
+
+		/// <summary>Sleeps until a message is due or the given time comes, whichever is first.</summary>
+		internal void WaitForMessage (DateTime until)
+		{
+			lock (queue) {
+				for (var now = DateTime.UtcNow; now < until; now = DateTime.UtcNow) {
+					var next = until;
+					foreach (var m in queue)
+						if (m.Due < next)
+							next = m.Due;
+					if (next <= now)
+						return;
+					Monitor.Wait (queue, next - now);
+				}
 			}
 		}
 	}

@@ -1,8 +1,9 @@
 /*
- * Stand-in for Mono.Android's Android.Views.MenuInflater: adds a menu resource's items to a menu.
- * The device host gives it the app's menus; a menu it does not hold throws NotFoundException, as
- * on Android.
+ * Stand-in for Mono.Android's Android.Views.MenuInflater: adds the items of a menu resource (the
+ * app's Resources/menu XML: each item's id and title) to a menu. A menu it does not hold throws
+ * NotFoundException, as on Android.
  */
+using System.Xml.Linq;
 using Android.Content;
 using Android.Content.Res;
 using Android.Runtime;
@@ -21,7 +22,11 @@ namespace Android.Views
 
 		public virtual void Inflate (int menuRes, IMenu menu)
 		{
-			throw new Resources.NotFoundException ("Menu resource ID #0x" + menuRes.ToString ("x"));
+			var xml = ResourceTable.Xml (menuRes) ?? throw new Resources.NotFoundException ("Menu resource ID #0x" + menuRes.ToString ("x"));
+			foreach (var item in xml.Root.Descendants ("item")) {
+				var id = ResourceTable.Reference ((string) item.Attribute (XName.Get ("id", ResourceTable.AndroidNamespace)));
+				menu.Add (0, id, 0, ResourceTable.Text ((string) item.Attribute (XName.Get ("title", ResourceTable.AndroidNamespace))));
+			}
 		}
 	}
 }

@@ -210,6 +210,13 @@ namespace Android.Views
 			AddView (child);
 		}
 
+		/// <summary>Takes a child out (the device's own use, as a fragment's view leaves its container).</summary>
+		internal void RemoveChild (View child)
+		{
+			if (children.Remove (child))
+				child.Parent = null;
+		}
+
 		public override View FindFocus ()
 		{
 			var found = base.FindFocus ();

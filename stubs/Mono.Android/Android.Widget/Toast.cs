@@ -1,6 +1,6 @@
 /*
  * Stand-in for Mono.Android's Android.Widget.Toast: a short message. It holds its text and
- * duration and whether it was shown; the device host shows the new ones.
+ * duration and whether it was shown; Show hands it to the device, which shows the new ones.
  */
 using Android.Content;
 using Android.Runtime;
@@ -33,6 +33,10 @@ namespace Android.Widget
 
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (context, text, duration);
 
-		public virtual void Show () => Shown = true;
+		public virtual void Show ()
+		{
+			Shown = true;
+			Device.Shown (this);
+		}
 	}
 }

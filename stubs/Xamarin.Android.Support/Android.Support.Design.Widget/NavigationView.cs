@@ -1,6 +1,7 @@
 /*
  * Stand-in for the Support Design library's Android.Support.Design.Widget.NavigationView: the
- * drawer's menu and its header views. A pick (PerformItemClick) tells the listener, as a user's
+ * drawer's menu and its header views. From a layout it takes its menu (app:menu) and its header
+ * (app:headerLayout), as on Android. A pick (PerformItemClick) tells the listener, as a user's
  * tap does.
  */
 using System.Collections.Generic;
@@ -26,6 +27,13 @@ namespace Android.Support.Design.Widget
 
 		public NavigationView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
+			const string app = "http://schemas.android.com/apk/res-auto";
+			int menuRes = attrs.GetAttributeResourceValue (app, "menu", 0);
+			if (menuRes != 0)
+				new MenuInflater (context).Inflate (menuRes, menu);
+			int headerLayout = attrs.GetAttributeResourceValue (app, "headerLayout", 0);
+			if (headerLayout != 0)
+				AddHeaderView (LayoutInflater.From (context).Inflate (headerLayout, this, false));
 		}
 
 		public IMenu Menu => menu;

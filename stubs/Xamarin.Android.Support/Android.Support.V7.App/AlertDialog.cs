@@ -1,7 +1,8 @@
 /*
  * Stand-in for the Support Library's Android.Support.V7.App.AlertDialog and its Builder: a dialog
- * with a title, a message or a view, and buttons. Each button is a Button view; a click on it runs
- * the handler that the builder was given and dismisses the dialog, as on Android.
+ * with a title, a message or a view (its content view), and buttons. Each button is a Button
+ * view; a click on it runs the handler that the builder was given and dismisses the dialog, as on
+ * Android.
  */
 using System;
 using System.Collections.Generic;
@@ -36,7 +37,11 @@ namespace Android.Support.V7.App
 
 		public void SetMessage (string message) => Message = message;
 
-		public void SetView (Android.Views.View view) => View = view;
+		public void SetView (Android.Views.View view)
+		{
+			View = view;
+			SetContentView (view);
+		}
 
 		public void SetButton (int whichButton, string text, EventHandler<DialogClickEventArgs> handler)
 		{

@@ -1,0 +1,168 @@
+/*
+ * The device host's commands: what a user does at the screen. ID is a view or menu item id name
+ * as the screen print shows it; a view is looked for in the newest open dialog first, then in the
+ * top activity (with its drawer's header).
+ *   tap ID          clicks the view (a check box toggles), if it is shown
+ *   type ID TEXT    sets the text of a text field, as typing does (its watchers hear it)
+ *   pick ID N       picks item N (from 0): a spinner selects it, a list or recycler view clicks it
+ *   menu ID         picks the item of the drawer (navigation view) or of the options menu
+ *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
+ *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
+ *   wait SECONDS    lets that much time pass; what comes due on the main looper runs
+ *   screen          only prints the screen
+ *   quit            ends the host
+ * After each command the main looper runs all that is already due (Settle). An error in the app
+ * prints as "error TYPE: MESSAGE" (its stack trace goes to stderr) and the host goes on.
+ */
+using System;
+using System.Globalization;
+using System.Linq;
+using Android.Runtime;
+using Android.Support.Design.Widget;
+using Android.Support.V7.Widget;
+using Android.Views;
+using Android.Widget;
+
+namespace AndroidHost
+{
+	sealed class Commands
+	{
+		readonly Screen screen;
+
+		public Commands (Screen screen)
+		{
+			this.screen = screen;
+		}
+
+		/// <summary>Runs the main looper's due messages; an error in one is printed and the rest still run.</summary>
+		public void Settle ()
+		{
+			while (!Guarded (Device.RunDue)) {
+			}
+		}
+
+		/// <summary>Runs the action; true unless it threw (the error goes to the screen print).</summary>
+		public bool Guarded (Action action)
+		{
+			try {
+				action ();
+				return true;
+			} catch (Exception e) when (e is UsageException || e is FormatException || e is OverflowException) {
+				screen.Error (e.Message);
+			} catch (Exception e) {
+				if (e is System.Reflection.TargetInvocationException && e.InnerException != null)
+					e = e.InnerException;
+				screen.Error (e.GetType ().Name + ": " + e.Message);
+				Console.Error.WriteLine (e);
+			}
+			return false;
+		}
+
+		public void Run (string line)
+		{
+			var words = line.Split (new [] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+			string Arg (int i) => i < words.Length ? words [i] : throw new UsageException ("usage: " + Usage (words [0]));
+			Guarded (() => {
+				switch (words [0]) {
+				case "tap": Tap (Arg (1)); break;
+				case "type": Type (Arg (1), Arg (2)); break;
+				case "pick": Pick (Arg (1), Number (Arg (2))); break;
+				case "menu": Menu (Arg (1)); break;
+				case "dialog": Dialog (Number (Arg (1))); break;
+				case "back": Back (); break;
+				case "wait": Device.Wait (TimeSpan.FromSeconds (double.Parse (Arg (1), CultureInfo.InvariantCulture))); break;
+				case "screen": break;
+				default: throw new UsageException ("unknown command: " + words [0]);
+				}
+			});
+		}
+
+		static string Usage (string command)
+		{
+			switch (command) {
+			case "tap": return "tap ID";
+			case "type": return "type ID TEXT";
+			case "pick": return "pick ID N";
+			case "menu": return "menu ID";
+			case "dialog": return "dialog N";
+			default: return "wait SECONDS";
+			}
+		}
+
+		static int Number (string text) => int.Parse (text, NumberStyles.None, CultureInfo.InvariantCulture);
+
+		static View Find (string name)
+		{
+			int id = Device.IdOf (name);
+			var top = Device.Top ?? throw new UsageException ("no activity");
+			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
+			return roots.SelectMany (Screen.Views).FirstOrDefault (v => id != 0 && v.Id == id) ?? throw new UsageException ("no view " + name);
+		}
+
+		static void Tap (string name)
+		{
+			var view = Find (name);
+			if (!view.IsShown)
+				throw new UsageException (name + " is not shown");
+			view.PerformClick ();
+		}
+
+		static void Type (string name, string text)
+		{
+			var field = Find (name) as TextView ?? throw new UsageException (name + " takes no text");
+			field.Text = text;
+		}
+
+		static void Pick (string name, int position)
+		{
+			var view = Find (name);
+			var items = Screen.ItemsOf (view);
+			if (position >= items.Count)
+				throw new UsageException (name + " has " + items.Count + " items");
+			if (view is AbsSpinner spinner)
+				spinner.SetSelection (position);
+			else if (view is AbsListView list)
+				list.PerformItemClick (items [position], position, list.Adapter.GetItemId (position));
+			else if (view is RecyclerView recycler)
+				Screen.Bind (recycler, recycler.GetAdapter (), position).ItemView.PerformClick ();
+		}
+
+		static void Menu (string name)
+		{
+			int id = Device.IdOf (name);
+			var top = Device.Top ?? throw new UsageException ("no activity");
+			var navigation = Screen.Views (Device.ContentOf (top)).OfType<NavigationView> ().FirstOrDefault (v => v.Menu.FindItem (id) != null);
+			if (navigation != null) {
+				navigation.PerformItemClick (id);
+				return;
+			}
+			var item = Device.OptionsMenuOf (top)?.FindItem (id) ?? throw new UsageException ("no menu item " + name);
+			top.OnOptionsItemSelected (item);
+		}
+
+		static void Dialog (int number)
+		{
+			var dialog = Device.Dialogs.LastOrDefault () ?? throw new UsageException ("no dialog");
+			var buttons = Screen.ButtonsOf (dialog);
+			if (number < 1 || number > buttons.Count)
+				throw new UsageException ("the dialog has " + buttons.Count + " buttons");
+			buttons [number - 1].PerformClick ();
+		}
+
+		static void Back ()
+		{
+			var dialog = Device.Dialogs.LastOrDefault ();
+			if (dialog != null && dialog.Cancelable)
+				dialog.Cancel ();
+			else
+				(Device.Top ?? throw new UsageException ("no activity")).OnBackPressed ();
+		}
+
+		sealed class UsageException : Exception
+		{
+			public UsageException (string message) : base (message)
+			{
+			}
+		}
+	}
+}

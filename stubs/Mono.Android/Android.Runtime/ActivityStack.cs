@@ -1,0 +1,78 @@
+/*
+ * The stand-in device's activity stack (on a device, the activity manager and the app's activity
+ * thread): the back stack of the app's one task. StartActivity resolves an intent to the managed
+ * activity type it names and schedules the launch on the main looper, as Android does; the launch
+ * pauses the top activity, makes the new one (its intent set) and brings it to Resumed, then stops
+ * the one below, which leaves the stack if it is NoHistory. Finish schedules the activity's
+ * removal: it pauses if it is on top, the activity below resumes, then it stops and is destroyed.
+ * An activity that finishes in OnCreate is destroyed at once and never starts.
+ */
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.OS;
+
+namespace Android.Runtime
+{
+	internal static class ActivityStack
+	{
+		static readonly List<Activity> stack = new List<Activity> ();
+
+		/// <summary>The activities of the back stack, bottom first.</summary>
+		public static IList<Activity> Activities => stack.ToArray ();
+
+		public static Activity Top => stack.Count > 0 ? stack [stack.Count - 1] : null;
+
+		/// <summary>Resolves the intent now (an intent for no activity of the app throws ActivityNotFoundException) and schedules the launch.</summary>
+		public static void Start (Intent intent)
+		{
+			var type = intent.ComponentType;
+			if (type == null || type.IsAbstract || !typeof (Activity).IsAssignableFrom (type))
+				throw new ActivityNotFoundException ("No Activity found to handle Intent { act=" + intent.Action + " dat=" + intent.Data + " }");
+			var launched = new Intent (intent);
+			new Handler (Looper.MainLooper).Post (() => Launch (type, launched));
+		}
+
+		public static void Finish (Activity activity)
+		{
+			new Handler (Looper.MainLooper).Post (() => Remove (activity));
+		}
+
+		static void Launch (Type type, Intent intent)
+		{
+			var previous = Top;
+			if (previous != null && previous.State == ActivityState.Resumed)
+				previous.MoveTo (ActivityState.Started);
+			var activity = (Activity) Activator.CreateInstance (type);
+			activity.Intent = intent;
+			stack.Add (activity);
+			activity.MoveTo (ActivityState.Resumed);
+			if (activity.IsFinishing) {
+				Remove (activity);
+				return;
+			}
+			if (previous == null)
+				return;
+			previous.MoveTo (ActivityState.Created);
+			var noHistory = previous.GetType ().GetCustomAttribute<ActivityAttribute> ()?.NoHistory ?? false;
+			if ((noHistory || (previous.Intent?.Flags & ActivityFlags.NoHistory) != 0) && !previous.IsFinishing)
+				previous.Finish ();
+		}
+
+		static void Remove (Activity activity)
+		{
+			if (!stack.Contains (activity))
+				return;
+			bool wasTop = activity == Top;
+			if (activity.State == ActivityState.Resumed)
+				activity.MoveTo (ActivityState.Started);
+			stack.Remove (activity);
+			var top = Top;
+			if (wasTop && top != null && !top.IsFinishing)
+				top.MoveTo (ActivityState.Resumed);
+			activity.MoveTo (ActivityState.Destroyed);
+		}
+	}
+}

@@ -1,0 +1,155 @@
+/*
+ * The stand-in device (no Android API): what the device host asks of it and reads from it. The
+ * thread that calls Prepare is the main thread: its looper is the main looper and its
+ * synchronization context posts there. RunDue runs the main looper's due messages and the layout
+ * pass (a spinner reports its selection on layout, as on Android) until nothing more is due; Wait
+ * does so in real time. The device keeps what the screen shows beside the activities: the dialogs
+ * that are open, and the toasts and notifications not yet read.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.Runtime
+{
+	public static class Device
+	{
+		static readonly List<Dialog> dialogs = new List<Dialog> ();
+		static readonly List<string> toasts = new List<string> ();
+		static readonly List<(int Id, string Title, string Text)> notifications = new List<(int, string, string)> ();
+
+		/// <summary>Makes the calling thread the main thread (the first to ask for the main looper).</summary>
+		public static void Prepare ()
+		{
+			if (Looper.MyLooper () != Looper.MainLooper)
+				throw new InvalidOperationException ("The main looper belongs to another thread.");
+			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext ());
+		}
+
+		/// <summary>The back stack, bottom first.</summary>
+		public static IList<Activity> Activities => ActivityStack.Activities;
+
+		public static Activity Top => ActivityStack.Top;
+
+		/// <summary>The frame (android:content) that holds an activity's views.</summary>
+		public static ViewGroup ContentOf (Activity activity) => activity.Content;
+
+		/// <summary>The activity's fragment whose view is in the container, or null.</summary>
+		public static Fragment FragmentIn (Activity activity, View container)
+			=> activity.FragmentManager.Fragments.LastOrDefault (f => f.View != null && (object) f.View.Parent == container);
+
+		/// <summary>The options menu that OnCreateOptionsMenu filled, or null before the activity resumed.</summary>
+		public static IMenu OptionsMenuOf (Activity activity) => activity.OptionsMenu;
+
+		/// <summary>The dialogs open over the top activity, the newest last.</summary>
+		public static IList<Dialog> Dialogs {
+			get {
+				lock (dialogs)
+					return dialogs.Where (d => d.Context == Top).ToArray ();
+			}
+		}
+
+		/// <summary>The texts of the toasts shown since the last call.</summary>
+		public static IList<string> TakeToasts ()
+		{
+			lock (toasts) {
+				var taken = toasts.ToArray ();
+				toasts.Clear ();
+				return taken;
+			}
+		}
+
+		/// <summary>The notifications posted (or posted again) since the last call.</summary>
+		public static IList<(int Id, string Title, string Text)> TakeNotifications ()
+		{
+			lock (notifications) {
+				var taken = notifications.ToArray ();
+				notifications.Clear ();
+				return taken;
+			}
+		}
+
+		/// <summary>The name of a view id ("toolbar"; "android:content"), or null.</summary>
+		public static string IdName (int id)
+		{
+			if (id == Android.Resource.Id.Content)
+				return "android:content";
+			var name = ResourceTable.Name (id);
+			return name != null && name.StartsWith ("id/", StringComparison.Ordinal) ? name.Substring (3) : null;
+		}
+
+		/// <summary>The view id of a name, or 0.</summary>
+		public static int IdOf (string name) => name == "android:content" ? Android.Resource.Id.Content : ResourceTable.Id ("id/" + name);
+
+		/// <summary>Runs the layout pass and the main looper's due messages, one by one, until nothing more is due.</summary>
+		public static void RunDue ()
+		{
+			for (;;) {
+				LayoutPass ();
+				var message = Looper.MainLooper.TakeNext (DateTime.UtcNow);
+				if (message == null)
+					return;
+				message.Callback ();
+			}
+		}
+
+		/// <summary>Lets the given time pass on the main thread, running what comes due as it comes.</summary>
+		public static void Wait (TimeSpan span)
+		{
+			var until = DateTime.UtcNow + span;
+			RunDue ();
+			while (DateTime.UtcNow < until) {
+				Looper.MainLooper.WaitForMessage (until);
+				RunDue ();
+			}
+		}
+
+		/// <summary>The layout pass over what the screen shows: each spinner or list reports a changed selection.</summary>
+		static void LayoutPass ()
+		{
+			var top = Top;
+			if (top == null)
+				return;
+			var roots = new List<View> { top.Content };
+			roots.AddRange (Dialogs.Select (d => d.ContentView).Where (v => v != null));
+			foreach (var view in roots.SelectMany (Tree).OfType<AdapterView> ().ToArray ())
+				if (view.IsShown)
+					view.ReportSelection ();
+		}
+
+		static IEnumerable<View> Tree (View view)
+		{
+			yield return view;
+			if (view is ViewGroup group)
+				for (int i = 0; i < group.ChildCount; i++)
+					foreach (var child in Tree (group.GetChildAt (i)))
+						yield return child;
+		}
+
+		internal static void Showing (Dialog dialog, bool showing)
+		{
+			lock (dialogs) {
+				dialogs.Remove (dialog);
+				if (showing)
+					dialogs.Add (dialog);
+			}
+		}
+
+		internal static void Shown (Toast toast)
+		{
+			lock (toasts)
+				toasts.Add (toast.Text);
+		}
+
+		internal static void Notified (int id, Notification notification)
+		{
+			lock (notifications)
+				notifications.Add ((id, notification.Title, notification.Text));
+		}
+	}
+}
