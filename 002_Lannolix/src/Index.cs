@@ -38,6 +38,8 @@ namespace Lannolix
             layout_old.SetOnClickListener(this);
             check_old = FindViewById<CheckBox>(Resource.Id.check_old);
             check_new = FindViewById<CheckBox>(Resource.Id.check_new);
+            check_new.SetOnCheckedChangeListener(this);
+            check_old.SetOnCheckedChangeListener(this);
             switch (GetDis())
             {
                 case 0:
@@ -57,8 +59,6 @@ namespace Lannolix
                     Finish();
                     break;
             }
-            check_new.SetOnCheckedChangeListener(this);
-            check_old.SetOnCheckedChangeListener(this);
 
 
         }

@@ -5,13 +5,17 @@
  * pauses the top activity, makes the new one (its intent set) and brings it to Resumed, then stops
  * the one below, which leaves the stack if it is NoHistory. Finish schedules the activity's
  * removal: it pauses if it is on top, the activity below resumes, then it stops and is destroyed.
- * An activity that finishes in OnCreate is destroyed at once and never starts.
+ * An activity that finishes in OnCreate is destroyed at once and never starts. A SingleTop
+ * activity already on top, or a SingleTask one anywhere in the stack (the activities above it
+ * are finished), takes the intent instead of a new instance: it pauses and resumes again.
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 
 namespace Android.Runtime
@@ -42,6 +46,18 @@ namespace Android.Runtime
 
 		static void Launch (Type type, Intent intent)
 		{
+			var mode = type.GetCustomAttribute<ActivityAttribute> ()?.LaunchMode ?? LaunchMode.Multiple;
+			var running = stack.Where (a => !a.IsFinishing).ToList ();
+			var existing = mode == LaunchMode.SingleTop ? running.LastOrDefault () : mode == LaunchMode.SingleTask ? running.LastOrDefault (a => a.GetType () == type) : null;
+			if (existing != null && existing.GetType () == type) {
+				var above = stack.Skip (stack.IndexOf (existing) + 1).ToList ();
+				foreach (var finished in above)
+					Remove (finished);
+				if (above.Count == 0 && existing.State == ActivityState.Resumed)
+					existing.MoveTo (ActivityState.Started);
+				existing.MoveTo (ActivityState.Resumed);
+				return;
+			}
 			var previous = Top;
 			if (previous != null && previous.State == ActivityState.Resumed)
 				previous.MoveTo (ActivityState.Started);
