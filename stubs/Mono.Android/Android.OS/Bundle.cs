@@ -42,7 +42,6 @@ namespace Android.OS
 		public void PutInt (string key, int value) => Put (key, value);
 		public void PutLong (string key, long value) => Put (key, value);
 		public void PutBoolean (string key, bool value) => Put (key, value);
-		public void PutFloat (string key, float value) => Put (key, value);
 		public void PutBundle (string key, Bundle value) => Put (key, value);
 
 		public string GetString (string key) => Read<string> (key, null);

@@ -2,8 +2,8 @@
  * Stand-in for Mono.Android's Android.Views types: only what the project calls. Plain managed classes
  * that hold their state; the bound libraries reach them as Java objects through their handles.
  * A View holds its id, visibility, enabled state, tag, layout parameters, padding and background,
- * and raises its events: PerformClick runs the click listener and the Click handlers, and
- * PerformLongClick the long-click ones. A ViewGroup holds its children and finds views among them.
+ * and raises its events: PerformClick runs the click listener and the Click handlers. A ViewGroup
+ * holds its children and finds views among them.
  */
 using System;
 using System.Collections.Generic;
@@ -96,16 +96,6 @@ namespace Android.Views
 			onClick?.OnClick (this);
 			Click?.Invoke (this, EventArgs.Empty);
 			return true;
-		}
-
-		public virtual bool PerformLongClick ()
-		{
-			var handler = LongClick;
-			if (handler == null)
-				return false;
-			var e = new LongClickEventArgs (true);
-			handler (this, e);
-			return e.Handled;
 		}
 
 		public virtual View FindViewById (int id) => id == Id ? this : null;

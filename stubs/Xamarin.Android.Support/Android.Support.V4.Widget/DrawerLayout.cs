@@ -29,13 +29,6 @@ namespace Android.Support.V4.Widget
 
 		public bool IsDrawerOpen (int drawerGravity) => open.Contains (drawerGravity);
 
-		public void OpenDrawer (int gravity)
-		{
-			if (open.Add (gravity))
-				foreach (var listener in listeners.ToArray ())
-					listener.OnDrawerOpened (this);
-		}
-
 		public void CloseDrawer (int gravity)
 		{
 			if (open.Remove (gravity))

@@ -1,7 +1,6 @@
 /*
  * Stand-in for the Support Library's Android.Support.V4.Widget.SwipeRefreshLayout: pull to
- * refresh. It holds whether it shows the refresh spinner; a pull (PerformRefresh) shows it and
- * raises Refresh, as a user's swipe does.
+ * refresh. It holds whether it shows the refresh spinner, and its Refresh event.
  */
 using System;
 using Android.Content;
@@ -25,14 +24,5 @@ namespace Android.Support.V4.Widget
 		public virtual bool Refreshing { get; set; }
 
 		public event EventHandler Refresh;
-
-		/// <summary>The user pulls the view down: when enabled, it shows the spinner and raises Refresh.</summary>
-		public void PerformRefresh ()
-		{
-			if (!Enabled)
-				return;
-			Refreshing = true;
-			Refresh?.Invoke (this, EventArgs.Empty);
-		}
 	}
 }
