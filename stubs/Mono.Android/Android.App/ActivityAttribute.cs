@@ -50,10 +50,7 @@ namespace Android.App
 	{
 		public IntentFilterAttribute (string [] actions)
 		{
-			Actions = actions;
 		}
-
-		public string [] Actions { get; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]

@@ -1,5 +1,5 @@
 /*
- * Stand-in for Mono.Android's Android.App.NotificationChannel: a channel's id, name and importance.
+ * Stand-in for Mono.Android's Android.App.NotificationChannel: a channel's id and name.
  */
 using Android.Runtime;
 
@@ -12,12 +12,10 @@ namespace Android.App
 		{
 			Id = id;
 			Name = name;
-			Importance = importance;
 		}
 
 		public string Id { get; }
 		public string Name { get; }
-		public NotificationImportance Importance { get; }
 		public string Description { get; set; }
 		public Android.Net.Uri Sound { get; private set; }
 

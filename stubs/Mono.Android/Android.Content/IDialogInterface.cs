@@ -31,9 +31,6 @@ namespace Android.Content
 	{
 		public DialogClickEventArgs (int which)
 		{
-			Which = which;
 		}
-
-		public int Which { get; }
 	}
 }

@@ -18,13 +18,9 @@ namespace Android.Runtime
 		public RegisterAttribute (string name, string signature, string connector)
 			: this (name)
 		{
-			Signature = signature;
-			Connector = connector;
 		}
 
 		public string Name { get; }
-		public string Signature { get; }
-		public string Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 

@@ -17,9 +17,6 @@ namespace Android.Text.Style
 	{
 		public ForegroundColorSpan (Color color)
 		{
-			ForegroundColor = color;
 		}
-
-		public int ForegroundColor { get; }
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.Views types: only what the project calls. Plain managed classes
  * that hold their state; the bound libraries reach them as Java objects through their handles.
- * A View holds its id, visibility, enabled state, tag, layout parameters, padding and background,
+ * A View holds its id, visibility, enabled state, tag, layout parameters and background,
  * and raises its events: PerformClick runs the click listener and the Click handlers. A ViewGroup
  * holds its children and finds views among them.
  */
@@ -59,14 +59,6 @@ namespace Android.Views
 		/// <summary>The colour set as background.</summary>
 		internal Color BackgroundColor { get; private set; }
 
-		public int PaddingStart { get; private set; }
-
-		public int PaddingTop { get; private set; }
-
-		public int PaddingEnd { get; private set; }
-
-		public int PaddingBottom { get; private set; }
-
 		/// <summary>True when the view and all its parents are visible.</summary>
 		public bool IsShown {
 			get {
@@ -112,10 +104,6 @@ namespace Android.Views
 
 		public virtual void SetPaddingRelative (int start, int top, int end, int bottom)
 		{
-			PaddingStart = start;
-			PaddingTop = top;
-			PaddingEnd = end;
-			PaddingBottom = bottom;
 		}
 
 		public bool RequestFocus ()

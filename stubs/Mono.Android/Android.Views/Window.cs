@@ -1,6 +1,6 @@
 /*
  * Stand-in for Mono.Android's Android.Views.Window and WindowManagerLayoutParams: a window's
- * layout size and attributes, and how it treats the soft keyboard.
+ * layout size and attributes (there is no soft keyboard).
  */
 using System;
 using Android.Content;
@@ -32,15 +32,15 @@ namespace Android.Views
 
 		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
 
-		public SoftInput SoftInputMode { get; private set; }
-
 		public void SetLayout (int width, int height)
 		{
 			Attributes.Width = width;
 			Attributes.Height = height;
 		}
 
-		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
+		public void SetSoftInputMode (SoftInput mode)
+		{
+		}
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]

@@ -1,6 +1,5 @@
 /*
- * Stand-in for Mono.Android's Android.Widget.EditText: a text view the user types into, with a
- * cursor position.
+ * Stand-in for Mono.Android's Android.Widget.EditText: a text view the user types into.
  */
 using Android.Content;
 using Android.Runtime;
@@ -19,9 +18,8 @@ namespace Android.Widget
 		{
 		}
 
-		/// <summary>The cursor position.</summary>
-		public int SelectionStart { get; private set; }
-
-		public void SetSelection (int index) => SelectionStart = index;
+		public void SetSelection (int index)
+		{
+		}
 	}
 }

@@ -17,12 +17,9 @@ namespace Android.Widget
 		public RemoteViews (string packageName, int layoutId)
 		{
 			Package = packageName;
-			LayoutId = layoutId;
 		}
 
 		public string Package { get; }
-
-		public int LayoutId { get; }
 
 		/// <summary>Per view id, what to set on it ("text", "image", "click", "adapter", "template", "fillIn").</summary>
 		internal Dictionary<int, Dictionary<string, object>> Changes { get; } = new Dictionary<int, Dictionary<string, object>> ();

@@ -1,6 +1,6 @@
 /*
- * Stand-in for the Support Library's Android.Support.V7.App.ActionBar: whether the home button
- * shows and acts as "up".
+ * Stand-in for the Support Library's Android.Support.V7.App.ActionBar: the bar that a toolbar
+ * becomes; its home-button settings change nothing that the screen shows.
  */
 using Android.Runtime;
 
@@ -24,12 +24,12 @@ namespace Android.Support.V7.App
 
 		public Android.Support.V7.Widget.Toolbar Toolbar { get; }
 
-		public bool HomeAsUp { get; private set; }
+		public override void SetDisplayHomeAsUpEnabled (bool showHomeAsUp)
+		{
+		}
 
-		public bool HomeButtonEnabled { get; private set; }
-
-		public override void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => HomeAsUp = showHomeAsUp;
-
-		public override void SetHomeButtonEnabled (bool enabled) => HomeButtonEnabled = enabled;
+		public override void SetHomeButtonEnabled (bool enabled)
+		{
+		}
 	}
 }

@@ -19,10 +19,7 @@ namespace Android.Support.V7.Widget
 		public PopupMenu (Context context, Android.Views.View anchor)
 		{
 			MenuInflater = new MenuInflater (context);
-			Anchor = anchor;
 		}
-
-		public Android.Views.View Anchor { get; }
 
 		public IMenu Menu => menu;
 

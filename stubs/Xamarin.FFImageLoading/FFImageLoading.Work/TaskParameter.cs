@@ -38,24 +38,15 @@ namespace FFImageLoading.Work
 
 		public string Path { get; }
 
-		public int RetryCount { get; private set; }
-
-		public int RetryDelayInMs { get; private set; }
-
-		public Tuple<int, int> DownSampleSize { get; private set; }
-
 		public List<ITransformation> Transformations { get; } = new List<ITransformation> ();
 
 		public TaskParameter Retry (int retryCount = 0, int millisecondDelay = 0)
 		{
-			RetryCount = retryCount;
-			RetryDelayInMs = millisecondDelay;
 			return this;
 		}
 
 		public TaskParameter DownSample (int width = 0, int height = 0)
 		{
-			DownSampleSize = Tuple.Create (width, height);
 			return this;
 		}
 

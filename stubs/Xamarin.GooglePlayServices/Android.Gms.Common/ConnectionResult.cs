@@ -14,9 +14,6 @@ namespace Android.Gms.Common
 
 		public ConnectionResult (int statusCode)
 		{
-			ErrorCode = statusCode;
 		}
-
-		public int ErrorCode { get; }
 	}
 }

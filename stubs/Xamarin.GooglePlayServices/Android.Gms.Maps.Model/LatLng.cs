@@ -11,13 +11,7 @@ namespace Android.Gms.Maps.Model
 	{
 		public LatLng (double latitude, double longitude)
 		{
-			Latitude = latitude;
-			Longitude = longitude;
 		}
-
-		public double Latitude { get; }
-
-		public double Longitude { get; }
 	}
 
 	[Register ("com/google/android/gms/maps/model/MarkerOptions", DoNotGenerateAcw = true)]
