@@ -63,8 +63,8 @@ namespace Lannolix.Tests
 				reopened.Close ();
 			} finally {
 				Environment.SetEnvironmentVariable ("LANNOLIX_DATA", saved);
-				if (Directory.Exists (folder))
-					Directory.Delete (folder, true);
+				if (System.IO.Directory.Exists (folder))
+					System.IO.Directory.Delete (folder, true);
 			}
 		}
 	}

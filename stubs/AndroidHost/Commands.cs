@@ -8,10 +8,13 @@
  *   menu ID         picks the item of the drawer (navigation view) or of the options menu
  *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
  *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
+ *   swipe ID        pulls the swipe-refresh layout down, as a refresh gesture does
+ *   network on|off  gives the device its network or takes it away
  *   wait SECONDS    lets that much time pass; what comes due on the main looper runs
  *   screen          only prints the screen
  *   quit            ends the host
- * After each command the main looper runs all that is already due (Settle). An error in the app
+ * After each command the main looper runs all that is already due, and waits for the work that
+ * the app started to come back (a web call, a background task), up to 20 s (Settle). An error in the app
  * prints as "error TYPE: MESSAGE" (its stack trace goes to stderr) and the host goes on.
  */
 using System;
@@ -19,6 +22,7 @@ using System.Globalization;
 using System.Linq;
 using Android.Runtime;
 using Android.Support.Design.Widget;
+using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
@@ -34,11 +38,14 @@ namespace AndroidHost
 			this.screen = screen;
 		}
 
-		/// <summary>Runs the main looper's due messages; an error in one is printed and the rest still run.</summary>
+		/// <summary>Runs the main looper's due messages, and those that the app's outstanding work posts; an error in one is printed and the rest still run.</summary>
 		public void Settle ()
 		{
-			while (!Guarded (Device.RunDue)) {
-			}
+			var until = DateTime.UtcNow.AddSeconds (20);
+			do {
+				while (!Guarded (Device.RunDue)) {
+				}
+			} while (Device.WaitForWork (until));
 		}
 
 		/// <summary>Runs the action; true unless it threw (the error goes to the screen print).</summary>
@@ -70,6 +77,8 @@ namespace AndroidHost
 				case "menu": Menu (Arg (1)); break;
 				case "dialog": Dialog (Number (Arg (1))); break;
 				case "back": Back (); break;
+				case "swipe": Swipe (Arg (1)); break;
+				case "network": Network (Arg (1)); break;
 				case "wait": Device.Wait (TimeSpan.FromSeconds (double.Parse (Arg (1), CultureInfo.InvariantCulture))); break;
 				case "screen": break;
 				default: throw new UsageException ("unknown command: " + words [0]);
@@ -85,6 +94,8 @@ namespace AndroidHost
 			case "pick": return "pick ID N";
 			case "menu": return "menu ID";
 			case "dialog": return "dialog N";
+			case "swipe": return "swipe ID";
+			case "network": return "network on|off";
 			default: return "wait SECONDS";
 			}
 		}
@@ -156,6 +167,21 @@ namespace AndroidHost
 				dialog.Cancel ();
 			else
 				(Device.Top ?? throw new UsageException ("no activity")).OnBackPressed ();
+		}
+
+		static void Swipe (string name)
+		{
+			var layout = Find (name) as SwipeRefreshLayout ?? throw new UsageException (name + " is not a swipe-refresh layout");
+			if (!layout.IsShown)
+				throw new UsageException (name + " is not shown");
+			layout.PerformRefresh ();
+		}
+
+		static void Network (string state)
+		{
+			if (state != "on" && state != "off")
+				throw new UsageException ("usage: network on|off");
+			Environment.SetEnvironmentVariable ("LANNOLIX_NETWORK", state);
 		}
 
 		sealed class UsageException : Exception

@@ -1,8 +1,9 @@
 /*
  * The device host: it stands in for the Android system's part in starting an app, and for the
  * user at the screen. At the start it does what Android does and no more: it gives the app
- * process its own cache folder as the temp folder (<data>/cache, by starting itself again with
- * TMPDIR set), registers each binding assembly's Java packages
+ * process its own cache folder as the temp folder and its own files folder as its home (the
+ * Personal folder), <data>/cache and <data>/files, by starting itself again with TMPDIR and HOME
+ * set; registers each binding assembly's Java packages
  * (Java.Interop.__TypeRegistrations.RegisterPackages), makes the app's [Application] class
  * through its (IntPtr, JniHandleOwnership) constructor with a new Java object's handle, calls its
  * OnCreate, and starts the [Activity(MainLauncher = true)] activity. Then it reads commands, one
@@ -28,8 +29,9 @@ namespace AndroidHost
 		{
 			var data = Path.GetFullPath (DeviceSettings.DataFolder);
 			var cache = Path.Combine (data, "cache");
-			if (Path.GetFullPath (Path.GetTempPath ()).TrimEnd ('/') != cache)
-				return RunWithCache (data, cache, args);
+			var files = Path.Combine (data, "files");
+			if (Path.GetFullPath (Path.GetTempPath ()).TrimEnd ('/') != cache || Environment.GetEnvironmentVariable ("HOME") != files)
+				return RunWithCache (data, cache, files, args);
 
 			var output = new StreamWriter (Console.OpenStandardOutput (), new UTF8Encoding (false)) { AutoFlush = true };
 			var input = args.Length > 0 ? new StreamReader (args [0], Encoding.UTF8) : new StreamReader (Console.OpenStandardInput (), Encoding.UTF8);
@@ -73,17 +75,19 @@ namespace AndroidHost
 			application.StartActivity (new Intent (application, launcher).SetAction (Intent.ActionMain).AddFlags (ActivityFlags.NewTask));
 		}
 
-		/// <summary>Runs this host again with the app's cache folder as its temp folder, as Android gives each app process its own.</summary>
-		static int RunWithCache (string data, string cache, string [] args)
+		/// <summary>Runs this host again with the app's cache folder as its temp folder and its files folder as its home, as Android gives each app process its own.</summary>
+		static int RunWithCache (string data, string cache, string files, string [] args)
 		{
-			if (Environment.GetEnvironmentVariable ("TMPDIR") == cache) {
+			if (Environment.GetEnvironmentVariable ("TMPDIR") == cache && Environment.GetEnvironmentVariable ("HOME") == files) {
 				Console.Error.WriteLine ("AndroidHost: the temp folder is not " + cache + " even with TMPDIR set; the app does not start.");
 				return 2;
 			}
 			Directory.CreateDirectory (cache);
+			Directory.CreateDirectory (files);
 			var self = new [] { Assembly.GetEntryAssembly ().Location }.Concat (args).Select (a => "\"" + a.Replace ("\"", "\\\"") + "\"");
 			var start = new ProcessStartInfo (Process.GetCurrentProcess ().MainModule.FileName, string.Join (" ", self)) { UseShellExecute = false };
 			start.EnvironmentVariables ["TMPDIR"] = cache;
+			start.EnvironmentVariables ["HOME"] = files;
 			start.EnvironmentVariables ["LANNOLIX_DATA"] = data;
 			using (var child = Process.Start (start)) {
 				child.WaitForExit ();

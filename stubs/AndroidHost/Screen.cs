@@ -9,12 +9,16 @@
  *   ID CLASS ["TEXT"] [hint "HINT"] [checked|unchecked] [gone|invisible] [disabled] [open|closed]
  *      [fragment NAME]
  *   (ID is "-" for a view without one; a hidden view's children are not shown). Under a list,
- *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [selected].
+ *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@DRAWABLE
+ *   ...] [selected], with the drawables that its image views show (a rate's status arrow).
  *   Under a navigation view: its header views, then its items: menu ID "TITLE".
  *   options                      the options menu, with its items as above
  *   dialog ["TITLE"] ["MESSAGE"] each open dialog, with its view and its buttons: button N "TEXT"
  *   toast "TEXT"                 each toast shown since the last print
  *   notification ID "TITLE" "TEXT"  each notification posted since the last print
+ *   intent ACTION DATA "TEXT"    each intent sent to another app since the last print (a share,
+ *                                a mail, a store link): its action, its data ("-" if none) and
+ *                                its text extra
  */
 using System.Collections.Generic;
 using System.IO;
@@ -79,6 +83,8 @@ namespace AndroidHost
 				output.WriteLine ("toast " + Quote (toast));
 			foreach (var n in Device.TakeNotifications ())
 				output.WriteLine ($"notification {n.Id} {Quote (n.Title)} {Quote (n.Text)}");
+			foreach (var intent in Device.TakeIntents ())
+				output.WriteLine ($"intent {intent.Action} {intent.Data?.ToString () ?? "-"} {Quote (intent.GetStringExtra (Intent.ExtraText) ?? "")}");
 			output.WriteLine ();
 		}
 
@@ -115,6 +121,7 @@ namespace AndroidHost
 			for (int i = 0; i < items.Count; i++) {
 				var item = new List<string> { "item", i.ToString () };
 				item.AddRange (Texts (items [i]).Select (Quote));
+				item.AddRange (Views (items [i]).OfType<ImageView> ().Where (v => v.Visibility == ViewStates.Visible).Select (Device.DrawableName).Where (n => n != null).Select (n => "@" + n));
 				if (view is Spinner spinner && spinner.SelectedItemPosition == i)
 					item.Add ("selected");
 				output.WriteLine (Line (depth + 1, item));

@@ -250,7 +250,7 @@ namespace Lannolix.Exchange
         {
             CityItem city = GetCityItem(cityId);
             string itemsShare = "";
-            if (informationType == InformationType.Money)
+            if (informationType == InformationType.Cur)
             {
                 itemsShare = "أسعار العملات في محافظة " + city.Name + ":";
             }

@@ -1,6 +1,7 @@
 /*
- * Stand-in for Mono.Android's Android.App.Service: a background component. The device host calls
- * OnCreate, OnStartCommand and OnDestroy; StopSelf and the foreground state are recorded for it.
+ * Stand-in for Mono.Android's Android.App.Service: a background component. The device's service
+ * records (ServiceRecords) call OnCreate, OnStartCommand and OnDestroy; StopSelf stops it there,
+ * and the foreground state is recorded for it.
  */
 using Android.Content;
 using Android.OS;
@@ -31,9 +32,6 @@ namespace Android.App
 
 		public Application Application => Application.Context as Application;
 
-		/// <summary>True once the service asked to stop.</summary>
-		internal bool Stopped { get; private set; }
-
 		/// <summary>The notification the service runs in the foreground with, or null.</summary>
 		internal Notification ForegroundNotification { get; private set; }
 
@@ -49,7 +47,7 @@ namespace Android.App
 		{
 		}
 
-		public void StopSelf () => Stopped = true;
+		public void StopSelf () => ServiceRecords.Stop (this);
 
 		public void StartForeground (int id, Notification notification) => ForegroundNotification = notification;
 	}

@@ -3,8 +3,8 @@
  * that hold their state; the bound libraries reach them as Java objects through their handles.
  * Context gives the app's data folder (DeviceSettings.DataFolder, which a setting can move), its
  * shared preferences, its system services and its resources. StartActivity goes to the device's
- * activity stack. Starting or stopping a service and sending a broadcast do nothing on this
- * device yet.
+ * activity stack, StartService and StopService to its service records. Sending a broadcast does
+ * nothing on this device yet.
  */
 using System;
 using System.Collections.Generic;
@@ -86,11 +86,11 @@ namespace Android.Content
 
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 
-		/// <summary>Starts the service that the intent names; nothing runs it on this device yet.</summary>
-		public virtual ComponentName StartService (Intent service) => service.Component;
+		/// <summary>Starts the service that the intent names (made once, then started again on each call), on the main looper.</summary>
+		public virtual ComponentName StartService (Intent service) => ServiceRecords.Start (service);
 
-		/// <summary>Stops the service that the intent names; nothing runs it on this device yet.</summary>
-		public virtual bool StopService (Intent name) => false;
+		/// <summary>Stops the service that the intent names, if it runs; true if it did.</summary>
+		public virtual bool StopService (Intent name) => ServiceRecords.Stop (name);
 
 		/// <summary>Sends the broadcast to its receivers; none hears it on this device yet.</summary>
 		public virtual void SendBroadcast (Intent intent)

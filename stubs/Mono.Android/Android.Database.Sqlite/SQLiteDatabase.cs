@@ -93,7 +93,7 @@ namespace Android.Database.Sqlite
 					while (reader.Read ()) {
 						var row = new object [columns.Length];
 						for (int i = 0; i < row.Length; i++)
-							row [i] = StorageValue (reader.GetValue (i));
+							row [i] = StorageValue (reader.GetValue (i) is float ? reader.GetDouble (i) : reader.GetValue (i));
 						rows.Add (row);
 					}
 					return new SQLiteCursor (columns, rows);
@@ -171,7 +171,7 @@ namespace Android.Database.Sqlite
 			}
 		}
 
-		/// <summary>A value read from SQLite as the storage class Android keeps: null, long, double, string or byte[].</summary>
+		/// <summary>A value read from SQLite as the storage class Android keeps: null, long, double, string or byte[] (a REAL column, which Mono reads as a float, is read again as the double it holds).</summary>
 		static object StorageValue (object value)
 		{
 			switch (value) {

@@ -1,7 +1,8 @@
 /*
  * Stand-in for Mono.Android's Android.OS.AsyncTask (the untyped form the project derives from):
  * Execute runs OnPreExecute at once, DoInBackground on a worker, and posts OnPostExecute to the
- * main looper. GetResult waits for DoInBackground's result.
+ * main looper; the task counts as the app's work that is out until then. GetResult waits for
+ * DoInBackground's result.
  */
 using System.Threading.Tasks;
 using Android.Runtime;
@@ -27,10 +28,22 @@ namespace Android.OS
 		{
 			OnPreExecute ();
 			var main = new Handler (Looper.MainLooper);
+			Device.WorkStarted ();
 			work = Task.Run (() => {
-				var result = DoInBackground (@params);
-				main.Post (() => OnPostExecute (result));
-				return result;
+				try {
+					var result = DoInBackground (@params);
+					main.Post (() => {
+						try {
+							OnPostExecute (result);
+						} finally {
+							Device.WorkEnded ();
+						}
+					});
+					return result;
+				} catch {
+					Device.WorkEnded ();
+					throw;
+				}
 			});
 			return this;
 		}

@@ -1,7 +1,9 @@
 /*
  * The stand-in device's activity stack (on a device, the activity manager and the app's activity
  * thread): the back stack of the app's one task. StartActivity resolves an intent to the managed
- * activity type it names and schedules the launch on the main looper, as Android does; the launch
+ * activity type it names and schedules the launch on the main looper, as Android does. An
+ * implicit intent (none of the app's activities declares a filter) goes to another app: the device
+ * keeps it for the screen (a chooser, the intent it offers) and the app stays as it is. The launch
  * pauses the top activity, makes the new one (its intent set) and brings it to Resumed, then stops
  * the one below, which leaves the stack if it is NoHistory. Finish schedules the activity's
  * removal: it pauses if it is on top, the activity below resumes, then it stops and is destroyed.
@@ -29,9 +31,13 @@ namespace Android.Runtime
 
 		public static Activity Top => stack.Count > 0 ? stack [stack.Count - 1] : null;
 
-		/// <summary>Resolves the intent now (an intent for no activity of the app throws ActivityNotFoundException) and schedules the launch.</summary>
+		/// <summary>Resolves the intent now (an intent for a component that the app lacks throws ActivityNotFoundException) and schedules the launch.</summary>
 		public static void Start (Intent intent)
 		{
+			if (intent.Component == null) {
+				Device.Sent (intent.Action == Intent.ActionChooser ? (Intent) intent.GetParcelableExtra (Intent.ExtraIntent) ?? intent : intent);
+				return;
+			}
 			var type = intent.ComponentType;
 			if (type == null || type.IsAbstract || !typeof (Activity).IsAssignableFrom (type))
 				throw new ActivityNotFoundException ("No Activity found to handle Intent { act=" + intent.Action + " dat=" + intent.Data + " }");

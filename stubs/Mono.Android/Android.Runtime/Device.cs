@@ -3,14 +3,18 @@
  * thread that calls Prepare is the main thread: its looper is the main looper and its
  * synchronization context posts there. RunDue runs the main looper's due messages and the layout
  * pass (a spinner reports its selection on layout, as on Android) until nothing more is due; Wait
- * does so in real time. The device keeps what the screen shows beside the activities: the dialogs
- * that are open, and the toasts and notifications not yet read.
+ * does so in real time, and WaitForWork while work that the app started is still out (a web call
+ * of the SOAP proxy, a background worker or task). Prepare also gives the app its network
+ * (DeviceNetwork). The device keeps what the screen shows beside the activities: the dialogs that
+ * are open, and the toasts, notifications and outgoing intents not yet read.
  */
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -22,6 +26,8 @@ namespace Android.Runtime
 		static readonly List<Dialog> dialogs = new List<Dialog> ();
 		static readonly List<string> toasts = new List<string> ();
 		static readonly List<(int Id, string Title, string Text)> notifications = new List<(int, string, string)> ();
+		static readonly List<Intent> intents = new List<Intent> ();
+		static int pending;
 
 		/// <summary>Makes the calling thread the main thread (the first to ask for the main looper).</summary>
 		public static void Prepare ()
@@ -29,6 +35,7 @@ namespace Android.Runtime
 			if (Looper.MyLooper () != Looper.MainLooper)
 				throw new InvalidOperationException ("The main looper belongs to another thread.");
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext ());
+			WebRequest.DefaultWebProxy = new DeviceNetwork ();
 		}
 
 		/// <summary>The back stack, bottom first.</summary>
@@ -74,6 +81,16 @@ namespace Android.Runtime
 			}
 		}
 
+		/// <summary>The implicit intents sent since the last call that none of the app's activities takes (a share, a mail, a store link): on a phone another app takes them.</summary>
+		public static IList<Intent> TakeIntents ()
+		{
+			lock (intents) {
+				var taken = intents.ToArray ();
+				intents.Clear ();
+				return taken;
+			}
+		}
+
 		/// <summary>The name of a view id ("toolbar"; "android:content"), or null.</summary>
 		public static string IdName (int id)
 		{
@@ -81,6 +98,14 @@ namespace Android.Runtime
 				return "android:content";
 			var name = ResourceTable.Name (id);
 			return name != null && name.StartsWith ("id/", StringComparison.Ordinal) ? name.Substring (3) : null;
+		}
+
+		/// <summary>The name of the drawable resource that an image view shows, or else that a view has as background ("ArrowUp"), or null.</summary>
+		public static string DrawableName (View view)
+		{
+			var resource = view is ImageView image && image.Image is int shown ? shown : view.BackgroundResource;
+			var name = resource == 0 ? null : ResourceTable.Name (resource);
+			return name != null && name.StartsWith ("drawable/", StringComparison.Ordinal) ? name.Substring (9) : null;
 		}
 
 		/// <summary>The view id of a name, or 0.</summary>
@@ -108,6 +133,24 @@ namespace Android.Runtime
 				RunDue ();
 			}
 		}
+
+		/// <summary>
+		/// While work that the app started is still out, sleeps until a message is due, the work
+		/// ends or a short while has passed, and returns true (the caller runs what is due and asks
+		/// again); false once no work is out or the given time has come.
+		/// </summary>
+		public static bool WaitForWork (DateTime until)
+		{
+			var now = DateTime.UtcNow;
+			if (Volatile.Read (ref pending) == 0 || now >= until)
+				return false;
+			Looper.MainLooper.WaitForMessage (now.AddMilliseconds (50) < until ? now.AddMilliseconds (50) : until);
+			return true;
+		}
+
+		internal static void WorkStarted () => Interlocked.Increment (ref pending);
+
+		internal static void WorkEnded () => Interlocked.Decrement (ref pending);
 
 		/// <summary>The layout pass over what the screen shows: each spinner or list reports a changed selection.</summary>
 		static void LayoutPass ()
@@ -144,6 +187,12 @@ namespace Android.Runtime
 		{
 			lock (toasts)
 				toasts.Add (toast.Text);
+		}
+
+		internal static void Sent (Intent intent)
+		{
+			lock (intents)
+				intents.Add (intent);
 		}
 
 		internal static void Notified (int id, Notification notification)

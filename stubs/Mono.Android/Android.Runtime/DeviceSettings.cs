@@ -4,7 +4,10 @@
  * while the app runs.
  *   LANNOLIX_DATA     the app's data folder (databases, preferences, files); default: a
  *                     "lannolix-data" folder under the temp folder.
- *   LANNOLIX_NETWORK  "off" for a device without network; anything else (or unset): connected.
+ *   LANNOLIX_SERVER   "127.0.0.1:PORT", the replacement server that all the app's HTTP goes
+ *                     through (DeviceNetwork); without it the device has no network.
+ *   LANNOLIX_NETWORK  "off" for a device without network; anything else (or unset): connected
+ *                     when there is a server.
  */
 using System;
 using System.IO;
@@ -23,6 +26,14 @@ namespace Android.Runtime
 			}
 		}
 
-		public static bool IsConnected => !string.Equals (Environment.GetEnvironmentVariable ("LANNOLIX_NETWORK"), "off", StringComparison.OrdinalIgnoreCase);
+		/// <summary>The replacement server's "host:port", or null.</summary>
+		public static string Server {
+			get {
+				var server = Environment.GetEnvironmentVariable ("LANNOLIX_SERVER");
+				return string.IsNullOrWhiteSpace (server) ? null : server.Trim ();
+			}
+		}
+
+		public static bool IsConnected => Server != null && !string.Equals (Environment.GetEnvironmentVariable ("LANNOLIX_NETWORK"), "off", StringComparison.OrdinalIgnoreCase);
 	}
 }

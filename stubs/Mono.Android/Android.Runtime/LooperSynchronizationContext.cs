@@ -3,6 +3,7 @@
  * context over the UI looper): what is posted to it runs on the main looper, so that await
  * continuations, TaskScheduler.FromCurrentSynchronizationContext and AsyncOperationManager's
  * completions (the SOAP proxy's Completed events, BackgroundWorker) come back on the main thread.
+ * Those operations count as the app's work that is out until they complete (Device.WaitForWork).
  */
 using System.Threading;
 using Android.OS;
@@ -12,6 +13,10 @@ namespace Android.Runtime
 	internal sealed class LooperSynchronizationContext : SynchronizationContext
 	{
 		public override SynchronizationContext CreateCopy () => this;
+
+		public override void OperationStarted () => Device.WorkStarted ();
+
+		public override void OperationCompleted () => Device.WorkEnded ();
 
 		public override void Post (SendOrPostCallback d, object state)
 		{

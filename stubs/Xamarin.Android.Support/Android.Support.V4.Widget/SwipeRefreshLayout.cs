@@ -1,6 +1,7 @@
 /*
  * Stand-in for the Support Library's Android.Support.V4.Widget.SwipeRefreshLayout: pull to
- * refresh. It holds whether it shows the refresh spinner, and its Refresh event.
+ * refresh. It holds whether it shows the refresh spinner, and its Refresh event, which the
+ * device's pull gesture (PerformRefresh) raises.
  */
 using System;
 using Android.Content;
@@ -24,5 +25,12 @@ namespace Android.Support.V4.Widget
 		public virtual bool Refreshing { get; set; }
 
 		public event EventHandler Refresh;
+
+		/// <summary>The user's pull: the spinner shows and the listeners hear it.</summary>
+		public void PerformRefresh ()
+		{
+			Refreshing = true;
+			Refresh?.Invoke (this, EventArgs.Empty);
+		}
 	}
 }

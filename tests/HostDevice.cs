@@ -1,0 +1,124 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Lannolix.Tests
+{
+	/// <summary>
+	/// A device of its own: a fresh folder with the app's data folder and a temp folder, and, once
+	/// WithServer is called, the replacement server on a free port with a copy of its seed. Run
+	/// starts the host as the README does (mono AndroidHost.exe, commands on stdin), gives it each
+	/// command after the print of the one before (an Action among them runs there, between two
+	/// prints), and returns all that it printed.
+	/// </summary>
+	sealed class HostDevice : IDisposable
+	{
+		readonly string folder = Path.Combine (Path.GetTempPath (), "lannolix-host-test-" + Guid.NewGuid ().ToString ("N"));
+		Process server;
+		string serverAddress;
+
+		static string Built (string key) => typeof (HostDevice).Assembly.GetCustomAttributes<AssemblyMetadataAttribute> ().Single (a => a.Key == key).Value;
+
+		/// <summary>The device's network setting: "off" takes it away.</summary>
+		public string Network = "on";
+
+		/// <summary>The server's copy of the seed.</summary>
+		public string ServerData => Path.Combine (folder, "server");
+
+		/// <summary>The app's database of that name.</summary>
+		public string Database (string name) => Path.Combine (folder, "data", "databases", name);
+
+		public HostDevice WithServer ()
+		{
+			System.IO.Directory.CreateDirectory (ServerData);
+			foreach (var file in System.IO.Directory.GetFiles (Built ("ServerSeed")))
+				File.Copy (file, Path.Combine (ServerData, Path.GetFileName (file)));
+			var free = new TcpListener (IPAddress.Loopback, 0);
+			free.Start ();
+			int port = ((IPEndPoint) free.LocalEndpoint).Port;
+			free.Stop ();
+			server = Process.Start (new ProcessStartInfo ("mono", $"\"{Built ("LannolixServer")}\" {port} \"{ServerData}\"") {
+				UseShellExecute = false,
+				RedirectStandardOutput = true,
+				StandardOutputEncoding = Encoding.UTF8,
+			});
+			Assert.StartsWith ("LannolixServer: serving", server.StandardOutput.ReadLine ());
+			server.StandardOutput.ReadToEndAsync ();
+			serverAddress = "127.0.0.1:" + port;
+			return this;
+		}
+
+		public string Run (params object [] steps)
+		{
+			System.IO.Directory.CreateDirectory (Path.Combine (folder, "tmp"));
+			var start = new ProcessStartInfo ("mono", "\"" + Built ("AndroidHost") + "\"") {
+				UseShellExecute = false,
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				StandardOutputEncoding = Encoding.UTF8,
+			};
+			start.EnvironmentVariables ["LANNOLIX_DATA"] = Path.Combine (folder, "data");
+			start.EnvironmentVariables ["TMPDIR"] = Path.Combine (folder, "tmp");
+			start.EnvironmentVariables ["LANNOLIX_NETWORK"] = Network;
+			if (serverAddress != null)
+				start.EnvironmentVariables ["LANNOLIX_SERVER"] = serverAddress;
+			var output = new StringBuilder ();
+			using (var process = Process.Start (start))
+			using (new Timer (_ => { try { process.Kill (); } catch (InvalidOperationException) { } }, null, 120000, Timeout.Infinite)) {
+				var log = process.StandardError.ReadToEndAsync ();
+				void ReadPrint ()
+				{
+					for (string line; (line = process.StandardOutput.ReadLine ()) != null;) {
+						output.Append (line).Append ('\n');
+						if (line.Length == 0)
+							return;
+					}
+				}
+				process.StandardInput.AutoFlush = true;
+				ReadPrint ();
+				foreach (var step in steps) {
+					if (step is Action action) {
+						action ();
+						continue;
+					}
+					process.StandardInput.WriteLine (step);
+					ReadPrint ();
+				}
+				process.StandardInput.Close ();
+				output.Append (process.StandardOutput.ReadToEnd ());
+				Assert.True (process.WaitForExit (120000) && process.ExitCode == 0, "The host failed: " + log.Result);
+			}
+			return output.ToString ();
+		}
+
+		/// <summary>The screen printed after a command: the lines after "> COMMAND", up to the blank line.</summary>
+		public static string ScreenAfter (string output, string command)
+		{
+			int start = output.IndexOf ("> " + command + "\n", StringComparison.Ordinal);
+			Assert.True (start >= 0, "No print after '" + command + "' in:\n" + output);
+			start += command.Length + 3;
+			return output.Substring (start, output.IndexOf ("\n\n", start, StringComparison.Ordinal) - start + 1);
+		}
+
+		public static void Shows (string screen, string part) => Assert.True (screen.Contains (part), "No '" + part + "' in:\n" + screen);
+
+		public static void Lacks (string screen, string part) => Assert.False (screen.Contains (part), "'" + part + "' in:\n" + screen);
+
+		public void Dispose ()
+		{
+			if (server != null && !server.HasExited)
+				server.Kill ();
+			server?.Dispose ();
+			if (System.IO.Directory.Exists (folder))
+				System.IO.Directory.Delete (folder, true);
+		}
+	}
+}
