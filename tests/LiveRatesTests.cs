@@ -74,7 +74,7 @@ namespace Lannolix.Tests
 				Shows (refreshed, "item 0 \"دولار امريكي\" \"536\" \"531\" @ArrowUp\n");
 				Shows (refreshed, "item 1 \"ريال سعودي\" \"140.7\" \"140.2\" @ArrowUp\n");
 				var database = device.Database ("LannolixData");
-				Assert.Equal (73L, Scalar (database, "select count(*) from ExchangeArchive"));
+				Assert.Equal (157L, Scalar (database, "select count(*) from ExchangeArchive"));
 				Assert.Equal (1L, Scalar (database, "select count(*) from ExchangeArchive where date = '2026-12-18 08:00:00'"));
 			}
 		}

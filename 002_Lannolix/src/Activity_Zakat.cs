@@ -177,7 +177,7 @@ namespace Lannolix
                             list_arr[Id_Arr].Set_PriceY(Precent_y);
                             list_arr[Id_Arr].Set_TotalY(Precent_By_y);
                         }
-                        else if (itemFrom.Type.ToString() == "Cur")
+                        else if (itemFrom.Type.ToString() != "Gold")
                         {
                             txt_res.Text = nf.Format(Value_Precent) + " " + itemFrom.Currency.Name +
                                 "\n" + nfTasree.Format(Precent_y) + " ريال يمني";
@@ -197,6 +197,15 @@ namespace Lannolix
                     list_arr[Id_Arr].Set_TotalY(0);
                     txt_res.Text = "";
                 }
+                Get_Resoult();
+            };
+            btnDelete.Click += (sender, e) =>
+            {
+                ((ViewGroup)viewItemZakat.Parent).RemoveView(viewItemZakat);
+                list_arr[Id_Arr].Set_Amount(0);
+                list_arr[Id_Arr].Set_PriceZ(0);
+                list_arr[Id_Arr].Set_PriceY(0);
+                list_arr[Id_Arr].Set_TotalY(0);
                 Get_Resoult();
             };
             ed.AfterTextChanged += (sender, e) =>
@@ -224,7 +233,7 @@ namespace Lannolix
                                 list_arr[Id_Arr].Set_PriceY(Precent_y);
                                 list_arr[Id_Arr].Set_TotalY(Precent_By_y);
                             }
-                            else if (itemFrom.Type.ToString() == "Cur")
+                            else if (itemFrom.Type.ToString() != "Gold")
                             {
                                 txt_res.Text = nf.Format(Value_Precent) + " " + itemFrom.Currency.Name +
                                     "\n" + nfTasree.Format(Precent_y) + " ريال يمني";
@@ -282,7 +291,7 @@ namespace Lannolix
                         double Value_Amount = (Result_Amount * exchangeItemFrom.Buy) / exchangeItemTo.Buy;
                         double Value_Nsab = (Total_Nsab * exchangeItemFrom.Buy) / exchangeItemTo.Buy;
                         double Value_Amount_Total = (TotalY * exchangeItemFrom.Buy) / exchangeItemTo.Buy;
-                        get_Total(TotalY, Value_Nsab, Value_Amount);
+                        get_Total(Value_Amount_Total, Value_Nsab, Value_Amount);
                     }
                 }
                 else

@@ -3,10 +3,12 @@
  * as the screen print shows it; a view is looked for in the newest open dialog first, then in the
  * top activity (with its drawer's header).
  *   tap ID          clicks the view (a check box toggles), if it is shown
- *   type ID TEXT    sets the text of a text field, as typing does (its watchers hear it)
+ *   tap ID N        clicks the view ID in item N (from 0) of the list or recycler view that holds it
+ *   type ID TEXT    focuses a text field and sets its text, as typing does (its watchers hear it)
  *   pick ID N       picks item N (from 0): a spinner selects it, a list or recycler view clicks it
  *   menu ID         picks the item of the drawer (navigation view) or of the options menu
  *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
+ *   date YYYY-MM-DD picks the date in the open date picker and confirms it, as the user does
  *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
  *   swipe ID        pulls the swipe-refresh layout down, as a refresh gesture does
  *   network on|off  gives the device its network or takes it away
@@ -71,11 +73,12 @@ namespace AndroidHost
 			string Arg (int i) => i < words.Length ? words [i] : throw new UsageException ("usage: " + Usage (words [0]));
 			Guarded (() => {
 				switch (words [0]) {
-				case "tap": Tap (Arg (1)); break;
+				case "tap": if (words.Length > 2) TapInItem (Arg (1), Number (Arg (2))); else Tap (Arg (1)); break;
 				case "type": Type (Arg (1), Arg (2)); break;
 				case "pick": Pick (Arg (1), Number (Arg (2))); break;
 				case "menu": Menu (Arg (1)); break;
 				case "dialog": Dialog (Number (Arg (1))); break;
+				case "date": Date (Arg (1)); break;
 				case "back": Back (); break;
 				case "swipe": Swipe (Arg (1)); break;
 				case "network": Network (Arg (1)); break;
@@ -89,11 +92,12 @@ namespace AndroidHost
 		static string Usage (string command)
 		{
 			switch (command) {
-			case "tap": return "tap ID";
+			case "tap": return "tap ID [N]";
 			case "type": return "type ID TEXT";
 			case "pick": return "pick ID N";
 			case "menu": return "menu ID";
 			case "dialog": return "dialog N";
+			case "date": return "date YYYY-MM-DD";
 			case "swipe": return "swipe ID";
 			case "network": return "network on|off";
 			default: return "wait SECONDS";
@@ -118,9 +122,22 @@ namespace AndroidHost
 			view.PerformClick ();
 		}
 
+		static void TapInItem (string name, int position)
+		{
+			int id = Device.IdOf (name);
+			var top = Device.Top ?? throw new UsageException ("no activity");
+			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
+			var view = roots.SelectMany (Screen.Views).Where (v => v.IsShown && (v is AdapterView || v is RecyclerView))
+				.Select (v => Screen.ItemsOf (v)).Where (items => position < items.Count)
+				.SelectMany (items => Screen.Views (items [position])).FirstOrDefault (v => id != 0 && v.Id == id)
+				?? throw new UsageException ("no item " + position + " with a view " + name);
+			view.PerformClick ();
+		}
+
 		static void Type (string name, string text)
 		{
 			var field = Find (name) as TextView ?? throw new UsageException (name + " takes no text");
+			field.RequestFocus ();
 			field.Text = text;
 		}
 
@@ -158,6 +175,14 @@ namespace AndroidHost
 			if (number < 1 || number > buttons.Count)
 				throw new UsageException ("the dialog has " + buttons.Count + " buttons");
 			buttons [number - 1].PerformClick ();
+		}
+
+		static void Date (string text)
+		{
+			var date = DateTime.ParseExact (text, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+			var dialog = Device.Dialogs.OfType<Android.App.DatePickerDialog> ().LastOrDefault () ?? throw new UsageException ("no date picker");
+			dialog.DatePicker.UpdateDate (date.Year, date.Month - 1, date.Day);
+			Screen.ButtonsOf (dialog) [0].PerformClick ();
 		}
 
 		static void Back ()

@@ -6,12 +6,14 @@
  *   stack A B ...                the back stack, bottom first
  *   content fragment NAME        the fragment put straight into the activity's content, if any
  *   then the views of the activity, one a line, two spaces deeper per level:
- *   ID CLASS ["TEXT"] [hint "HINT"] [checked|unchecked] [gone|invisible] [disabled] [open|closed]
- *      [fragment NAME]
+ *   ID CLASS ["TEXT"] [hint "HINT"] [checked|unchecked] [gone|invisible] [disabled] [url "URL"]
+ *      [open|closed] [fragment NAME]
  *   (ID is "-" for a view without one; a hidden view's children are not shown). Under a list,
  *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@DRAWABLE
  *   ...] [selected], with the drawables that its image views show (a rate's status arrow).
- *   Under a navigation view: its header views, then its items: menu ID "TITLE".
+ *   Under a navigation view: its header views, then its items: menu ID "TITLE". Under a line
+ *   chart (VCharts), what the app gave it, as its binding holds it: point "TITLE" VALUE ..., a
+ *   title and the value of each line at it (the Java half that would draw them is not here).
  *   options                      the options menu, with its items as above
  *   dialog ["TITLE"] ["MESSAGE"] each open dialog, with its view and its buttons: button N "TEXT"
  *   toast "TEXT"                 each toast shown since the last print
@@ -102,6 +104,8 @@ namespace AndroidHost
 				parts.Add (view.Visibility == ViewStates.Gone ? "gone" : "invisible");
 			if (!view.Enabled)
 				parts.Add ("disabled");
+			if (view is Android.Webkit.WebView web)
+				parts.Add ("url " + Quote (web.Url));
 			if (view is DrawerLayout drawer)
 				parts.Add (drawer.IsDrawerOpen (Android.Support.V4.View.GravityCompat.Start) ? "open" : "closed");
 			var fragment = Device.FragmentIn (top, view);
@@ -117,6 +121,8 @@ namespace AndroidHost
 				}
 				PrintMenu (navigation.Menu, depth + 1);
 			}
+			if (view is Briletra.VChartViews.Line.LineChart chart)
+				PrintPoints (chart, depth + 1);
 			var items = ItemsOf (view);
 			for (int i = 0; i < items.Count; i++) {
 				var item = new List<string> { "item", i.ToString () };
@@ -129,6 +135,14 @@ namespace AndroidHost
 			if (view is ViewGroup group)
 				for (int i = 0; i < group.ChildCount; i++)
 					PrintView (top, group.GetChildAt (i), depth + 1);
+		}
+
+		void PrintPoints (Briletra.VChartViews.Line.LineChart chart, int depth)
+		{
+			var titles = Device.JavaValue (chart, "Titles") as string [] ?? new string [0];
+			var lines = (Device.JavaValue (chart, "Datas") as IEnumerable<object> ?? new object [0]).OfType<Briletra.VChartViews.Line.LineData> ().Select (d => d.GetNums () ?? new float [0]).ToList ();
+			for (int i = 0; i < titles.Length; i++)
+				output.WriteLine (Line (depth, new [] { "point", Quote (titles [i]) }.Concat (lines.Select (n => i < n.Length ? n [i].ToString (System.Globalization.CultureInfo.InvariantCulture) : "-"))));
 		}
 
 		void PrintMenu (IMenu menu, int depth)

@@ -463,7 +463,7 @@ namespace Lannolix.Exchange
 						intent.PutExtra("Code", exchangeItems[e.Position].Currency.Code);
 						intent.PutExtra("NameCur", exchangeItems[e.Position].Currency.Name);
 						intent.PutExtra("ImageCur", exchangeItems[e.Position].Currency.Img);
-						intent.PutExtra("city_SortId", exchangeItems[e.Position].City.SortId);
+						intent.PutExtra("city_SortId", exchangeItems[e.Position].City.Id);
 						intent.PutExtra("city_Name", exchangeItems[e.Position].City.Name);
 						intent.PutExtra("InformationType", type);
 						StartActivity(intent);

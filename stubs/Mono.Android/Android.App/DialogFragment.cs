@@ -1,6 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.App.DialogFragment: Show adds the fragment to the manager's
- * activity and shows the dialog that OnCreateDialog makes.
+ * activity and, once the fragment is there (on the main looper, after the transaction), shows the
+ * dialog that OnCreateDialog makes.
  */
 using Android.OS;
 using Android.Runtime;
@@ -17,8 +18,10 @@ namespace Android.App
 		public virtual void Show (FragmentManager manager, string tag)
 		{
 			manager.BeginTransaction ().Add (0, this).Commit ();
-			Dialog = OnCreateDialog (null);
-			Dialog?.Show ();
+			new Handler (Looper.MainLooper).Post (() => {
+				Dialog = OnCreateDialog (null);
+				Dialog?.Show ();
+			});
 		}
 
 		public virtual void Dismiss ()

@@ -108,6 +108,19 @@ namespace Android.Runtime
 			return name != null && name.StartsWith ("drawable/", StringComparison.Ordinal) ? name.Substring (9) : null;
 		}
 
+		/// <summary>What the stand-in Java VM holds under a name for a Java object (a chart's titles, the data added to it): the value as stored, a Java object as its managed peer, a list item by item.</summary>
+		public static object JavaValue (Java.Lang.Object peer, string name)
+		{
+			var record = Java.Interop.JavaHeap.Record (peer.Handle);
+			if (record == null)
+				return null;
+			object value;
+			lock (record.Values)
+				record.Values.TryGetValue (name, out value);
+			object Peer (object v) => v is Java.Interop.JavaRecord r ? r.Peer : v;
+			return value is List<object> list ? list.Select (Peer).ToList () : Peer (value);
+		}
+
 		/// <summary>The view id of a name, or 0.</summary>
 		public static int IdOf (string name) => name == "android:content" ? Android.Resource.Id.Content : ResourceTable.Id ("id/" + name);
 

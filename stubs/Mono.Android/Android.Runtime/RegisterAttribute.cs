@@ -18,9 +18,11 @@ namespace Android.Runtime
 		public RegisterAttribute (string name, string signature, string connector)
 			: this (name)
 		{
+			Signature = signature;
 		}
 
 		public string Name { get; }
+		public string Signature { get; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 

@@ -106,8 +106,14 @@ namespace Android.Views
 		{
 		}
 
+		/// <summary>Takes the focus from the view that has it in the same window.</summary>
 		public bool RequestFocus ()
 		{
+			var root = this;
+			while (root.Parent is View parent)
+				root = parent;
+			for (View focused; (focused = root.FindFocus ()) != null;)
+				focused.IsFocused = false;
 			IsFocused = true;
 			return true;
 		}
@@ -187,6 +193,8 @@ namespace Android.Views
 			child.LayoutParameters = @params;
 			AddView (child);
 		}
+
+		public virtual void RemoveView (View view) => RemoveChild (view);
 
 		/// <summary>Takes a child out (the device's own use, as a fragment's view leaves its container).</summary>
 		internal void RemoveChild (View child)

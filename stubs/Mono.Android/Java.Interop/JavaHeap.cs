@@ -2,12 +2,16 @@
  * Stand-in for the Java VM behind Mono.Android. There is no JVM on this machine, so every Java
  * object is a record behind a handle: its Java class and a map of values. Strings, arrays and
  * lists cross as handles to the managed value itself. A call on a record follows plain rules: a
- * setX with one argument stores X; a getX/isX with no argument reads X or the default; a method
- * that returns the receiver's own class returns the receiver (fluent setters); anything else
- * returns the default. Fields behave the same way. Nothing computes chart data.
+ * constructor stores each argument under its parameter's name (as the binding names it); a setX
+ * with one argument stores X; an addX with one argument appends it to the list Xs, and clearXs
+ * empties that list; a getX/isX with no argument reads X or the default; a method that returns
+ * the receiver's own class returns the receiver (fluent setters); anything else returns the
+ * default. Fields behave the same way. Nothing computes chart data.
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 
@@ -108,6 +112,24 @@ namespace Java.Interop
 			return ToHandle (new JavaRecord (className));
 		}
 
+		/// <summary>Runs a constructor on a new record: each argument is stored under the name of its parameter in the binding's constructor of that signature.</summary>
+		public static void Construct (IntPtr handle, Type type, string signature, object [] args)
+		{
+			if (!(FromHandle (handle) is JavaRecord record))
+				return;
+			for (; type != null; type = type.BaseType) {
+				var constructor = type.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+					.FirstOrDefault (c => c.GetCustomAttributes<RegisterAttribute> (false).Any (r => r.Name == ".ctor" && r.Signature == signature));
+				if (constructor == null)
+					continue;
+				var parameters = constructor.GetParameters ();
+				lock (record.Values)
+					for (int i = 0; i < parameters.Length && i < args.Length; i++)
+						record.Values [char.ToUpperInvariant (parameters [i].Name [0]) + parameters [i].Name.Substring (1)] = args [i];
+				return;
+			}
+		}
+
 		/// <summary>Ties a managed peer to the record behind the handle.</summary>
 		public static void Bind (IntPtr handle, Java.Lang.Object peer)
 		{
@@ -197,6 +219,12 @@ namespace Java.Interop
 				lock (values) {
 					if (args.Length == 1 && name.Length > 3 && name.StartsWith ("set", StringComparison.Ordinal))
 						values [name.Substring (3)] = args [0];
+					else if (args.Length == 1 && name.Length > 3 && name.StartsWith ("add", StringComparison.Ordinal)) {
+						if (!(values.TryGetValue (name.Substring (3) + "s", out var list) && list is List<object>))
+							values [name.Substring (3) + "s"] = list = new List<object> ();
+						((List<object>) list).Add (args [0]);
+					} else if (args.Length == 0 && name.Length > 5 && name.StartsWith ("clear", StringComparison.Ordinal))
+						values.Remove (name.Substring (5));
 					else if (args.Length == 0 && name.Length > 3 && name.StartsWith ("get", StringComparison.Ordinal) && values.TryGetValue (name.Substring (3), out var got))
 						return got;
 					else if (args.Length == 0 && name.Length > 2 && name.StartsWith ("is", StringComparison.Ordinal) && values.TryGetValue (name.Substring (2), out var flag))

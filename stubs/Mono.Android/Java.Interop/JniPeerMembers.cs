@@ -109,8 +109,10 @@ namespace Java.Interop
 				return new JniObjectReference (JavaHeap.NewObject (name));
 			}
 
+			/// <summary>Runs the constructor on the new record: its arguments are stored by the names of the binding's parameters.</summary>
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 			{
+				JavaHeap.Construct (self.PeerReference.Handle, self.GetType (), constructorSignature, Arguments (constructorSignature, parameters));
 			}
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (Self (self), encodedMember, parameters);
