@@ -21,6 +21,9 @@ namespace Lannolix.Tests
 	sealed class HostDevice : IDisposable
 	{
 		readonly string folder = Path.Combine (Path.GetTempPath (), "lannolix-host-test-" + Guid.NewGuid ().ToString ("N"));
+
+		/// <summary>The device's own folder: the app's data folder is "data" in it.</summary>
+		public string Folder => folder;
 		Process server;
 		string serverAddress;
 
@@ -37,9 +40,12 @@ namespace Lannolix.Tests
 
 		public HostDevice WithServer ()
 		{
-			System.IO.Directory.CreateDirectory (ServerData);
-			foreach (var file in System.IO.Directory.GetFiles (Built ("ServerSeed")))
-				File.Copy (file, Path.Combine (ServerData, Path.GetFileName (file)));
+			var seed = Built ("ServerSeed");
+			foreach (var file in System.IO.Directory.GetFiles (seed, "*", SearchOption.AllDirectories)) {
+				var copy = Path.Combine (ServerData, file.Substring (seed.Length + 1));
+				System.IO.Directory.CreateDirectory (Path.GetDirectoryName (copy));
+				File.Copy (file, copy);
+			}
 			var free = new TcpListener (IPAddress.Loopback, 0);
 			free.Start ();
 			int port = ((IPEndPoint) free.LocalEndpoint).Port;
@@ -53,6 +59,13 @@ namespace Lannolix.Tests
 			server.StandardOutput.ReadToEndAsync ();
 			serverAddress = "127.0.0.1:" + port;
 			return this;
+		}
+
+		/// <summary>The server goes away (the device keeps its network).</summary>
+		public void StopServer ()
+		{
+			server.Kill ();
+			server.WaitForExit ();
 		}
 
 		public string Run (params object [] steps)

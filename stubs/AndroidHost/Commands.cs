@@ -6,7 +6,9 @@
  *   tap ID N        clicks the view ID in item N (from 0) of the list or recycler view that holds it
  *   type ID TEXT    focuses a text field and sets its text, as typing does (its watchers hear it)
  *   pick ID N       picks item N (from 0): a spinner selects it, a list or recycler view clicks it
- *   menu ID         picks the item of the drawer (navigation view) or of the options menu
+ *                   (the item view itself when it listens to clicks, as a tap on it does)
+ *   menu ID         picks the item of an open popup menu, of the drawer (navigation view) or of
+ *                   the options menu
  *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
  *   date YYYY-MM-DD picks the date in the open date picker and confirms it, as the user does
  *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
@@ -149,8 +151,10 @@ namespace AndroidHost
 				throw new UsageException (name + " has " + items.Count + " items");
 			if (view is AbsSpinner spinner)
 				spinner.SetSelection (position);
-			else if (view is AbsListView list)
-				list.PerformItemClick (items [position], position, list.Adapter.GetItemId (position));
+			else if (view is AbsListView list && items [position].HasOnClickListeners)
+				items [position].PerformClick ();
+			else if (view is AbsListView list2)
+				list2.PerformItemClick (items [position], position, list2.Adapter.GetItemId (position));
 			else if (view is RecyclerView recycler)
 				Screen.Bind (recycler, recycler.GetAdapter (), position).ItemView.PerformClick ();
 		}
@@ -159,6 +163,8 @@ namespace AndroidHost
 		{
 			int id = Device.IdOf (name);
 			var top = Device.Top ?? throw new UsageException ("no activity");
+			if (Device.PickPopupItem (id))
+				return;
 			var navigation = Screen.Views (Device.ContentOf (top)).OfType<NavigationView> ().FirstOrDefault (v => v.Menu.FindItem (id) != null);
 			if (navigation != null) {
 				navigation.PerformItemClick (id);

@@ -7,20 +7,24 @@
  *   content fragment NAME        the fragment put straight into the activity's content, if any
  *   then the views of the activity, one a line, two spaces deeper per level:
  *   ID CLASS ["TEXT"] [hint "HINT"] [checked|unchecked] [gone|invisible] [disabled] [url "URL"]
- *      [open|closed] [fragment NAME]
+ *      [source "URL"] [bitmap N bytes] [open|closed] [fragment NAME]
  *   (ID is "-" for a view without one; a hidden view's children are not shown). Under a list,
  *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@DRAWABLE
  *   ...] [selected], with the drawables that its image views show (a rate's status arrow).
  *   Under a navigation view: its header views, then its items: menu ID "TITLE". Under a line
  *   chart (VCharts), what the app gave it, as its binding holds it: point "TITLE" VALUE ..., a
  *   title and the value of each line at it (the Java half that would draw them is not here).
+ *   Under a map view, what the app set on its map (no tiles are drawn): marker LAT LNG "TITLE",
+ *   camera LAT LNG zoom Z.
  *   options                      the options menu, with its items as above
  *   dialog ["TITLE"] ["MESSAGE"] each open dialog, with its view and its buttons: button N "TEXT"
+ *   popup                        each open popup menu, with its items: menu ID "TITLE"
  *   toast "TEXT"                 each toast shown since the last print
  *   notification ID "TITLE" "TEXT"  each notification posted since the last print
- *   intent ACTION DATA "TEXT"    each intent sent to another app since the last print (a share,
- *                                a mail, a store link): its action, its data ("-" if none) and
- *                                its text extra
+ *   intent ACTION DATA "TEXT" [package P] [stream URI ...]  each intent sent to another app
+ *                                since the last print (a share, a mail, a store link): its action,
+ *                                its data ("-" if none), its text extra, the app it is for, and
+ *                                the files it carries
  */
 using System.Collections.Generic;
 using System.IO;
@@ -80,13 +84,20 @@ namespace AndroidHost
 					for (int i = 0; i < buttons.Count; i++)
 						output.WriteLine (Line (1, new [] { "button", (i + 1).ToString (), Quote (buttons [i].Text) }));
 				}
+				foreach (var popup in Device.Popups) {
+					output.WriteLine ("popup");
+					PrintMenu (popup, 1);
+				}
 			}
 			foreach (var toast in Device.TakeToasts ())
 				output.WriteLine ("toast " + Quote (toast));
 			foreach (var n in Device.TakeNotifications ())
 				output.WriteLine ($"notification {n.Id} {Quote (n.Title)} {Quote (n.Text)}");
-			foreach (var intent in Device.TakeIntents ())
-				output.WriteLine ($"intent {intent.Action} {intent.Data?.ToString () ?? "-"} {Quote (intent.GetStringExtra (Intent.ExtraText) ?? "")}");
+			foreach (var intent in Device.TakeIntents ()) {
+				var streams = Device.ExtraValue (intent, Intent.ExtraStream) is System.Collections.IEnumerable list ? list.Cast<object> () : new [] { Device.ExtraValue (intent, Intent.ExtraStream) };
+				output.WriteLine (Line (0, new [] { "intent", intent.Action, intent.Data?.ToString () ?? "-", Quote (intent.GetStringExtra (Intent.ExtraText) ?? ""),
+					intent.Package == null ? null : "package " + intent.Package }.Concat (streams.Where (u => u != null).Select (u => "stream " + u))));
+			}
 			output.WriteLine ();
 		}
 
@@ -106,6 +117,10 @@ namespace AndroidHost
 				parts.Add ("disabled");
 			if (view is Android.Webkit.WebView web)
 				parts.Add ("url " + Quote (web.Url));
+			if (view is FFImageLoading.Views.ImageViewAsync async && async.ImageSource != null)
+				parts.Add ("source " + Quote (async.ImageSource));
+			if (Device.BitmapSize (view) is int size)
+				parts.Add ("bitmap " + size + " bytes");
 			if (view is DrawerLayout drawer)
 				parts.Add (drawer.IsDrawerOpen (Android.Support.V4.View.GravityCompat.Start) ? "open" : "closed");
 			var fragment = Device.FragmentIn (top, view);
@@ -123,6 +138,8 @@ namespace AndroidHost
 			}
 			if (view is Briletra.VChartViews.Line.LineChart chart)
 				PrintPoints (chart, depth + 1);
+			if (view is Android.Gms.Maps.MapView map && map.Map != null)
+				PrintMap (map.Map, depth + 1);
 			var items = ItemsOf (view);
 			for (int i = 0; i < items.Count; i++) {
 				var item = new List<string> { "item", i.ToString () };
@@ -143,6 +160,15 @@ namespace AndroidHost
 			var lines = (Device.JavaValue (chart, "Datas") as IEnumerable<object> ?? new object [0]).OfType<Briletra.VChartViews.Line.LineData> ().Select (d => d.GetNums () ?? new float [0]).ToList ();
 			for (int i = 0; i < titles.Length; i++)
 				output.WriteLine (Line (depth, new [] { "point", Quote (titles [i]) }.Concat (lines.Select (n => i < n.Length ? n [i].ToString (System.Globalization.CultureInfo.InvariantCulture) : "-"))));
+		}
+
+		void PrintMap (Android.Gms.Maps.GoogleMap map, int depth)
+		{
+			string Number (double n) => n.ToString (System.Globalization.CultureInfo.InvariantCulture);
+			foreach (var marker in map.Markers)
+				output.WriteLine (Line (depth, new [] { "marker", Number (marker.Position.Latitude), Number (marker.Position.Longitude), Quote (marker.Title) }));
+			if (map.Target != null)
+				output.WriteLine (Line (depth, new [] { "camera", Number (map.Target.Latitude), Number (map.Target.Longitude), "zoom", Number (map.Zoom) }));
 		}
 
 		void PrintMenu (IMenu menu, int depth)

@@ -1,15 +1,21 @@
 /*
  * What the replacement server answers, by host and path. The web service's address is the one in
- * the app's settings (002_Lannolix/Properties/Settings.settings).
+ * the app's settings (002_Lannolix/Properties/Settings.settings). The news pictures are the files
+ * of the data folder's Imag_News folder, on each of the three hosts that the app names for them.
  */
+using System;
+using System.IO;
+
 namespace LannolixServer
 {
 	sealed class Routes
 	{
+		readonly Data data;
 		readonly WebService webService;
 
 		public Routes (Data data)
 		{
+			this.data = data;
 			webService = new WebService (data);
 		}
 
@@ -18,9 +24,21 @@ namespace LannolixServer
 			switch (request.Host + request.Url.AbsolutePath) {
 			case "lannolix.example/WebServiceLannolix35.asmx":
 				return request.Method == "POST" ? webService.Answer (request) : Response.NotFound ();
-			default:
-				return Response.NotFound ();
 			}
+			if ((request.Host == "lannolix.example" || request.Host == "lannolix.eng-ralratra.example" || request.Host == "rates-news.example")
+				&& request.Url.AbsolutePath.StartsWith ("/Imag_News/", StringComparison.Ordinal))
+				return File ("Imag_News", Uri.UnescapeDataString (request.Url.AbsolutePath.Substring ("/Imag_News/".Length).Replace ('+', ' ')));
+			return Response.NotFound ();
+		}
+
+		/// <summary>A file of a folder of the data folder, or 404.</summary>
+		Response File (string folder, string name)
+		{
+			var path = Path.Combine (data.Folder, folder, name);
+			if (!System.IO.File.Exists (path))
+				return Response.NotFound ();
+			var type = path.EndsWith (".png", StringComparison.OrdinalIgnoreCase) ? "image/png" : "image/jpeg";
+			return new Response { ContentType = type, Body = System.IO.File.ReadAllBytes (path) };
 		}
 	}
 }

@@ -376,8 +376,8 @@ namespace Lannolix.DataLoading
                 {
 
                     Bundle resultData = new Bundle();
-                    resultData.PutString("value", EXTRA_ERROR_CONNECT_DB);
-                    resultData.PutString("Message", EXTRA_ERROR_CONNECT_DB);
+                    resultData.PutString("value", EXTRA_ERROR_CONNECT_DB_DR);
+                    resultData.PutString("Message", EXTRA_ERROR_CONNECT_DB_DR);
                     receiver.Send(Result.Ok, resultData);
                     Log.Info("error", (e.Error.Message).ToString());
 

@@ -7,6 +7,8 @@ namespace Lannolix.WebServiceLannolix35 {
     [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceLannolix35Soap", Namespace="http://tempuri.org/")]
     public partial class WebServiceLannolix35 : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private System.Threading.SendOrPostCallback GetDirectoryBranchOperationCompleted;
+
         private System.Threading.SendOrPostCallback GetDirectoryDateOperationCompleted;
 
         private System.Threading.SendOrPostCallback GetExchangeTchatOperationCompleted;
@@ -79,6 +81,34 @@ namespace Lannolix.WebServiceLannolix35 {
         public event GetCitiesCompletedEventHandler GetCitiesCompleted;
 
         public event GetExchangeNewsCompletedEventHandler GetExchangeNewsCompleted;
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDirectoryBranch", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetDirectoryBranch(string key, string id) {
+            object[] results = this.Invoke("GetDirectoryBranch", new object[] {
+                        key,
+                        id});
+            return ((string)(results[0]));
+        }
+
+        public void GetDirectoryBranchAsync(string key, string id) {
+            this.GetDirectoryBranchAsync(key, id, null);
+        }
+
+        public void GetDirectoryBranchAsync(string key, string id, object userState) {
+            if ((this.GetDirectoryBranchOperationCompleted == null)) {
+                this.GetDirectoryBranchOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDirectoryBranchOperationCompleted);
+            }
+            this.InvokeAsync("GetDirectoryBranch", new object[] {
+                        key,
+                        id}, this.GetDirectoryBranchOperationCompleted, userState);
+        }
+
+        private void OnGetDirectoryBranchOperationCompleted(object arg) {
+            if ((this.GetDirectoryBranchCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDirectoryBranchCompleted(this, new GetDirectoryBranchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDirectoryDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetDirectoryDate(string key, string date) {

@@ -27,6 +27,7 @@ namespace Android.Runtime
 		static readonly List<string> toasts = new List<string> ();
 		static readonly List<(int Id, string Title, string Text)> notifications = new List<(int, string, string)> ();
 		static readonly List<Intent> intents = new List<Intent> ();
+		static readonly List<(Activity Owner, IMenu Menu, Func<int, bool> Pick)> popups = new List<(Activity, IMenu, Func<int, bool>)> ();
 		static int pending;
 
 		/// <summary>Makes the calling thread the main thread (the first to ask for the main looper).</summary>
@@ -59,6 +60,36 @@ namespace Android.Runtime
 				lock (dialogs)
 					return dialogs.Where (d => d.Context == Top).ToArray ();
 			}
+		}
+
+		/// <summary>The popup menus open over the top activity, the newest last.</summary>
+		public static IList<IMenu> Popups {
+			get {
+				lock (popups)
+					return popups.Where (p => p.Owner == Top).Select (p => p.Menu).ToArray ();
+			}
+		}
+
+		/// <summary>A popup menu opens over the top activity, or closes; Pick is the user's tap on one of its items.</summary>
+		public static void PopupShowing (IMenu menu, Func<int, bool> pick, bool showing)
+		{
+			lock (popups) {
+				popups.RemoveAll (p => p.Menu == menu);
+				if (showing)
+					popups.Add ((Top, menu, pick));
+			}
+		}
+
+		/// <summary>Taps the item with that id on the newest open popup menu that has it; false if none has.</summary>
+		public static bool PickPopupItem (int id)
+		{
+			Func<int, bool> pick;
+			lock (popups)
+				pick = popups.LastOrDefault (p => p.Owner == Top && p.Menu.FindItem (id) != null).Pick;
+			if (pick == null)
+				return false;
+			pick (id);
+			return true;
 		}
 
 		/// <summary>The texts of the toasts shown since the last call.</summary>
@@ -120,6 +151,12 @@ namespace Android.Runtime
 			object Peer (object v) => v is Java.Interop.JavaRecord r ? r.Peer : v;
 			return value is List<object> list ? list.Select (Peer).ToList () : Peer (value);
 		}
+
+		/// <summary>An intent's extra as it was put (a parcelable, a list of them, a text), or null.</summary>
+		public static object ExtraValue (Intent intent, string name) => intent.Extras?.Value (name);
+
+		/// <summary>The size of the bitmap that an image view shows, or null when it shows none.</summary>
+		public static int? BitmapSize (View view) => view is ImageView image && image.Image is Android.Graphics.Bitmap bitmap ? bitmap.Bytes.Length : (int?) null;
 
 		/// <summary>The view id of a name, or 0.</summary>
 		public static int IdOf (string name) => name == "android:content" ? Android.Resource.Id.Content : ResourceTable.Id ("id/" + name);

@@ -80,6 +80,8 @@ namespace Android.Views
 
 		public void SetOnClickListener (IOnClickListener l) => onClick = l;
 
+		public bool HasOnClickListeners => onClick != null || Click != null;
+
 		/// <summary>A click on the view: its listener, then its Click handlers.</summary>
 		public virtual bool PerformClick ()
 		{

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the Support Library's Android.Support.V4.App.FragmentManager: the support
- * fragments of an activity. Fragments that a pager adapter hands out are added to it.
+ * fragments of an activity. Fragments that a pager adapter hands out are added to it, and the
+ * first time one is shown in a container it is created, makes its view and resumes.
  */
 using System.Collections.Generic;
 using Android.Runtime;
@@ -25,6 +26,21 @@ namespace Android.Support.V4.App
 			if (!fragments.Contains (fragment))
 				fragments.Add (fragment);
 			fragment.Activity = activity;
+		}
+
+		/// <summary>Puts the fragment's view into the container, making the view first if the fragment has none.</summary>
+		internal void Show (Fragment fragment, Android.Views.ViewGroup container)
+		{
+			Add (fragment);
+			if (fragment.View == null) {
+				fragment.OnCreate (null);
+				fragment.View = fragment.OnCreateView (activity.LayoutInflater, container, null);
+				if (fragment.View != null)
+					container.AddView (fragment.View);
+				fragment.OnResume ();
+			} else if (fragment.View.Parent == null) {
+				container.AddView (fragment.View);
+			}
 		}
 	}
 }

@@ -20,11 +20,11 @@ namespace Android.Support.V4.App
 
 		public abstract Fragment GetItem (int position);
 
-		/// <summary>The page at the position: the adapter's fragment, added to the manager.</summary>
+		/// <summary>The page at the position: the adapter's fragment, added to the manager, its view shown in the container.</summary>
 		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
 		{
 			var fragment = GetItem (position);
-			manager.Add (fragment);
+			manager.Show (fragment, container);
 			return fragment;
 		}
 	}

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the Support Library's Android.Support.V4.View.ViewPager: pages from a pager
- * adapter, one current. Changing the current page tells the page change listeners.
+ * adapter, one current, whose view the pager holds. Changing the current page shows it and tells
+ * the page change listeners.
  */
 using System.Collections.Generic;
 using Android.Content;
@@ -24,7 +25,15 @@ namespace Android.Support.V4.View
 		{
 		}
 
-		public PagerAdapter Adapter { get; set; }
+		PagerAdapter adapter;
+
+		public PagerAdapter Adapter {
+			get => adapter;
+			set {
+				adapter = value;
+				ShowCurrent ();
+			}
+		}
 
 		public int CurrentItem {
 			get => current;
@@ -32,9 +41,19 @@ namespace Android.Support.V4.View
 				if (current == value)
 					return;
 				current = value;
+				ShowCurrent ();
 				foreach (var listener in listeners.ToArray ())
 					listener.OnPageSelected (value);
 			}
+		}
+
+		/// <summary>The current page's view, alone in the pager.</summary>
+		void ShowCurrent ()
+		{
+			while (ChildCount > 0)
+				RemoveView (GetChildAt (0));
+			if (adapter != null && current >= 0 && current < adapter.Count)
+				adapter.InstantiateItem (this, current);
 		}
 
 		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);

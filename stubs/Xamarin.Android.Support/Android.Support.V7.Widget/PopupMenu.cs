@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Support Library's Android.Support.V7.Widget.PopupMenu: a menu shown by a view.
- * It holds its items and whether it shows; a pick (PerformItemClick) raises MenuItemClick and
- * closes it, as a user's tap does.
+ * It holds its items and whether it shows, and shows on the device's screen while it is open; a
+ * pick (PerformItemClick) raises MenuItemClick and closes it, as a user's tap does.
  */
 using System;
 using Android.Content;
@@ -29,9 +29,17 @@ namespace Android.Support.V7.Widget
 
 		public event EventHandler<MenuItemClickEventArgs> MenuItemClick;
 
-		public void Show () => IsShowing = true;
+		public void Show ()
+		{
+			IsShowing = true;
+			Android.Runtime.Device.PopupShowing (menu, PerformItemClick, true);
+		}
 
-		public void Dismiss () => IsShowing = false;
+		public void Dismiss ()
+		{
+			IsShowing = false;
+			Android.Runtime.Device.PopupShowing (menu, PerformItemClick, false);
+		}
 
 		/// <summary>The user picks the item with that id: MenuItemClick, then the menu closes.</summary>
 		public bool PerformItemClick (int itemId)

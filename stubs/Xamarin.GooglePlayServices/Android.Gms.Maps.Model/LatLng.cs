@@ -11,7 +11,13 @@ namespace Android.Gms.Maps.Model
 	{
 		public LatLng (double latitude, double longitude)
 		{
+			Latitude = latitude;
+			Longitude = longitude;
 		}
+
+		public readonly double Latitude;
+
+		public readonly double Longitude;
 	}
 
 	[Register ("com/google/android/gms/maps/model/MarkerOptions", DoNotGenerateAcw = true)]

@@ -1,7 +1,8 @@
 /*
  * Stand-in for Google Play services' Android.Gms.Maps.MapView, GoogleMap and IOnMapReadyCallback.
- * With no Play services on the stand-in device the map never loads, so GetMapAsync never calls
- * back. A GoogleMap holds its markers and camera.
+ * There are no map tiles on the stand-in device, so a map draws nothing; GetMapAsync still hands
+ * the app its GoogleMap on the main looper, which holds the markers and the camera that the app
+ * sets (the device's screen print shows them).
  */
 using System.Collections.Generic;
 using Android.Content;
@@ -24,9 +25,14 @@ namespace Android.Gms.Maps
 		{
 		}
 
-		/// <summary>The map never loads on the stand-in device.</summary>
+		/// <summary>The map handed to the app, or null before GetMapAsync.</summary>
+		internal GoogleMap Map { get; private set; }
+
+		/// <summary>Hands the map to the callback on the main looper, as the map's ready.</summary>
 		public void GetMapAsync (IOnMapReadyCallback callback)
 		{
+			var map = Map = Map ?? new GoogleMap ();
+			new Handler (Looper.MainLooper).Post (() => callback.OnMapReady (map));
 		}
 
 		public void OnCreate (Bundle savedInstanceState)
@@ -63,7 +69,7 @@ namespace Android.Gms.Maps
 	[Register ("com/google/android/gms/maps/GoogleMap", DoNotGenerateAcw = true)]
 	public sealed class GoogleMap : Java.Lang.Object
 	{
-		GoogleMap ()
+		internal GoogleMap ()
 		{
 		}
 
@@ -71,7 +77,9 @@ namespace Android.Gms.Maps
 
 		internal LatLng Target { get; private set; }
 
-		internal float Zoom { get; private set; }
+		/// <summary>The camera's zoom: as the app moved it, never below the minimum it set.</summary>
+		internal float Zoom { get => System.Math.Max (zoom, MinZoom); private set => zoom = value; }
+		float zoom;
 
 		internal float MinZoom { get; private set; }
 
