@@ -16,7 +16,7 @@ namespace Lannolix.Tests
 	/// WithServer is called, the replacement server on a free port with a copy of its seed. Run
 	/// starts the host as the README does (mono AndroidHost.exe, commands on stdin), gives it each
 	/// command after the print of the one before (an Action among them runs there, between two
-	/// prints), and returns all that it printed.
+	/// prints; a Func gives a command made then), and returns all that it printed.
 	/// </summary>
 	sealed class HostDevice : IDisposable
 	{
@@ -26,6 +26,7 @@ namespace Lannolix.Tests
 		public string Folder => folder;
 		Process server;
 		string serverAddress;
+		readonly StringBuilder serverLog = new StringBuilder ();
 
 		static string Built (string key) => typeof (HostDevice).Assembly.GetCustomAttributes<AssemblyMetadataAttribute> ().Single (a => a.Key == key).Value;
 
@@ -56,9 +57,27 @@ namespace Lannolix.Tests
 				StandardOutputEncoding = Encoding.UTF8,
 			});
 			Assert.StartsWith ("LannolixServer: serving", server.StandardOutput.ReadLine ());
-			server.StandardOutput.ReadToEndAsync ();
+			System.Threading.Tasks.Task.Run (() => {
+				for (string line; (line = server.StandardOutput.ReadLine ()) != null;)
+					lock (serverLog)
+						serverLog.Append (line).Append ('\n');
+			});
 			serverAddress = "127.0.0.1:" + port;
 			return this;
+		}
+
+		/// <summary>The n-th code (from 0) that the server printed for the e-mail (it stands for the mail that would bring it), once it is there.</summary>
+		public string Code (string email, int n)
+		{
+			var pattern = "code ([0-9]+) for " + System.Text.RegularExpressions.Regex.Escape (email);
+			for (var until = DateTime.UtcNow.AddSeconds (10); ; Thread.Sleep (20)) {
+				System.Text.RegularExpressions.MatchCollection codes;
+				lock (serverLog)
+					codes = System.Text.RegularExpressions.Regex.Matches (serverLog.ToString (), pattern);
+				if (codes.Count > n)
+					return codes [n].Groups [1].Value;
+				Assert.True (DateTime.UtcNow < until, "No code " + n + " for " + email + " in:\n" + serverLog);
+			}
 		}
 
 		/// <summary>The server goes away (the device keeps its network).</summary>
@@ -102,7 +121,7 @@ namespace Lannolix.Tests
 						action ();
 						continue;
 					}
-					process.StandardInput.WriteLine (step);
+					process.StandardInput.WriteLine (step is Func<string> made ? made () : step);
 					ReadPrint ();
 				}
 				process.StandardInput.Close ();

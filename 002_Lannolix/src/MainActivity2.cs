@@ -82,6 +82,7 @@ namespace Lannolix
                 btn_home.SetOnClickListener(this);
                 btn_news.SetOnClickListener(this);
                 btn_convert.SetOnClickListener(this);
+                FindViewById<LinearLayout>(Resource.Id.btn_directory).SetOnClickListener(this);
 
                 try
                 {

@@ -11,6 +11,8 @@
  *                   the options menu
  *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
  *   date YYYY-MM-DD picks the date in the open date picker and confirms it, as the user does
+ *   reply PATH      the gallery's answer to the image chooser that the app opened for a result:
+ *                   the picture at PATH
  *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
  *   swipe ID        pulls the swipe-refresh layout down, as a refresh gesture does
  *   network on|off  gives the device its network or takes it away
@@ -81,6 +83,7 @@ namespace AndroidHost
 				case "menu": Menu (Arg (1)); break;
 				case "dialog": Dialog (Number (Arg (1))); break;
 				case "date": Date (Arg (1)); break;
+				case "reply": if (!Device.ReplyWithPicture (line.Substring (6).Trim ())) throw new UsageException ("no intent waits for a reply"); break;
 				case "back": Back (); break;
 				case "swipe": Swipe (Arg (1)); break;
 				case "network": Network (Arg (1)); break;
@@ -100,6 +103,7 @@ namespace AndroidHost
 			case "menu": return "menu ID";
 			case "dialog": return "dialog N";
 			case "date": return "date YYYY-MM-DD";
+			case "reply": return "reply PATH";
 			case "swipe": return "swipe ID";
 			case "network": return "network on|off";
 			default: return "wait SECONDS";
@@ -212,7 +216,7 @@ namespace AndroidHost
 		{
 			if (state != "on" && state != "off")
 				throw new UsageException ("usage: network on|off");
-			Environment.SetEnvironmentVariable ("LANNOLIX_NETWORK", state);
+			Device.SetNetwork (state == "on");
 		}
 
 		sealed class UsageException : Exception

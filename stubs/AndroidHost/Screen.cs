@@ -6,7 +6,7 @@
  *   stack A B ...                the back stack, bottom first
  *   content fragment NAME        the fragment put straight into the activity's content, if any
  *   then the views of the activity, one a line, two spaces deeper per level:
- *   ID CLASS ["TEXT"] [hint "HINT"] [checked|unchecked] [gone|invisible] [disabled] [url "URL"]
+ *   ID CLASS ["TEXT"] [hint "HINT"] [error "ERROR"] [checked|unchecked] [gone|invisible] [disabled] [url "URL"]
  *      [source "URL"] [bitmap N bytes] [open|closed] [fragment NAME]
  *   (ID is "-" for a view without one; a hidden view's children are not shown). Under a list,
  *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@DRAWABLE
@@ -108,6 +108,8 @@ namespace AndroidHost
 				parts.Add (Quote (text.Text));
 				if (string.IsNullOrEmpty (text.Text) && !string.IsNullOrEmpty (text.Hint))
 					parts.Add ("hint " + Quote (text.Hint));
+				if (!string.IsNullOrEmpty (text.Error))
+					parts.Add ("error " + Quote (text.Error));
 			}
 			if (view is CompoundButton button)
 				parts.Add (button.Checked ? "checked" : "unchecked");

@@ -2,7 +2,8 @@
  * The replacement server's data folder: one tab-separated file a table, its first line the column
  * names (cities.tsv, currencies.tsv, rates.tsv, ...; data/README.md says what each holds). A table
  * is read anew on each request, so that an edit shows at the app's next call; rows that clients
- * send (accounts) are appended to their table in the same form.
+ * send (accounts) are written to their table in the same form. Gate is held around a change that
+ * reads a table and writes it back.
  */
 using System;
 using System.Collections.Generic;
@@ -17,7 +18,7 @@ namespace LannolixServer
 	sealed class Data
 	{
 		static readonly Regex number = new Regex (@"^-?(0|[1-9][0-9]*)(\.[0-9]+)?$");
-		readonly object gate = new object ();
+		public readonly object Gate = new object ();
 
 		public Data (string folder)
 		{
@@ -31,7 +32,7 @@ namespace LannolixServer
 		{
 			var path = Path.Combine (Folder, table + ".tsv");
 			var rows = new List<Dictionary<string, string>> ();
-			lock (gate) {
+			lock (Gate) {
 				if (!File.Exists (path))
 					return rows;
 				var lines = File.ReadAllLines (path, Encoding.UTF8).Where (l => l.Trim ().Length > 0).ToArray ();
@@ -47,16 +48,14 @@ namespace LannolixServer
 			return rows;
 		}
 
-		/// <summary>Adds a row at the end of a table, in the order of its columns (the row's keys make the header of a new table).</summary>
-		public void Append (string table, Dictionary<string, string> row)
+		/// <summary>Writes the rows as the whole table, under the table's own columns (or the first row's keys for a new table).</summary>
+		public void Write (string table, List<Dictionary<string, string>> rows)
 		{
 			var path = Path.Combine (Folder, table + ".tsv");
-			lock (gate) {
-				if (!File.Exists (path))
-					File.WriteAllText (path, string.Join ("\t", row.Keys) + "\n", Encoding.UTF8);
-				var columns = File.ReadLines (path, Encoding.UTF8).First ().Split ('\t').Select (c => c.Trim ());
-				var cells = columns.Select (c => row.TryGetValue (c, out var v) ? Clean (v) : "");
-				File.AppendAllText (path, string.Join ("\t", cells) + "\n", Encoding.UTF8);
+			lock (Gate) {
+				var columns = File.Exists (path) ? File.ReadLines (path, Encoding.UTF8).First ().Split ('\t').Select (c => c.Trim ()).ToArray () : rows.First ().Keys.ToArray ();
+				var lines = new [] { string.Join ("\t", columns) }.Concat (rows.Select (row => string.Join ("\t", columns.Select (c => row.TryGetValue (c, out var v) ? Clean (v) : ""))));
+				File.WriteAllText (path, string.Join ("\n", lines) + "\n", new UTF8Encoding (false));
 			}
 		}
 

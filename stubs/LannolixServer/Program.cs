@@ -23,6 +23,8 @@ namespace LannolixServer
 	{
 		public string Method;
 		public Uri Url;
+		/// <summary>The query as the request line has it, not decoded.</summary>
+		public string RawQuery = "";
 		public Dictionary<string, string> Headers = new Dictionary<string, string> (StringComparer.OrdinalIgnoreCase);
 		public byte [] Body = new byte [0];
 
@@ -73,7 +75,7 @@ namespace LannolixServer
 						Console.WriteLine ("error: " + e);
 						response = new Response { Status = 500, Body = Encoding.UTF8.GetBytes (e.Message) };
 					}
-					Console.WriteLine (request.Method + " " + request.Url + " " + response.Status);
+					Console.WriteLine (request.Method + " " + request.Url.GetLeftPart (UriPartial.Path) + " " + response.Status);
 					Write (stream, response);
 				} catch (IOException) {
 				}
@@ -93,6 +95,8 @@ namespace LannolixServer
 					request.Headers [header.Substring (0, colon).Trim ()] = header.Substring (colon + 1).Trim ();
 			}
 			var target = words.Length > 1 ? words [1] : "/";
+			if (target.IndexOf ('?') >= 0)
+				request.RawQuery = target.Substring (target.IndexOf ('?') + 1);
 			request.Url = target.StartsWith ("http://", StringComparison.OrdinalIgnoreCase) ? new Uri (target)
 				: new Uri ("http://" + (request.Headers.TryGetValue ("Host", out var host) ? host : "localhost") + (target.StartsWith ("/") ? target : "/" + target));
 			if (request.Headers.TryGetValue ("Expect", out var expect) && expect.Equals ("100-continue", StringComparison.OrdinalIgnoreCase)) {

@@ -1,7 +1,8 @@
 /*
  * What the replacement server answers, by host and path. The web service's address is the one in
  * the app's settings (002_Lannolix/Properties/Settings.settings). The news pictures are the files
- * of the data folder's Imag_News folder, on each of the three hosts that the app names for them.
+ * of the data folder's Imag_News folder, on each of the three hosts that the app names for them;
+ * the account service is at the app's UrlWeb, and the profile photos at app.example.
  */
 using System;
 using System.IO;
@@ -12,11 +13,13 @@ namespace LannolixServer
 	{
 		readonly Data data;
 		readonly WebService webService;
+		readonly Accounts accounts;
 
 		public Routes (Data data)
 		{
 			this.data = data;
-			webService = new WebService (data);
+			accounts = new Accounts (data);
+			webService = new WebService (data, accounts);
 		}
 
 		public Response Answer (Request request)
@@ -24,7 +27,13 @@ namespace LannolixServer
 			switch (request.Host + request.Url.AbsolutePath) {
 			case "lannolix.example/WebServiceLannolix35.asmx":
 				return request.Method == "POST" ? webService.Answer (request) : Response.NotFound ();
+			case "lannolix.example/Account.aspx":
+				return request.Method == "POST" ? accounts.Answer (request) : Response.NotFound ();
+			case "app.example/":
+				return request.Method == "POST" ? accounts.Photo (request) : Response.NotFound ();
 			}
+			if (request.Host == "app.example" && request.Url.AbsolutePath.StartsWith ("/Image_User/", StringComparison.Ordinal))
+				return File ("Image_User", Uri.UnescapeDataString (request.Url.AbsolutePath.Substring ("/Image_User/".Length)));
 			if ((request.Host == "lannolix.example" || request.Host == "lannolix.eng-ralratra.example" || request.Host == "rates-news.example")
 				&& request.Url.AbsolutePath.StartsWith ("/Imag_News/", StringComparison.Ordinal))
 				return File ("Imag_News", Uri.UnescapeDataString (request.Url.AbsolutePath.Substring ("/Imag_News/".Length).Replace ('+', ' ')));

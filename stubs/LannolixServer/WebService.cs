@@ -3,7 +3,7 @@
  * operation is the element in the envelope's body, its parameters the elements in it, and the
  * answer is the operation's JSON text in <OperationResult>. Each answer is worked out from the
  * data folder and the request: the rows dated after the date asked for, the ids after the last id
- * asked for, one currency's history in one city, and the accounts that register.
+ * asked for, one currency's history in one city, and the accounts (Accounts.cs).
  */
 using System;
 using System.Collections.Generic;
@@ -19,10 +19,12 @@ namespace LannolixServer
 	{
 		static readonly XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		readonly Data data;
+		readonly Accounts accounts;
 
-		public WebService (Data data)
+		public WebService (Data data, Accounts accounts)
 		{
 			this.data = data;
+			this.accounts = accounts;
 		}
 
 		public Response Answer (Request request)
@@ -40,8 +42,8 @@ namespace LannolixServer
 			case "GetDirectoryDate": result = Directory (Arg ("date")); break;
 			case "GetDirectoryBranch": result = Data.Json (data.Read ("branches").Where (b => b ["BrDiId"] == Arg ("id"))); break;
 			case "GetNotification": result = Newer ("notifications", "NoId", Arg ("lastId")); break;
-			case "GetRegister": result = Register (Arg ("name"), Arg ("phone"), Arg ("email"), Arg ("password")); break;
-			case "GetLogin": result = new JArray (new JObject { ["Mobile"] = Login (Arg ("user"), Arg ("password")) != null ? 1 : 0 }); break;
+			case "GetRegister": result = accounts.Register (Arg ("name"), Arg ("phone"), Arg ("email"), Arg ("password")); break;
+			case "GetLogin": result = new JArray (new JObject { ["Mobile"] = accounts.Login (Arg ("user"), Arg ("password")) ? 1 : 0 }); break;
 			default: return Response.NotFound ();
 			}
 			var name = operation.Name.LocalName;
@@ -96,20 +98,5 @@ namespace LannolixServer
 			long.TryParse (lastId, out long last);
 			return Data.Json (data.Read (table).Where (r => long.TryParse (r [idColumn], out long id) && id > last).OrderBy (r => long.Parse (r [idColumn])));
 		}
-
-		/// <summary>"1" when the account is made, "0" when the e-mail is taken.</summary>
-		string Register (string name, string phone, string email, string password)
-		{
-			if (data.Read ("accounts").Any (a => string.Equals (a ["Email"], email.Trim (), StringComparison.OrdinalIgnoreCase)))
-				return "0";
-			data.Append ("accounts", new Dictionary<string, string> {
-				["Id"] = (data.Read ("accounts").Select (a => int.TryParse (a ["Id"], out int id) ? id : 0).DefaultIfEmpty (0).Max () + 1).ToString (),
-				["Name"] = name, ["Phone"] = phone, ["Email"] = email.Trim (), ["Password"] = password, ["Confirmed"] = "1", ["Code"] = "",
-			});
-			return "1";
-		}
-
-		Dictionary<string, string> Login (string email, string password)
-			=> data.Read ("accounts").FirstOrDefault (a => string.Equals (a ["Email"], email.Trim (), StringComparison.OrdinalIgnoreCase) && a ["Password"] == password);
 	}
 }

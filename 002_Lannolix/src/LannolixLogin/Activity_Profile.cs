@@ -82,7 +82,7 @@ namespace Lannolix.LannolixLogin
                 {
                     txt_name_user.Text = listus[0].NAMEU;
                     txt_email_user.Text = listus[0].EMAIL;
-                    if (listus[0].TYPELOGIN.Equals("GOOGLE"))
+                    if (listus[0].TYPELOGIN == "GOOGLE")
                         ImageService.Instance.LoadUrl
                        (listus[0].IMAGEU).Retry(2, 200).Transform(
                            new CircleTransformation()).Into(img_user);

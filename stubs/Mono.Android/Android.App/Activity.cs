@@ -160,10 +160,17 @@ namespace Android.App
 			ResultData = data;
 		}
 
-		/// <summary>Starts the activity for a result; the device host does this.</summary>
+		/// <summary>Starts the activity for a result: when it finishes, its result comes back to OnActivityResult; an intent for another app waits for the device's reply.</summary>
 		public virtual void StartActivityForResult (Intent intent, int requestCode)
 		{
+			ActivityStack.Start (intent, this, requestCode);
 		}
+
+		/// <summary>The activity that started this one for a result, and its request code.</summary>
+		internal (Activity Caller, int RequestCode)? ResultTo { get; set; }
+
+		/// <summary>A result comes back to the activity (the device's own use).</summary>
+		internal void DeliverResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 
 		/// <summary>Asks for permissions; the device host answers (CheckSelfPermission grants every permission).</summary>
 		public void RequestPermissions (string [] permissions, int requestCode)

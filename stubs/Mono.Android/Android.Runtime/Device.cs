@@ -4,7 +4,8 @@
  * synchronization context posts there. RunDue runs the main looper's due messages and the layout
  * pass (a spinner reports its selection on layout, as on Android) until nothing more is due; Wait
  * does so in real time, and WaitForWork while work that the app started is still out (a web call
- * of the SOAP proxy, a background worker or task). Prepare also gives the app its network
+ * through the device's link, a SOAP call, a background worker or task) and a short while after
+ * the last of it ended, for what it hands back. Prepare also gives the app its network
  * (DeviceNetwork). The device keeps what the screen shows beside the activities: the dialogs that
  * are open, and the toasts, notifications and outgoing intents not yet read.
  */
@@ -29,6 +30,7 @@ namespace Android.Runtime
 		static readonly List<Intent> intents = new List<Intent> ();
 		static readonly List<(Activity Owner, IMenu Menu, Func<int, bool> Pick)> popups = new List<(Activity, IMenu, Func<int, bool>)> ();
 		static int pending;
+		static long lastEnded;
 
 		/// <summary>Makes the calling thread the main thread (the first to ask for the main looper).</summary>
 		public static void Prepare ()
@@ -37,6 +39,14 @@ namespace Android.Runtime
 				throw new InvalidOperationException ("The main looper belongs to another thread.");
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext ());
 			WebRequest.DefaultWebProxy = new DeviceNetwork ();
+			DeviceNetwork.Apply ();
+		}
+
+		/// <summary>Gives the device its network, or takes it away (LANNOLIX_NETWORK), while the app runs.</summary>
+		public static void SetNetwork (bool on)
+		{
+			System.Environment.SetEnvironmentVariable ("LANNOLIX_NETWORK", on ? "on" : "off");
+			DeviceNetwork.Apply ();
 		}
 
 		/// <summary>The back stack, bottom first.</summary>
@@ -91,6 +101,10 @@ namespace Android.Runtime
 			pick (id);
 			return true;
 		}
+
+		/// <summary>The gallery's answer to the newest intent that waits for one (an image chooser): the picture at the path, as a content URI of the media provider. False if none waits.</summary>
+		public static bool ReplyWithPicture (string path)
+			=> ActivityStack.Reply (Result.Ok, new Intent ().SetData (ContentResolver.AddImage (System.IO.Path.GetFullPath (path))));
 
 		/// <summary>The texts of the toasts shown since the last call.</summary>
 		public static IList<string> TakeToasts ()
@@ -192,7 +206,7 @@ namespace Android.Runtime
 		public static bool WaitForWork (DateTime until)
 		{
 			var now = DateTime.UtcNow;
-			if (Volatile.Read (ref pending) == 0 || now >= until)
+			if ((Volatile.Read (ref pending) == 0 && now.Ticks - Interlocked.Read (ref lastEnded) > TimeSpan.TicksPerMillisecond * 150) || now >= until)
 				return false;
 			Looper.MainLooper.WaitForMessage (now.AddMilliseconds (50) < until ? now.AddMilliseconds (50) : until);
 			return true;
@@ -200,7 +214,11 @@ namespace Android.Runtime
 
 		internal static void WorkStarted () => Interlocked.Increment (ref pending);
 
-		internal static void WorkEnded () => Interlocked.Decrement (ref pending);
+		internal static void WorkEnded ()
+		{
+			Interlocked.Exchange (ref lastEnded, DateTime.UtcNow.Ticks);
+			Interlocked.Decrement (ref pending);
+		}
 
 		/// <summary>The layout pass over what the screen shows: each spinner or list reports a changed selection.</summary>
 		static void LayoutPass ()

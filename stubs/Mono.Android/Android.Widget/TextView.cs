@@ -37,7 +37,7 @@ namespace Android.Widget
 
 		public virtual string Hint { get; set; }
 
-		/// <summary>The error message shown on the view, or null.</summary>
+		/// <summary>The error message shown on the view, or null; a change of the text hides it, as typing does.</summary>
 		public virtual string Error { get; set; }
 
 		public virtual Typeface Typeface { get; set; }
@@ -58,6 +58,7 @@ namespace Android.Widget
 		{
 			var old = this.text;
 			var now = text ?? new Java.Lang.String ("");
+			Error = null;
 			foreach (var w in watchers.ToArray ())
 				w.BeforeTextChanged (old, 0, old.Length (), now.Length ());
 			BeforeTextChanged?.Invoke (this, new TextChangedEventArgs (old, 0, old.Length (), now.Length ()));
