@@ -43,7 +43,7 @@ namespace Lannolix.Tests
 
 				var news = ScreenAfter (output, "tap btn_news");
 				Shows (news, "recyclerView2 RecyclerView\n              item 0 \"تراجع الريال السعودي في عدن\"");
-				Shows (news, "item 2 \"استقرار سعر الدولار في صنعاء\" \"استقر سعر صرف الدولار الأمريكي في صنعاء ...\" \"2026-12-14 10:30:00\"\n");
+				Shows (news, "item 2 \"استقرار سعر الدولار في صنعاء\" \"استقر سعر صرف الدولار الأمريكي في صنعاء ...\" \"2026-12-14 10:30:00\" @http://lannolix.example/Imag_News/news1.png\n");
 				Shows (ScreenAfter (output, "tap image_menu_Options 2"), "popup\n  menu menu_news_det_share \"مشاركة\"\n  menu menu_news_det_whatsApp \"واتساب\"\n");
 				Shows (ScreenAfter (output, "menu menu_news_det_share"), "intent android.intent.action.SEND - \"استقرار سعر الدولار في صنعاء : \\nاستقر سعر صرف الدولار الأمريكي في صنعاء عند 535 ريالاً");
 			}

@@ -69,7 +69,7 @@ namespace Lannolix.Tests
 				Shows (ScreenAfter (output, "tap btn_calender"), "dialog\n  - DatePicker\n");
 				var found = ScreenAfter (output, "date 2026-12-14");
 				Shows (found, "adr AutoCompleteTextView \"2026-12-14\"\n");
-				Shows (found, "item 0 \"دولار امريكي\" \"538.33\" \"540.35\" \"2026-12-14 09:00:00\" @up\n");
+				Shows (found, "item 0 \"دولار امريكي\" \"538.33\" \"540.35\" \"2026-12-14 09:00:00\" @Flags/USD.png @up\n");
 				Shows (found, "item 12 \"جرام فضه 925\"");
 				Lacks (found, "item 13 ");
 				Lacks (found, "2026-12-10");

@@ -34,13 +34,13 @@ namespace Lannolix.Tests
 				Lacks (aden, "\ndialog");
 				Shows (aden, "item 2 \"عدن\" selected\n");
 				Shows (aden, "exchangeDate2 TextView \"2026-12-17 09:00:00\"\n");
-				Shows (aden, "item 0 \"دولار امريكي\" \"1625\" \"1618\" @NoArrow\n");
-				Shows (aden, "item 1 \"ريال سعودي\" \"423.87\" \"421.88\" @ArrowDown\n");
-				Shows (aden, "item 2 \"يورو\" \"1768.8\" \"1753.72\" @ArrowUp\n");
+				Shows (aden, "item 0 \"دولار امريكي\" \"1625\" \"1618\" @Flags/USD.png @NoArrow\n");
+				Shows (aden, "item 1 \"ريال سعودي\" \"423.87\" \"421.88\" @Flags/SAR.png @ArrowDown\n");
+				Shows (aden, "item 2 \"يورو\" \"1768.8\" \"1753.72\" @Flags/EUR.png @ArrowUp\n");
 				Lacks (aden, "جرام ذهب");
 				Shows (ScreenAfter (output, "tap fab_share"), "intent android.intent.action.SEND - \"أسعار العملات في محافظة عدن:\\r\\nدولار امريكي= 1625 : 1618\\r\\n");
 				var gold = ScreenAfter (output, "tap goldButton");
-				Shows (gold, "item 1 \"جرام ذهب21\" \"132335\" \"130842.5\" @ArrowDown\n");
+				Shows (gold, "item 1 \"جرام ذهب21\" \"132335\" \"130842.5\" @Flags/GOLD21.png @ArrowDown\n");
 				Lacks (gold, "دولار");
 			}
 		}
@@ -57,7 +57,7 @@ namespace Lannolix.Tests
 				Shows (offline, "toast \"يرجى الإتصال بالإنترنت لتحديث الأسعار\"\n");
 				var online = ScreenAfter (output, "tap errorButton");
 				Shows (online, "errorLinearLayout LinearLayout gone\n");
-				Shows (online, "item 0 \"دولار امريكي\" \"532.33\" \"530.34\" @ArrowDown\n");
+				Shows (online, "item 0 \"دولار امريكي\" \"532.33\" \"530.34\" @Flags/USD.png @ArrowDown\n");
 			}
 		}
 
@@ -71,8 +71,8 @@ namespace Lannolix.Tests
 
 				var refreshed = ScreenAfter (output, "swipe swipe");
 				Shows (refreshed, "exchangeDate2 TextView \"2026-12-18 08:00:00\"\n");
-				Shows (refreshed, "item 0 \"دولار امريكي\" \"536\" \"531\" @ArrowUp\n");
-				Shows (refreshed, "item 1 \"ريال سعودي\" \"140.7\" \"140.2\" @ArrowUp\n");
+				Shows (refreshed, "item 0 \"دولار امريكي\" \"536\" \"531\" @Flags/USD.png @ArrowUp\n");
+				Shows (refreshed, "item 1 \"ريال سعودي\" \"140.7\" \"140.2\" @Flags/SAR.png @ArrowUp\n");
 				var database = device.Database ("LannolixData");
 				Assert.Equal (157L, Scalar (database, "select count(*) from ExchangeArchive"));
 				Assert.Equal (1L, Scalar (database, "select count(*) from ExchangeArchive where date = '2026-12-18 08:00:00'"));

@@ -9,8 +9,9 @@
  *   ID CLASS ["TEXT"] [hint "HINT"] [error "ERROR"] [checked|unchecked] [gone|invisible] [disabled] [url "URL"]
  *      [source "URL"] [bitmap N bytes] [open|closed] [fragment NAME]
  *   (ID is "-" for a view without one; a hidden view's children are not shown). Under a list,
- *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@DRAWABLE
- *   ...] [selected], with the drawables that its image views show (a rate's status arrow).
+ *   a spinner or a recycler view, each item as its adapter binds it: item N "TEXT" ... [@IMAGE
+ *   ...] [selected], with the drawables or image files that its image views show (a rate's
+ *   status arrow, a currency's flag).
  *   Under a navigation view: its header views, then its items: menu ID "TITLE". Under a line
  *   chart (VCharts), what the app gave it, as its binding holds it: point "TITLE" VALUE ..., a
  *   title and the value of each line at it (the Java half that would draw them is not here).
@@ -146,7 +147,8 @@ namespace AndroidHost
 			for (int i = 0; i < items.Count; i++) {
 				var item = new List<string> { "item", i.ToString () };
 				item.AddRange (Texts (items [i]).Select (Quote));
-				item.AddRange (Views (items [i]).OfType<ImageView> ().Where (v => v.Visibility == ViewStates.Visible).Select (Device.DrawableName).Where (n => n != null).Select (n => "@" + n));
+				item.AddRange (Views (items [i]).OfType<ImageView> ().Where (v => v.Visibility == ViewStates.Visible)
+					.Select (v => (v as FFImageLoading.Views.ImageViewAsync)?.ImageSource ?? Device.DrawableName (v)).Where (n => n != null).Select (n => "@" + n));
 				if (view is Spinner spinner && spinner.SelectedItemPosition == i)
 					item.Add ("selected");
 				output.WriteLine (Line (depth + 1, item));

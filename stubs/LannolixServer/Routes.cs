@@ -2,7 +2,8 @@
  * What the replacement server answers, by host and path. The web service's address is the one in
  * the app's settings (002_Lannolix/Properties/Settings.settings). The news pictures are the files
  * of the data folder's Imag_News folder, on each of the three hosts that the app names for them;
- * the account service is at the app's UrlWeb, and the profile photos at app.example.
+ * the account service is at the app's UrlWeb, and the profile photos at app.example. The world
+ * rates answer as the currency-layer "live" call shapes them, from quotes.tsv (any access key).
  */
 using System;
 using System.IO;
@@ -29,6 +30,8 @@ namespace LannolixServer
 				return request.Method == "POST" ? webService.Answer (request) : Response.NotFound ();
 			case "lannolix.example/Account.aspx":
 				return request.Method == "POST" ? accounts.Answer (request) : Response.NotFound ();
+			case "www.apilayer.net/api/live":
+				return Live ();
 			case "app.example/":
 				return request.Method == "POST" ? accounts.Photo (request) : Response.NotFound ();
 			}
@@ -38,6 +41,21 @@ namespace LannolixServer
 				&& request.Url.AbsolutePath.StartsWith ("/Imag_News/", StringComparison.Ordinal))
 				return File ("Imag_News", Uri.UnescapeDataString (request.Url.AbsolutePath.Substring ("/Imag_News/".Length).Replace ('+', ' ')));
 			return Response.NotFound ();
+		}
+
+		/// <summary>The world rates against the US dollar: {"success":true,"timestamp":…,"source":"USD","quotes":{"USDXXX":n,…}}.</summary>
+		Response Live ()
+		{
+			var quotes = new Newtonsoft.Json.Linq.JObject ();
+			foreach (var quote in data.Read ("quotes"))
+				quotes [quote ["Code"]] = Data.Value (quote ["Price"]);
+			var live = new Newtonsoft.Json.Linq.JObject {
+				["success"] = true,
+				["timestamp"] = new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path.Combine (data.Folder, "quotes.tsv"))).ToUnixTimeSeconds (),
+				["source"] = "USD",
+				["quotes"] = quotes,
+			};
+			return Response.Of (live.ToString (Newtonsoft.Json.Formatting.None), "application/json; charset=utf-8");
 		}
 
 		/// <summary>A file of a folder of the data folder, or 404.</summary>
