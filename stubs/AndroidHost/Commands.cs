@@ -2,7 +2,7 @@
  * The device host's commands: what a user does at the screen. ID is a view or menu item id name
  * as the screen print shows it; a view is looked for in the newest open dialog first, then in the
  * top activity (with its drawer's header).
- *   tap ID          clicks the view (a check box toggles), if it is shown
+ *   tap ID          clicks the view (a check box toggles), if it is shown and enabled
  *   tap ID N        clicks the view ID in item N (from 0) of the list or recycler view that holds it
  *   type ID TEXT    focuses a text field and sets its text, as typing does (its watchers hear it)
  *   pick ID N       picks item N (from 0): a spinner selects it, a list or recycler view clicks it
@@ -125,6 +125,8 @@ namespace AndroidHost
 			var view = Find (name);
 			if (!view.IsShown)
 				throw new UsageException (name + " is not shown");
+			if (!view.Enabled)
+				throw new UsageException (name + " is disabled");
 			view.PerformClick ();
 		}
 
