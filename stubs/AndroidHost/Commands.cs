@@ -15,7 +15,12 @@
  *                   the picture at PATH
  *   back            the back key: cancels a cancelable dialog, else the activity's OnBackPressed
  *   swipe ID        pulls the swipe-refresh layout down, as a refresh gesture does
- *   network on|off  gives the device its network or takes it away
+ *   network on|off  gives the device its network or takes it away (the app hears the change)
+ *   broadcast ACTION  a system broadcast (android.intent.action.BOOT_COMPLETED, ...)
+ *   notification ID taps the notification of that id (its intent fires)
+ *   widget          places the app's home-screen widget (once) and prints what it shows; tap ID
+ *                   and tap ID N reach a widget's views and list rows when the screen has none
+ *   push "TITLE" "BODY"  an FCM message to the app's messaging service, as the system hands it
  *   wait SECONDS    lets that much time pass; what comes due on the main looper runs
  *   screen          only prints the screen
  *   quit            ends the host
@@ -87,6 +92,10 @@ namespace AndroidHost
 				case "back": Back (); break;
 				case "swipe": Swipe (Arg (1)); break;
 				case "network": Network (Arg (1)); break;
+				case "broadcast": Device.Broadcast (Arg (1)); break;
+				case "notification": if (!Device.TapNotification (Number (Arg (1)))) throw new UsageException ("no notification " + Arg (1)); break;
+				case "widget": HomeScreen.Place (); screen.ShowWidgets = true; break;
+				case "push": Push (line.Substring (4)); break;
 				case "wait": Device.Wait (TimeSpan.FromSeconds (double.Parse (Arg (1), CultureInfo.InvariantCulture))); break;
 				case "screen": break;
 				default: throw new UsageException ("unknown command: " + words [0]);
@@ -106,22 +115,28 @@ namespace AndroidHost
 			case "reply": return "reply PATH";
 			case "swipe": return "swipe ID";
 			case "network": return "network on|off";
+			case "broadcast": return "broadcast ACTION";
+			case "notification": return "notification ID";
 			default: return "wait SECONDS";
 			}
 		}
 
 		static int Number (string text) => int.Parse (text, NumberStyles.None, CultureInfo.InvariantCulture);
 
-		static View Find (string name)
+		static View Find (string name) => FindOrNull (name) ?? throw new UsageException ("no view " + name);
+
+		static View FindOrNull (string name)
 		{
 			int id = Device.IdOf (name);
 			var top = Device.Top ?? throw new UsageException ("no activity");
 			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
-			return roots.SelectMany (Screen.Views).FirstOrDefault (v => id != 0 && v.Id == id) ?? throw new UsageException ("no view " + name);
+			return roots.SelectMany (Screen.Views).FirstOrDefault (v => id != 0 && v.Id == id);
 		}
 
 		static void Tap (string name)
 		{
+			if (FindOrNull (name) == null && HomeScreen.Tap (Device.IdOf (name)))
+				return;
 			var view = Find (name);
 			if (!view.IsShown)
 				throw new UsageException (name + " is not shown");
@@ -137,9 +152,10 @@ namespace AndroidHost
 			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
 			var view = roots.SelectMany (Screen.Views).Where (v => v.IsShown && (v is AdapterView || v is RecyclerView))
 				.Select (v => Screen.ItemsOf (v)).Where (items => position < items.Count)
-				.SelectMany (items => Screen.Views (items [position])).FirstOrDefault (v => id != 0 && v.Id == id)
-				?? throw new UsageException ("no item " + position + " with a view " + name);
-			view.PerformClick ();
+				.SelectMany (items => Screen.Views (items [position])).FirstOrDefault (v => id != 0 && v.Id == id);
+			if (view == null && !HomeScreen.TapRow (id, position))
+				throw new UsageException ("no item " + position + " with a view " + name);
+			view?.PerformClick ();
 		}
 
 		static void Type (string name, string text)
@@ -195,6 +211,21 @@ namespace AndroidHost
 			var dialog = Device.Dialogs.OfType<Android.App.DatePickerDialog> ().LastOrDefault () ?? throw new UsageException ("no date picker");
 			dialog.DatePicker.UpdateDate (date.Year, date.Month - 1, date.Day);
 			Screen.ButtonsOf (dialog) [0].PerformClick ();
+		}
+
+		/// <summary>An FCM message with a notification part, handed to the app's messaging service as the system does: made, created, then OnMessageReceived.</summary>
+		static void Push (string arguments)
+		{
+			var words = System.Text.RegularExpressions.Regex.Matches (arguments, "\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match> ().Select (m => m.Groups [1].Value).ToArray ();
+			if (words.Length != 2)
+				throw new UsageException ("usage: push \"TITLE\" \"BODY\"");
+			var type = System.Reflection.Assembly.Load ("Lannolix").GetTypes ().Single (t => typeof (Firebase.Messaging.FirebaseMessagingService).IsAssignableFrom (t) && !t.IsAbstract);
+			var service = (Firebase.Messaging.FirebaseMessagingService) Activator.CreateInstance (type, true);
+			var message = new Android.OS.Bundle ();
+			message.PutString ("gcm.notification.title", words [0]);
+			message.PutString ("gcm.notification.body", words [1]);
+			service.OnCreate ();
+			service.OnMessageReceived (new Firebase.Messaging.RemoteMessage (message));
 		}
 
 		static void Back ()

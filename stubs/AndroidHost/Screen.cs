@@ -22,6 +22,9 @@
  *   popup                        each open popup menu, with its items: menu ID "TITLE"
  *   toast "TEXT"                 each toast shown since the last print
  *   notification ID "TITLE" "TEXT"  each notification posted since the last print
+ *   widget NAME                  after the widget command: each home-screen widget of the app,
+ *     ID "TEXT", ID click TARGET, ID item N "TEXT" ...  with its views' texts and clicks and
+ *                                its lists' rows
  *   intent ACTION DATA "TEXT" [package P] [stream URI ...]  each intent sent to another app
  *                                since the last print (a share, a mail, a store link): its action,
  *                                its data ("-" if none), its text extra, the app it is for, and
@@ -50,6 +53,9 @@ namespace AndroidHost
 		{
 			this.output = output;
 		}
+
+		/// <summary>Whether the next print shows the home screen's widgets.</summary>
+		public bool ShowWidgets { get; set; }
 
 		/// <summary>An error of the command, printed under it.</summary>
 		public void Error (string message) => errors.Add (message);
@@ -94,6 +100,10 @@ namespace AndroidHost
 				output.WriteLine ("toast " + Quote (toast));
 			foreach (var n in Device.TakeNotifications ())
 				output.WriteLine ($"notification {n.Id} {Quote (n.Title)} {Quote (n.Text)}");
+			if (ShowWidgets)
+				foreach (var widgetLine in HomeScreen.Describe ())
+					output.WriteLine (widgetLine);
+			ShowWidgets = false;
 			foreach (var intent in Device.TakeIntents ()) {
 				var streams = Device.ExtraValue (intent, Intent.ExtraStream) is System.Collections.IEnumerable list ? list.Cast<object> () : new [] { Device.ExtraValue (intent, Intent.ExtraStream) };
 				output.WriteLine (Line (0, new [] { "intent", intent.Action, intent.Data?.ToString () ?? "-", Quote (intent.GetStringExtra (Intent.ExtraText) ?? ""),

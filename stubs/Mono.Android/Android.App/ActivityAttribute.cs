@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's manifest attributes in Android.App: [Activity], [Application],
  * [Service], [IntentFilter] and [MetaData]. On a device they become the app's manifest; here the
- * device host reads them from the types (the launcher activity, NoHistory, the filters).
+ * device reads them from the types (the launcher activity, NoHistory, the receivers' filters).
  */
 using System;
 using Android.Content.PM;
@@ -50,7 +50,10 @@ namespace Android.App
 	{
 		public IntentFilterAttribute (string [] actions)
 		{
+			Actions = actions;
 		}
+
+		public string [] Actions { get; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]

@@ -3,8 +3,8 @@
  * that hold their state; the bound libraries reach them as Java objects through their handles.
  * Context gives the app's data folder (DeviceSettings.DataFolder, which a setting can move), its
  * shared preferences, its system services and its resources. StartActivity goes to the device's
- * activity stack, StartService and StopService to its service records. Sending a broadcast does
- * nothing on this device yet.
+ * activity stack, StartService and StopService to its service records, SendBroadcast to its
+ * broadcasts.
  */
 using System;
 using System.Collections.Generic;
@@ -92,9 +92,10 @@ namespace Android.Content
 		/// <summary>Stops the service that the intent names, if it runs; true if it did.</summary>
 		public virtual bool StopService (Intent name) => ServiceRecords.Stop (name);
 
-		/// <summary>Sends the broadcast to its receivers; none hears it on this device yet.</summary>
+		/// <summary>Sends the broadcast to its receivers, on the main looper.</summary>
 		public virtual void SendBroadcast (Intent intent)
 		{
+			Broadcasts.Send (intent);
 		}
 	}
 }

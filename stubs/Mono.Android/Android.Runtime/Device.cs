@@ -27,6 +27,7 @@ namespace Android.Runtime
 		static readonly List<Dialog> dialogs = new List<Dialog> ();
 		static readonly List<string> toasts = new List<string> ();
 		static readonly List<(int Id, string Title, string Text)> notifications = new List<(int, string, string)> ();
+		static readonly Dictionary<int, Notification> posted = new Dictionary<int, Notification> ();
 		static readonly List<Intent> intents = new List<Intent> ();
 		static readonly List<(Activity Owner, IMenu Menu, Func<int, bool> Pick)> popups = new List<(Activity, IMenu, Func<int, bool>)> ();
 		static int pending;
@@ -42,12 +43,16 @@ namespace Android.Runtime
 			DeviceNetwork.Apply ();
 		}
 
-		/// <summary>Gives the device its network, or takes it away (LANNOLIX_NETWORK), while the app runs.</summary>
+		/// <summary>Gives the device its network, or takes it away (LANNOLIX_NETWORK), while the app runs, and tells the app's receivers (CONNECTIVITY_ACTION).</summary>
 		public static void SetNetwork (bool on)
 		{
 			System.Environment.SetEnvironmentVariable ("LANNOLIX_NETWORK", on ? "on" : "off");
 			DeviceNetwork.Apply ();
+			Broadcast (Android.Net.ConnectivityManager.ConnectivityAction);
 		}
+
+		/// <summary>A system broadcast (boot completed, a network change) to the app's receivers that declare its action.</summary>
+		public static void Broadcast (string action) => Broadcasts.Send (new Intent (action));
 
 		/// <summary>The back stack, bottom first.</summary>
 		public static IList<Activity> Activities => ActivityStack.Activities;
@@ -265,8 +270,24 @@ namespace Android.Runtime
 
 		internal static void Notified (int id, Notification notification)
 		{
-			lock (notifications)
+			lock (notifications) {
 				notifications.Add ((id, notification.Title, notification.Text));
+				posted [id] = notification;
+			}
+		}
+
+		/// <summary>The user taps the notification of that id: its intent fires, and an auto-cancel one goes away. False if there is none.</summary>
+		public static bool TapNotification (int id)
+		{
+			Notification notification;
+			lock (notifications)
+				if (!posted.TryGetValue (id, out notification))
+					return false;
+			if (notification.AutoCancel)
+				lock (notifications)
+					posted.Remove (id);
+			notification.ContentIntent?.Send (null);
+			return true;
 		}
 	}
 }
