@@ -9,5 +9,13 @@ namespace Java.Lang
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed class Float : Object
 	{
+		readonly float value;
+
+		public Float (float value)
+		{
+			this.value = value;
+		}
+
+		public float FloatValue () => value;
 	}
 }

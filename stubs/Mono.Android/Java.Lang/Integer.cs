@@ -15,5 +15,7 @@ namespace Java.Lang
 		{
 			this.value = value;
 		}
+
+		public int IntValue () => value;
 	}
 }
