@@ -173,10 +173,12 @@ namespace AndroidHost
 				throw new UsageException (name + " has " + items.Count + " items");
 			if (view is AbsSpinner spinner)
 				spinner.SetSelection (position);
-			else if (view is AbsListView list && items [position].HasOnClickListeners)
-				items [position].PerformClick ();
-			else if (view is AbsListView list2)
-				list2.PerformItemClick (items [position], position, list2.Adapter.GetItemId (position));
+			else if (view is AbsListView list) {
+				if (items [position].HasOnClickListeners)
+					items [position].PerformClick ();
+				else
+					list.PerformItemClick (items [position], position, list.Adapter.GetItemId (position));
+			}
 			else if (view is RecyclerView recycler)
 				Screen.Bind (recycler, recycler.GetAdapter (), position).ItemView.PerformClick ();
 		}

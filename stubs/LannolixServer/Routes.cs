@@ -7,6 +7,8 @@
  */
 using System;
 using System.IO;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace LannolixServer
 {
@@ -46,16 +48,16 @@ namespace LannolixServer
 		/// <summary>The world rates against the US dollar: {"success":true,"timestamp":…,"source":"USD","quotes":{"USDXXX":n,…}}.</summary>
 		Response Live ()
 		{
-			var quotes = new Newtonsoft.Json.Linq.JObject ();
+			var quotes = new JObject ();
 			foreach (var quote in data.Read ("quotes"))
 				quotes [quote ["Code"]] = Data.Value (quote ["Price"]);
-			var live = new Newtonsoft.Json.Linq.JObject {
+			var live = new JObject {
 				["success"] = true,
 				["timestamp"] = new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path.Combine (data.Folder, "quotes.tsv"))).ToUnixTimeSeconds (),
 				["source"] = "USD",
 				["quotes"] = quotes,
 			};
-			return Response.Of (live.ToString (Newtonsoft.Json.Formatting.None), "application/json; charset=utf-8");
+			return Response.Of (live.ToString (Formatting.None), "application/json; charset=utf-8");
 		}
 
 		/// <summary>A file of a folder of the data folder, or 404.</summary>

@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.App.Service: a background component. The device's service
- * records (ServiceRecords) call OnCreate, OnStartCommand and OnDestroy; StopSelf stops it there,
- * and the foreground state is recorded for it.
+ * records (ServiceRecords) call OnCreate, OnStartCommand and OnDestroy; StopSelf stops it there.
+ * Running in the foreground changes nothing on the stand-in device.
  */
 using Android.Content;
 using Android.OS;
@@ -32,9 +32,6 @@ namespace Android.App
 
 		public Application Application => Application.Context as Application;
 
-		/// <summary>The notification the service runs in the foreground with, or null.</summary>
-		internal Notification ForegroundNotification { get; private set; }
-
 		public abstract IBinder OnBind (Intent intent);
 
 		public virtual void OnCreate ()
@@ -49,6 +46,8 @@ namespace Android.App
 
 		public void StopSelf () => ServiceRecords.Stop (this);
 
-		public void StartForeground (int id, Notification notification) => ForegroundNotification = notification;
+		public void StartForeground (int id, Notification notification)
+		{
+		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Android.Runtime
 		{
 			var sent = new Intent (intent);
 			var receivers = intent.ComponentType != null ? new [] { intent.ComponentType }
-				: AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetTypes ())
+				: Device.Types
 					.Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t) && !t.IsAbstract
 						&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions != null && f.Actions.Contains (intent.Action)))
 					.ToArray ();

@@ -54,6 +54,9 @@ namespace Android.Runtime
 		/// <summary>A system broadcast (boot completed, a network change) to the app's receivers that declare its action.</summary>
 		public static void Broadcast (string action) => Broadcasts.Send (new Intent (action));
 
+		/// <summary>The types of the loaded assemblies, where the device looks for the app's components (receivers, services, widget providers).</summary>
+		internal static IEnumerable<Type> Types => AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetTypes ());
+
 		/// <summary>The back stack, bottom first.</summary>
 		public static IList<Activity> Activities => ActivityStack.Activities;
 

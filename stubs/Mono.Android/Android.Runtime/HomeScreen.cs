@@ -21,7 +21,7 @@ namespace Android.Runtime
 	{
 		static int lastId;
 
-		static IEnumerable<Type> Providers => AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetTypes ())
+		static IEnumerable<Type> Providers => Device.Types
 			.Where (t => typeof (AppWidgetProvider).IsAssignableFrom (t) && !t.IsAbstract && t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions?.Contains (AppWidgetManager.ActionAppwidgetUpdate) == true));
 
 		static AppWidgetManager Manager => AppWidgetManager.GetInstance (Application.Context);

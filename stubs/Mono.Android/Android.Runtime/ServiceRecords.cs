@@ -71,7 +71,7 @@ namespace Android.Runtime
 			var name = intent.Component?.ClassName;
 			if (name == null)
 				return null;
-			return AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetTypes ())
+			return Device.Types
 				.FirstOrDefault (t => typeof (Android.App.Service).IsAssignableFrom (t) && !t.IsAbstract
 					&& (t.GetCustomAttribute<ServiceAttribute> ()?.Name == name || JNIEnv.GetJniName (t).Replace ('/', '.') == name));
 		}

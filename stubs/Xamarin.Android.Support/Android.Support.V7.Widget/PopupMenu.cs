@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Support Library's Android.Support.V7.Widget.PopupMenu: a menu shown by a view.
- * It holds its items and whether it shows, and shows on the device's screen while it is open; a
+ * It holds its items and shows on the device's screen while it is open; a
  * pick (PerformItemClick) raises MenuItemClick and closes it, as a user's tap does.
  */
 using System;
@@ -25,19 +25,15 @@ namespace Android.Support.V7.Widget
 
 		public MenuInflater MenuInflater { get; }
 
-		public bool IsShowing { get; private set; }
-
 		public event EventHandler<MenuItemClickEventArgs> MenuItemClick;
 
 		public void Show ()
 		{
-			IsShowing = true;
 			Android.Runtime.Device.PopupShowing (menu, PerformItemClick, true);
 		}
 
 		public void Dismiss ()
 		{
-			IsShowing = false;
 			Android.Runtime.Device.PopupShowing (menu, PerformItemClick, false);
 		}
 
