@@ -56,6 +56,22 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
+		public void TheOldHomesHeader_ShowsTheSignedInUser_AndSignsOut ()
+		{
+			using (var device = WithAccount ()) {
+				var output = device.Run ("tap done", "menu nav_changecity", "tap btn_go_login", "type text_email ali@mail.example", "type text_password secret1", "tap btn_login", "back", "tap btn_logout");
+
+				var signedOut = "nav_layout_datauser LinearLayout gone\n          btn_go_login Button \"تسجيل الدخول\"\n";
+				Shows (ScreenAfter (output, "menu nav_changecity"), signedOut);
+				Assert.StartsWith ("screen Activity_Login\n", ScreenAfter (output, "tap btn_go_login"));
+				var signedIn = ScreenAfter (output, "back");
+				Shows (signedIn, "nav_name_user TextView \"علي\"\n            nav_header_gmail TextView \"ali@mail.example\"\n");
+				Shows (signedIn, "btn_go_login Button \"تسجيل الدخول\" gone\n");
+				Shows (ScreenAfter (output, "tap btn_logout"), signedOut);
+			}
+		}
+
+		[Fact]
 		public void ThePasswordReset_WithTheMailedCode_SetsTheNewPassword_AndTheOldOneFails ()
 		{
 			using (var device = WithAccount ()) {

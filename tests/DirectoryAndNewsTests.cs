@@ -24,7 +24,9 @@ namespace Lannolix.Tests
 		public void ACompanysBranches_ComeFromTheServer_WithTheirCallAndTheirPlaceOnTheMap ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
-				var output = device.Run ("tap btn_home", "pick directoryList 0", "tap btnCall_ir 0", "tap ivLocation_ir 1");
+				var output = device.Run ("tap btn_home", "pick directoryList 0", "tap btnCall_ir 0", "tap ivLocation_ir 1", "back", "type autotextview كريتر",
+					(Action) (() => File.AppendAllText (Path.Combine (device.ServerData, "branches.tsv"), "5\t1\t3\tكريتر الجديدة\t15555550105\t1\t2026-12-10 08:00:00\t12.78\t45.03\t0\n")),
+					"swipe swipe_dir");
 
 				var branches = ScreenAfter (output, "pick directoryList 0");
 				Assert.StartsWith ("screen DirectoryBranshActivity\n", branches);
@@ -32,6 +34,8 @@ namespace Lannolix.Tests
 				Shows (branches, "directoryList ListView\n        item 0 \"صنعاء - شارع الزبيري\"\n        item 1 \"عدن - كريتر\"\n    adView");
 				Shows (ScreenAfter (output, "tap btnCall_ir 0"), "intent android.intent.action.DIAL tel:15555550101 \"\"\n");
 				Shows (ScreenAfter (output, "tap ivLocation_ir 1"), "    mapView MapView\n      marker 12.7797 45.0367 \"كريتر\"\n      camera 12.7797 45.0367 zoom 15\n");
+				Shows (ScreenAfter (output, "type autotextview كريتر"), "directoryList ListView\n        item 0 \"عدن - كريتر\"\n    adView");
+				Shows (ScreenAfter (output, "swipe swipe_dir"), "directoryList ListView\n        item 0 \"عدن - كريتر\"\n        item 1 \"عدن - كريتر الجديدة\"\n    adView");
 			}
 		}
 

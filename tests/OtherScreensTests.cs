@@ -52,14 +52,19 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void About_ShowsTheManifestsVersion_AndContact_SendsItsMail ()
+		public void About_ShowsTheManifestsVersion_TheServersNotices_AndTheUpdateButton_OfflineItsToast_AndContact_SendsItsMail ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
-				var output = device.Run ("tap done", "menu nav_archives", "back", "menu nav_contactus", "tap layEmail");
+				File.AppendAllText (Path.Combine (device.ServerData, "notifications.tsv"), "3\tنسخة جديدة\t1\t2\n");
+				var output = device.Run ("tap done", "menu nav_archives", "tap btUpdates", "back", "network off", "menu nav_archives", "back", "menu nav_contactus", "tap layEmail");
 
 				var about = ScreenAfter (output, "menu nav_archives");
 				Shows (about, "versions TextView \" اصدار: 1.0 ( 1 ) \"\n");
-				Shows (about, "txtPay TextView \"\"\n");
+				Shows (about, "txtPay TextView \"\"\n    txtNoti TextView \"أسعار الصرف تتحدث كل يوم من شاشة الأسعار\\nأضيف دليل شركات الصرافة وفروعها\\nنسخة جديدة\"\n    btUpdates Button \"تحديث\"\n");
+				Shows (ScreenAfter (output, "tap btUpdates"), "intent android.intent.action.VIEW market://details?id=com.eng_ralratra \"\"\n");
+				var offline = ScreenAfter (output.Substring (output.IndexOf ("> network off")), "menu nav_archives");
+				Shows (offline, "txtNoti TextView \"\"\n");
+				Shows (offline, "toast \"يلزمك الاتصال بالانترنت قم بتفعيل Wifi او 3Gالخاص بك \"\n");
 				Shows (ScreenAfter (output, "tap layEmail"), "intent android.intent.action.SENDTO mailto:support%40mail.example?subject=");
 			}
 		}

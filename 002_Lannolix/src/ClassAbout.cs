@@ -13,6 +13,7 @@ using System.Net;
 using Android.Content.PM;
 using Android.Telephony;
 using Android.Views;
+using Newtonsoft.Json.Linq;
 
 namespace Lannolix
 {
@@ -62,6 +63,15 @@ namespace Lannolix
         #region biss
         private void Btupdate_Click(object sender, System.EventArgs e)
         {
+            var uri = Android.Net.Uri.Parse("market://details?id=" + Android.App.Application.Context.PackageName);
+            try
+            {
+                StartActivity(new Intent(Intent.ActionView, uri));
+            }
+            catch (ActivityNotFoundException)
+            {
+                Toast.MakeText(this, "لم يتم العثور على جوجل بلاي ", ToastLength.Long).Show();
+            }
         }
         #endregion
         #region Test is alive url
@@ -117,6 +127,16 @@ namespace Lannolix
         **/
         private void populateListView()
         {
+            JArray rows = JArray.Parse(jsonString);
+            string notices = "";
+            for (int i = 0; i < rows.Count; i++)
+            {
+                ClassContactNotification notice = new ClassContactNotification(rows[i]["NoId"].ToString(), rows[i]["NoDesc"].ToString(), rows[i]["VrMn"].ToString(), rows[i]["VrLa"].ToString());
+                notices += notice.NoDesc + "\n";
+                if (int.Parse(notice.VrLastNum) > versionNum)
+                    btupdate.Visibility = ViewStates.Visible;
+            }
+            tvNew.Text = notices.Trim();
         }
         #endregion
         #region Menu options

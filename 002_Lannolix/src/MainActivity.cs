@@ -29,6 +29,7 @@ using Lannolix.LannolixLogin;
 using Lannolix.LannolixWorld;
 using Lannolix.News;
 using FFImageLoading;
+using FFImageLoading.Transformations;
 using FFImageLoading.Views;
 using Firebase.Analytics;
 using Java.IO;
@@ -121,6 +122,8 @@ namespace Lannolix
                 nav_header_gmail = headerView.FindViewById<TextView>(Resource.Id.nav_header_gmail);
                 btn_logout = headerView.FindViewById<LinearLayout>(Resource.Id.btn_logout);
                 nav_img_user = headerView.FindViewById<ImageViewAsync>(Resource.Id.nav_img_user);
+                btn_go_login.Click += delegate { StartActivity(typeof(Activity_Login)); };
+                btn_logout.Click += delegate { db_login.delet_db(); ShowUser(); };
                 exchangeDatabase = new ExchangeDatabase(this);
 
                 firebaseAnalytics = FirebaseAnalytics.GetInstance(this);
@@ -212,6 +215,22 @@ namespace Lannolix
             base.OnResume();
 
             CheckNewVer();
+            ShowUser();
+        }
+
+        private void ShowUser()
+        {
+            var users = db_login.getUserLogin();
+            nav_layout_datauser.Visibility = users.Count > 0 ? ViewStates.Visible : ViewStates.Gone;
+            btn_go_login.Visibility = users.Count > 0 ? ViewStates.Gone : ViewStates.Visible;
+            if (users.Count == 0)
+                return;
+            nav_name_user.Text = users[0].NAMEU;
+            nav_header_gmail.Text = users[0].EMAIL;
+            if (users[0].TYPELOGIN == "GOOGLE")
+                ImageService.Instance.LoadUrl(users[0].IMAGEU).Retry(2, 200).Transform(new CircleTransformation()).Into(nav_img_user);
+            else
+                ImageService.Instance.LoadUrl("http://app.example/Image_User/" + users[0].IMAGEU).Retry(2, 200).Transform(new CircleTransformation()).Into(nav_img_user);
         }
 
         public void OnConnected(Bundle connectionHint)

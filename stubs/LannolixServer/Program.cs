@@ -1,11 +1,13 @@
 /*
  * A small working replacement for the app's servers (the web service, the account service, the
- * image and news hosts, the world-rates API), which cannot be had here. It serves plain HTTP on
+ * image and news hosts, the world-rates API), which cannot be had here. It serves HTTP on
  * 127.0.0.1:PORT and takes the requests as a proxy receives them: the absolute URL in the request
- * line, the host in the Host header. It answers by host and path (Routes.cs) from the data folder
- * that it is given, which it reads on each request and where it writes what clients send
- * (Data.cs). What it cannot serve, HTTPS tunnels among it, gets a plain 404. Each request is
- * logged on its console, one a line.
+ * line, the host in the Host header. A tunnel request (CONNECT host:443) gets 200, and the tunnel
+ * speaks TLS with the replacement's own certificate (LannolixServer.p12, which the stand-in
+ * device trusts) for the one HTTPS request in it. It answers by host and path (Routes.cs) from
+ * the data folder that it is given, which it reads on each request and where it writes what
+ * clients send (Data.cs). What it cannot serve gets a plain 404. Each request is logged on its
+ * console, one a line.
  *   mono LannolixServer.exe PORT DATA-FOLDER
  */
 using System;
@@ -13,7 +15,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -22,6 +27,8 @@ namespace LannolixServer
 	sealed class Request
 	{
 		public string Method;
+		/// <summary>The request line's target: a URL, a path, or a tunnel's host:port.</summary>
+		public string Target;
 		public Uri Url;
 		/// <summary>The query as the request line has it, not decoded.</summary>
 		public string RawQuery = "";
@@ -60,45 +67,73 @@ namespace LannolixServer
 			}
 		}
 
+		static readonly X509Certificate2 Certificate = LoadCertificate ();
+
+		static X509Certificate2 LoadCertificate ()
+		{
+			using (var file = typeof (Program).Assembly.GetManifestResourceStream ("LannolixServer.p12"))
+			using (var bytes = new MemoryStream ()) {
+				file.CopyTo (bytes);
+				return new X509Certificate2 (bytes.ToArray (), "");
+			}
+		}
+
 		static void Serve (TcpClient client, Routes routes)
 		{
 			using (client)
 			using (var stream = client.GetStream ()) {
 				try {
-					var request = Read (stream);
-					if (request == null)
-						return;
-					Response response;
-					try {
-						response = request.Method == "CONNECT" ? Response.NotFound () : routes.Answer (request);
-					} catch (Exception e) {
-						Console.WriteLine ("error: " + e);
-						response = new Response { Status = 500, Body = Encoding.UTF8.GetBytes (e.Message) };
-					}
-					Console.WriteLine (request.Method + " " + request.Url.GetLeftPart (UriPartial.Path) + " " + response.Status);
-					Write (stream, response);
+					Serve (stream, routes, "http");
 				} catch (IOException) {
+				} catch (AuthenticationException) {
 				}
 			}
 		}
 
-		static Request Read (NetworkStream stream)
+		/// <summary>Answers the one request on the stream; a tunnel request's, over TLS in it.</summary>
+		static void Serve (Stream stream, Routes routes, string scheme)
+		{
+			var request = Read (stream, scheme);
+			if (request == null)
+				return;
+			if (request.Method == "CONNECT" && scheme == "http") {
+				Console.WriteLine ("CONNECT " + request.Target + " 200");
+				var established = Encoding.ASCII.GetBytes ("HTTP/1.1 200 Connection established\r\n\r\n");
+				stream.Write (established, 0, established.Length);
+				using (var tls = new SslStream (stream)) {
+					tls.AuthenticateAsServer (Certificate);
+					Serve (tls, routes, "https");
+				}
+				return;
+			}
+			Response response;
+			try {
+				response = request.Method == "CONNECT" ? Response.NotFound () : routes.Answer (request);
+			} catch (Exception e) {
+				Console.WriteLine ("error: " + e);
+				response = new Response { Status = 500, Body = Encoding.UTF8.GetBytes (e.Message) };
+			}
+			Console.WriteLine (request.Method + " " + request.Url.GetLeftPart (UriPartial.Path) + " " + response.Status);
+			Write (stream, response);
+		}
+
+		static Request Read (Stream stream, string scheme)
 		{
 			var line = ReadLine (stream);
 			if (string.IsNullOrEmpty (line))
 				return null;
 			var words = line.Split (' ');
-			var request = new Request { Method = words [0] };
+			var request = new Request { Method = words [0], Target = words.Length > 1 ? words [1] : "/" };
 			for (string header; !string.IsNullOrEmpty (header = ReadLine (stream));) {
 				int colon = header.IndexOf (':');
 				if (colon > 0)
 					request.Headers [header.Substring (0, colon).Trim ()] = header.Substring (colon + 1).Trim ();
 			}
-			var target = words.Length > 1 ? words [1] : "/";
+			var target = request.Target;
 			if (target.IndexOf ('?') >= 0)
 				request.RawQuery = target.Substring (target.IndexOf ('?') + 1);
 			request.Url = target.StartsWith ("http://", StringComparison.OrdinalIgnoreCase) ? new Uri (target)
-				: new Uri ("http://" + (request.Headers.TryGetValue ("Host", out var host) ? host : "localhost") + (target.StartsWith ("/") ? target : "/" + target));
+				: new Uri (scheme + "://" + (request.Headers.TryGetValue ("Host", out var host) ? host : "localhost") + (target.StartsWith ("/") ? target : "/" + target));
 			if (request.Headers.TryGetValue ("Expect", out var expect) && expect.Equals ("100-continue", StringComparison.OrdinalIgnoreCase)) {
 				var go = Encoding.ASCII.GetBytes ("HTTP/1.1 100 Continue\r\n\r\n");
 				stream.Write (go, 0, go.Length);

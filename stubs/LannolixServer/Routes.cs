@@ -4,6 +4,7 @@
  * of the data folder's Imag_News folder, on each of the three hosts that the app names for them;
  * the account service is at the app's UrlWeb, and the profile photos at app.example. The world
  * rates answer as the currency-layer "live" call shapes them, from quotes.tsv (any access key).
+ * The page that the about screen probes for a connection (https://www.google.com/) is empty.
  */
 using System;
 using System.IO;
@@ -34,6 +35,8 @@ namespace LannolixServer
 				return request.Method == "POST" ? accounts.Answer (request) : Response.NotFound ();
 			case "www.apilayer.net/api/live":
 				return Live ();
+			case "www.google.com/":
+				return new Response ();
 			case "app.example/":
 				return request.Method == "POST" ? accounts.Photo (request) : Response.NotFound ();
 			}

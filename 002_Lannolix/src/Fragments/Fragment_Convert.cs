@@ -259,7 +259,10 @@ namespace Lannolix.Fragments
                 {
                     var FragmentManager = Fragment_Lannolix.NewInstance(2);
                     Bundle bundle = null;
-                    ((MainActivity2)Activity).Add_Rep_Fragment(FragmentManager, bundle);
+                    if (Activity is MainActivity2)
+                        ((MainActivity2)Activity).Add_Rep_Fragment(FragmentManager, bundle);
+                    else
+                        StartActivity(new Intent(Activity, typeof(CurrencyActivity)).PutExtra("type", 0));
                 });
                 alert.Show();
                 return;
