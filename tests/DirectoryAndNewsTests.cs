@@ -21,12 +21,12 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void ACompanysBranches_ComeFromTheServer_WithTheirCallAndTheirPlaceOnTheMap ()
+		public void ACompanysBranches_ComeFromTheServer_AreSearchedAndRefreshed_AndOnlyThoseWithAPhoneOrAPlaceTakeACallOrTheMap ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
 				var output = device.Run ("tap btn_home", "pick directoryList 0", "tap btnCall_ir 0", "tap ivLocation_ir 1", "back", "type autotextview كريتر",
-					(Action) (() => File.AppendAllText (Path.Combine (device.ServerData, "branches.tsv"), "5\t1\t3\tكريتر الجديدة\t15555550105\t1\t2026-12-10 08:00:00\t12.78\t45.03\t0\n")),
-					"swipe swipe_dir");
+					(Action) (() => File.AppendAllText (Path.Combine (device.ServerData, "branches.tsv"), "5\t1\t3\tكريتر الجديدة\t\t1\t2026-12-10 08:00:00\t0\t0\t0\n")),
+					"swipe swipe_dir", "tap btnCall_ir 1", "tap ivLocation_ir 1");
 
 				var branches = ScreenAfter (output, "pick directoryList 0");
 				Assert.StartsWith ("screen DirectoryBranshActivity\n", branches);
@@ -36,6 +36,8 @@ namespace Lannolix.Tests
 				Shows (ScreenAfter (output, "tap ivLocation_ir 1"), "    mapView MapView\n      marker 12.7797 45.0367 \"كريتر\"\n      camera 12.7797 45.0367 zoom 15\n");
 				Shows (ScreenAfter (output, "type autotextview كريتر"), "directoryList ListView\n        item 0 \"عدن - كريتر\"\n    adView");
 				Shows (ScreenAfter (output, "swipe swipe_dir"), "directoryList ListView\n        item 0 \"عدن - كريتر\"\n        item 1 \"عدن - كريتر الجديدة\"\n    adView");
+				Assert.StartsWith ("error btnCall_ir is not shown\n", ScreenAfter (output, "tap btnCall_ir 1"));
+				Assert.StartsWith ("error ivLocation_ir is not shown\nscreen DirectoryBranshActivity\n", ScreenAfter (output.Substring (output.IndexOf ("> swipe swipe_dir")), "tap ivLocation_ir 1"));
 			}
 		}
 
@@ -54,10 +56,10 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void ANewsItemsImage_IsDownloadedFromTheServer_ShownAndSentWithTheWhatsAppShare ()
+		public void ANewsItemsImage_IsDownloadedFromTheServer_ShownAndSentWithTheWhatsAppShare_AndItsSecondIsASwipeAway ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
-				var output = device.Run ("tap btn_news", "pick recyclerView2 1", "tap btn_down_linear", "tap btn_share_post_w");
+				var output = device.Run ("tap btn_news", "pick recyclerView2 1", "tap btn_down_linear", "tap btn_share_post_w", "pick vpager 1");
 
 				Shows (ScreenAfter (output, "pick recyclerView2 1"), "img_async ImageViewAsync source \"http://rates-news.example/Imag_News/news2.png\"\n");
 				var downloaded = ScreenAfter (output, "tap btn_down_linear");
@@ -66,6 +68,9 @@ namespace Lannolix.Tests
 				var file = Path.Combine (device.Folder, "data", "sdcard", "news2.png");
 				Assert.Equal (File.ReadAllBytes (Path.Combine (device.ServerData, "Imag_News", "news2.png")), File.ReadAllBytes (file));
 				Shows (ScreenAfter (output, "tap btn_share_post_w"), " package com.whatsapp stream " + file + "\n");
+				var second = ScreenAfter (output, "pick vpager 1");
+				Shows (second, "img_async ImageViewAsync source \"http://rates-news.example/Imag_News/news3.png\"\n");
+				Shows (second, "btn_previous_img ImageView\n      txt_count_img TextView \"2/2\"\n      btn_next_img ImageView gone\n");
 			}
 		}
 

@@ -21,12 +21,15 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void TheConverter_ConvertsATypedAmountBothWays_SwapsAndRemembersThePicks ()
+		public void TheConverter_ConvertsATypedAmountBothWays_AtThePickedCitysRates_SwapsAndRemembersThePicks ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
-				var output = device.Run ("pick spinner 2", "tap done", "tap btn_convert", "type am 100", "pick cur_output_spinner 2", "tap Buttononvert",
+				var output = device.Run ("pick spinner 2", "tap done", "tap btn_convert", "type am 100", "pick cities_spinner 0", "pick cities_spinner 2", "pick cur_output_spinner 2", "tap Buttononvert",
 					"tap swapCurrenciesHolder", "tap btn_cur", "tap btn_convert");
 
+				var otherCity = ScreenAfter (output, "pick cities_spinner 0");
+				Shows (otherCity, "cor_am_Sell EditText \"53,233\"\n");
+				Shows (otherCity, "cor_am_Buy EditText \"53,034\"\n");
 				var converted = ScreenAfter (output, "tap Buttononvert");
 				Shows (converted, "cor_am_Sell EditText \"383.372\"\n");
 				Shows (converted, "cor_am_Buy EditText \"383.521\"\n");

@@ -52,11 +52,11 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void About_ShowsTheManifestsVersion_TheServersNotices_AndTheUpdateButton_OfflineItsToast_AndContact_SendsItsMail ()
+		public void About_ShowsTheManifestsVersion_TheServersNotices_AndTheUpdateButton_OfflineItsToast_AndContact_SendsItsMail_AndWithoutFacebookOpensItsPage ()
 		{
 			using (var device = new HostDevice ().WithServer ()) {
 				File.AppendAllText (Path.Combine (device.ServerData, "notifications.tsv"), "3\tنسخة جديدة\t1\t2\n");
-				var output = device.Run ("tap done", "menu nav_archives", "tap btUpdates", "back", "network off", "menu nav_archives", "back", "menu nav_contactus", "tap layEmail");
+				var output = device.Run ("tap done", "menu nav_archives", "tap btUpdates", "back", "network off", "menu nav_archives", "back", "menu nav_contactus", "tap layEmail", "tap layFacebook");
 
 				var about = ScreenAfter (output, "menu nav_archives");
 				Shows (about, "versions TextView \" اصدار: 1.0 ( 1 ) \"\n");
@@ -66,6 +66,7 @@ namespace Lannolix.Tests
 				Shows (offline, "txtNoti TextView \"\"\n");
 				Shows (offline, "toast \"يلزمك الاتصال بالانترنت قم بتفعيل Wifi او 3Gالخاص بك \"\n");
 				Shows (ScreenAfter (output, "tap layEmail"), "intent android.intent.action.SENDTO mailto:support%40mail.example?subject=");
+				Shows (ScreenAfter (output, "tap layFacebook"), "intent android.intent.action.VIEW https://www.facebook.com/sample.page \"\"\n");
 			}
 		}
 

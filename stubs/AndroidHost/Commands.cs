@@ -6,7 +6,8 @@
  *   tap ID N        clicks the view ID in item N (from 0) of the list or recycler view that holds it
  *   type ID TEXT    focuses a text field and sets its text, as typing does (its watchers hear it)
  *   pick ID N       picks item N (from 0): a spinner selects it, a list or recycler view clicks it
- *                   (the item view itself when it listens to clicks, as a tap on it does)
+ *                   (the item view itself when it listens to clicks, as a tap on it does), a view
+ *                   pager turns to that page (its page change listeners hear it)
  *   menu ID         picks the item of an open popup menu, of the drawer (navigation view) or of
  *                   the options menu
  *   dialog N        clicks button N (from 1, as printed) of the newest open dialog
@@ -33,6 +34,7 @@ using System.Globalization;
 using System.Linq;
 using Android.Runtime;
 using Android.Support.Design.Widget;
+using Android.Support.V4.View;
 using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
 using Android.Views;
@@ -137,7 +139,12 @@ namespace AndroidHost
 		{
 			if (FindOrNull (name) == null && HomeScreen.Tap (Device.IdOf (name)))
 				return;
-			var view = Find (name);
+			Click (Find (name), name);
+		}
+
+		/// <summary>Taps the view, which a hidden or disabled view refuses.</summary>
+		static void Click (View view, string name)
+		{
 			if (!view.IsShown)
 				throw new UsageException (name + " is not shown");
 			if (!view.Enabled)
@@ -155,7 +162,8 @@ namespace AndroidHost
 				.SelectMany (items => Screen.Views (items [position])).FirstOrDefault (v => id != 0 && v.Id == id);
 			if (view == null && !HomeScreen.TapRow (id, position))
 				throw new UsageException ("no item " + position + " with a view " + name);
-			view?.PerformClick ();
+			if (view != null)
+				Click (view, name);
 		}
 
 		static void Type (string name, string text)
@@ -168,6 +176,12 @@ namespace AndroidHost
 		static void Pick (string name, int position)
 		{
 			var view = Find (name);
+			if (view is ViewPager pager) {
+				if (position >= (pager.Adapter?.Count ?? 0))
+					throw new UsageException (name + " has " + (pager.Adapter?.Count ?? 0) + " pages");
+				pager.CurrentItem = position;
+				return;
+			}
 			var items = Screen.ItemsOf (view);
 			if (position >= items.Count)
 				throw new UsageException (name + " has " + items.Count + " items");

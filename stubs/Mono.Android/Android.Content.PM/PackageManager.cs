@@ -1,6 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.Content.PM types: the package manager and what it answers.
- * There is no manifest here, so the app's package reports version 1 ("1.0").
+ * The app is the only package installed: it answers with the package name and version of the
+ * app's manifest, and any other package is not found.
  */
 using System;
 using Android.Runtime;
@@ -26,7 +27,9 @@ namespace Android.Content.PM
 		{
 			public override PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 			{
-				return new PackageInfo { PackageName = packageName, VersionCode = 1, VersionName = "1.0" };
+				if (packageName != ResourceTable.Manifest ("package"))
+					throw new NameNotFoundException (packageName);
+				return new PackageInfo { PackageName = packageName, VersionCode = int.Parse (ResourceTable.Manifest ("versionCode")), VersionName = ResourceTable.Manifest ("versionName") };
 			}
 		}
 	}

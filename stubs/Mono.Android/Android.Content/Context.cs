@@ -35,7 +35,7 @@ namespace Android.Content
 
 		public virtual Context ApplicationContext => Android.App.Application.Context ?? this;
 
-		public virtual string PackageName => "com.eng_ralratra";
+		public virtual string PackageName => ResourceTable.Manifest ("package");
 
 		public virtual PackageManager PackageManager => PackageManager.Instance;
 

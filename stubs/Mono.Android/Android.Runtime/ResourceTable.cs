@@ -3,7 +3,7 @@
  * resources in its APK). It reads the app's generated Resource class by reflection (the type
  * "Resource" in the namespace of the app's Application class) to map names and ids both ways, and
  * the app's resource files, which its assembly embeds by their paths ("Resources/layout/x.xml"):
- * layout/, menu/, xml/ and the strings and colours of values/.
+ * layout/, menu/, xml/ and the strings and colours of values/; and its manifest.
  */
 using System;
 using System.Collections.Generic;
@@ -144,6 +144,16 @@ namespace Android.Runtime
 				return null;
 			lock (gate)
 				return Load ("Resources/" + name + ".xml");
+		}
+
+		/// <summary>An attribute of the app's manifest (package, android:versionCode, android:versionName), which its assembly embeds as "AndroidManifest.xml".</summary>
+		public static string Manifest (string attribute)
+		{
+			EnsureLoaded ();
+			lock (gate) {
+				var manifest = Load ("AndroidManifest.xml").Root;
+				return (string) (manifest.Attribute (attribute) ?? manifest.Attribute (XName.Get (attribute, AndroidNamespace)));
+			}
 		}
 	}
 }

@@ -47,10 +47,11 @@ namespace Android.Widget
 
 		public virtual void SetSelection (int position) => selected = position;
 
-		/// <summary>A new adapter: the first item is selected if there is one.</summary>
+		/// <summary>A new adapter: the first item is selected if there is one, and the next layout pass reports it again.</summary>
 		protected void AdapterChanged ()
 		{
 			selected = Count > 0 ? 0 : InvalidPosition;
+			reported = InvalidPosition;
 		}
 
 		/// <summary>The layout pass: a selection that changed since the last report raises ItemSelected (or NothingSelected).</summary>
