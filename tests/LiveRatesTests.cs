@@ -52,6 +52,7 @@ namespace Lannolix.Tests
 				var output = device.Run ("network on", "tap errorButton");
 
 				var offline = ScreenAfter (output, "start");
+				Assert.StartsWith ("screen MainActivity2\nstack MainActivity2\n", offline);
 				Shows (offline, "errorTextView TextView \"يرجى الإتصال بالإنترنت ثم المحاولة لاحقاً\"\n");
 				Shows (offline, "exchangeRecyclerView RecyclerView gone\n");
 				Shows (offline, "toast \"يرجى الإتصال بالإنترنت لتحديث الأسعار\"\n");

@@ -1,6 +1,7 @@
 /*
- * The complaints screen that the contact screen opens. Its callers pass nothing and name no
- * layout, so it shows only its title for now.
+ * The complaints screen that the contact screen's complaints row opens: an activity that shows its
+ * title. It holds nothing more because its one caller passes it nothing and no code of the app
+ * names a layout, a view or a step for it.
  */
 using Android.App;
 using Android.Content.PM;

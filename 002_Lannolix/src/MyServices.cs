@@ -11,6 +11,8 @@ using Android.Preferences;
 using Android.Support.V4.App;
 using Android.Util;
 using Bindings.CrashlyticsKit;
+using Com.Balysv.Materialripple;
+using com.refractored.monodroidtoolkit;
 using Lannolix.Exchange;
 using Lannolix.Resources.Menu;
 using Lannolix.WebServiceLannolix35;

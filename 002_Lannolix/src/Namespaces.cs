@@ -1,7 +1,8 @@
 /*
  * Namespaces that files of the app name in a using directive but take no type from:
- * LannolixAccount (Db_Login.cs, DR.cs), Resources.Menu (MyServices.cs) and CustomControls (the
- * branch adapters, which reach ClassFonts in Lannolix).
+ * LannolixAccount (Db_Login.cs, DR.cs), Resources.Menu (MyServices.cs), CustomControls (the
+ * branch adapters, which reach ClassFonts in Lannolix), and the material ripple and the MonoDroid
+ * toolkit libraries' namespaces (MyServices.cs), whose libraries the app takes nothing from.
  */
 namespace Lannolix.LannolixAccount
 {
@@ -12,5 +13,13 @@ namespace Lannolix.Resources.Menu
 }
 
 namespace Lannolix.CustomControls
+{
+}
+
+namespace Com.Balysv.Materialripple
+{
+}
+
+namespace com.refractored.monodroidtoolkit
 {
 }

@@ -5,8 +5,8 @@
  * with the key as the app's EncAndDec does it (AES-256, key and IV from Rfc2898DeriveBytes of the
  * key and the app's salt, over UTF-16 text, in Base64), so the service decrypts it the same way.
  * A code that would reach the user by mail or text message is printed on the console instead:
- * "LannolixServer: code CODE for EMAIL". The web service's GetRegister and GetLogin use the same
- * accounts, and the profile-photo upload stores each user's picture in Image_User/.
+ * "LannolixServer: code CODE for EMAIL". The profile-photo upload stores each user's picture in
+ * Image_User/.
  */
 using System;
 using System.Collections.Generic;
@@ -94,23 +94,6 @@ namespace LannolixServer
 			}
 			return Response.Of (reply.ToString (Formatting.None), "application/json; charset=utf-8");
 		}
-
-		/// <summary>GetRegister: "1" when the account is made (confirmed at once), "0" when the e-mail is taken.</summary>
-		public string Register (string name, string phone, string email, string password)
-		{
-			lock (data.Gate) {
-				var accounts = data.Read ("accounts");
-				if (accounts.Any (a => string.Equals (a ["Email"], email.Trim (), StringComparison.OrdinalIgnoreCase)))
-					return "0";
-				Add (accounts, name, phone, email, password, "1");
-				data.Write ("accounts", accounts);
-				return "1";
-			}
-		}
-
-		/// <summary>GetLogin: whether the e-mail and password are an account's.</summary>
-		public bool Login (string email, string password)
-			=> data.Read ("accounts").Any (a => string.Equals (a ["Email"], email.Trim (), StringComparison.OrdinalIgnoreCase) && a ["Password"] == password);
 
 		/// <summary>The profile-photo upload (loadimageuser): stores the picture as the user's and answers its name.</summary>
 		public Response Photo (Request request)

@@ -23,7 +23,7 @@ namespace LannolixServer
 		{
 			this.data = data;
 			accounts = new Accounts (data);
-			webService = new WebService (data, accounts);
+			webService = new WebService (data);
 		}
 
 		public Response Answer (Request request)

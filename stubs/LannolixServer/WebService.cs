@@ -3,7 +3,7 @@
  * operation is the element in the envelope's body, its parameters the elements in it, and the
  * answer is the operation's JSON text in <OperationResult>. Each answer is worked out from the
  * data folder and the request: the rows dated after the date asked for, the ids after the last id
- * asked for, one currency's history in one city, and the accounts (Accounts.cs).
+ * asked for, one currency's history in one city.
  */
 using System;
 using System.Collections.Generic;
@@ -19,12 +19,10 @@ namespace LannolixServer
 	{
 		static readonly XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		readonly Data data;
-		readonly Accounts accounts;
 
-		public WebService (Data data, Accounts accounts)
+		public WebService (Data data)
 		{
 			this.data = data;
-			this.accounts = accounts;
 		}
 
 		public Response Answer (Request request)
@@ -42,8 +40,6 @@ namespace LannolixServer
 			case "GetDirectoryDate": result = Directory (Arg ("date")); break;
 			case "GetDirectoryBranch": result = Data.Json (data.Read ("branches").Where (b => b ["BrDiId"] == Arg ("id"))); break;
 			case "GetNotification": result = Newer ("notifications", "NoId", Arg ("lastId")); break;
-			case "GetRegister": result = accounts.Register (Arg ("name"), Arg ("phone"), Arg ("email"), Arg ("password")); break;
-			case "GetLogin": result = new JArray (new JObject { ["Mobile"] = accounts.Login (Arg ("user"), Arg ("password")) ? 1 : 0 }); break;
 			default: return Response.NotFound ();
 			}
 			var name = operation.Name.LocalName;
