@@ -245,13 +245,13 @@ namespace AndroidHost
 		}
 
 		static string MessageOf (Dialog dialog)
-			=> dialog is Android.App.AlertDialog alert ? alert.Message : dialog is Android.Support.V7.App.AlertDialog compat ? compat.Message : null;
+			=> (dialog as Android.App.AlertDialog)?.Message;
 
 		/// <summary>A dialog's buttons, numbered from 1 in this order: positive, negative, neutral.</summary>
 		public static IList<Button> ButtonsOf (Dialog dialog)
 		{
 			var kinds = new [] { DialogButtonType.Positive, DialogButtonType.Negative, DialogButtonType.Neutral };
-			return kinds.Select (k => dialog is Android.App.AlertDialog alert ? alert.GetButton ((int) k) : dialog is Android.Support.V7.App.AlertDialog compat ? compat.GetButton ((int) k) : null)
+			return kinds.Select (k => (dialog as Android.App.AlertDialog)?.GetButton ((int) k))
 				.Where (b => b != null).ToList ();
 		}
 	}

@@ -52,7 +52,12 @@ namespace LannolixServer
 						reply = new JObject { ["succ"] = 0, ["mess"] = "البريد الإلكتروني مسجل من قبل" };
 						break;
 					}
-					account = Add (accounts, Field ("UsN"), Field ("UsP"), Field ("UsE"), Field ("UsPa"), "0");
+					account = new Dictionary<string, string> {
+						["Id"] = (accounts.Select (a => int.TryParse (a ["Id"], out int id) ? id : 0).DefaultIfEmpty (0).Max () + 1).ToString (),
+						["Name"] = Field ("UsN"), ["Phone"] = Field ("UsP"), ["Email"] = Field ("UsE").Trim (), ["Password"] = Field ("UsPa"),
+						["Confirmed"] = "0", ["Code"] = "", ["Reset"] = "", ["Img"] = "",
+					};
+					accounts.Add (account);
 					NewCode (account);
 					reply = new JObject { ["succ"] = 1, ["mess"] = "تم إنشاء الحساب، راجع بريدك لمعرفة رمز التحقق", ["id"] = int.Parse (account ["Id"]) };
 					break;
@@ -111,16 +116,6 @@ namespace LannolixServer
 				data.Write ("accounts", accounts);
 			}
 			return Response.Of (new JObject { ["Image"] = name, ["success"] = 1, ["message"] = "تم تحديث الصورة الشخصية" }.ToString (Formatting.None), "application/json; charset=utf-8");
-		}
-
-		static Dictionary<string, string> Add (List<Dictionary<string, string>> accounts, string name, string phone, string email, string password, string confirmed)
-		{
-			var account = new Dictionary<string, string> {
-				["Id"] = (accounts.Select (a => int.TryParse (a ["Id"], out int id) ? id : 0).DefaultIfEmpty (0).Max () + 1).ToString (),
-				["Name"] = name, ["Phone"] = phone, ["Email"] = email.Trim (), ["Password"] = password, ["Confirmed"] = confirmed, ["Code"] = "", ["Reset"] = "", ["Img"] = "",
-			};
-			accounts.Add (account);
-			return account;
 		}
 
 		void NewCode (Dictionary<string, string> account)

@@ -1,5 +1,7 @@
 /*
- * Stand-in for Mono.Android's Android.App.NotificationChannel: a channel's id and name.
+ * Stand-in for Mono.Android's Android.App.NotificationChannel: a channel that the app creates for
+ * its notifications. The device's notification shade shows every channel alike, so nothing of
+ * the channel is read.
  */
 using Android.Runtime;
 
@@ -10,15 +12,12 @@ namespace Android.App
 	{
 		public NotificationChannel (string id, string name, NotificationImportance importance)
 		{
-			Id = id;
-			Name = name;
 		}
 
-		public string Id { get; }
-		public string Name { get; }
 		public string Description { get; set; }
-		public Android.Net.Uri Sound { get; private set; }
 
-		public void SetSound (Android.Net.Uri sound, Android.Media.AudioAttributes audioAttributes) => Sound = sound;
+		public void SetSound (Android.Net.Uri sound, Android.Media.AudioAttributes audioAttributes)
+		{
+		}
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * Stand-in for Mono.Android's Android.App.NotificationManager: the device's notification shade.
- * It holds the channels and the notifications posted and not yet cancelled, by id, and tells the
- * device of each one posted.
+ * It holds the notifications posted and not yet cancelled, by id, and tells the device of each
+ * one posted.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -13,20 +13,15 @@ namespace Android.App
 	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
 	public class NotificationManager : Java.Lang.Object
 	{
-		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
 		readonly SortedDictionary<int, Notification> active = new SortedDictionary<int, Notification> ();
 
 		internal NotificationManager ()
 		{
 		}
 
-		/// <summary>The notifications showing, by id.</summary>
-		internal IDictionary<int, Notification> Active => active;
-
+		/// <summary>Channels only group notifications on the device's screen, which shows them all alike.</summary>
 		public void CreateNotificationChannel (NotificationChannel channel)
 		{
-			lock (channels)
-				channels [channel.Id] = channel;
 		}
 
 		public void Notify (int id, Notification notification)

@@ -61,9 +61,9 @@ namespace Android.Widget
 				return;
 			reported = selected;
 			if (selected >= 0 && selected < Count)
-				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, selected, RawAdapter.GetItemId (selected)));
+				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (selected));
 			else
-				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
+				NothingSelected?.Invoke (this, new NothingSelectedEventArgs ());
 		}
 
 		public bool PerformItemClick (View view, int position, long id)
@@ -71,50 +71,26 @@ namespace Android.Widget
 			var handler = ItemClick;
 			if (handler == null)
 				return false;
-			handler (this, new ItemClickEventArgs (this, view, position, id));
+			handler (this, new ItemClickEventArgs (position));
 			return true;
 		}
 
 		public class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
-			{
-				Parent = parent;
-				View = view;
-				Position = position;
-				Id = id;
-			}
+			public ItemClickEventArgs (int position) => Position = position;
 
-			public AdapterView Parent { get; }
-			public View View { get; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 
 		public class ItemSelectedEventArgs : EventArgs
 		{
-			public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id)
-			{
-				Parent = parent;
-				View = view;
-				Position = position;
-				Id = id;
-			}
+			public ItemSelectedEventArgs (int position) => Position = position;
 
-			public AdapterView Parent { get; }
-			public View View { get; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 
 		public class NothingSelectedEventArgs : EventArgs
 		{
-			public NothingSelectedEventArgs (AdapterView parent)
-			{
-				Parent = parent;
-			}
-
-			public AdapterView Parent { get; }
 		}
 	}
 

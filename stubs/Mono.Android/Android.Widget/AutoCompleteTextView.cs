@@ -1,6 +1,6 @@
 /*
  * Stand-in for Mono.Android's Android.Widget.AutoCompleteTextView: an edit text with a list of
- * suggestions from its adapter. A pick from the list raises ItemClick.
+ * suggestions from its adapter, which the device does not drop down, so ItemClick is never raised.
  */
 using System;
 using Android.Content;
@@ -23,12 +23,5 @@ namespace Android.Widget
 		public IListAdapter Adapter { get; set; }
 
 		public event EventHandler<AdapterView.ItemClickEventArgs> ItemClick;
-
-		/// <summary>The user picks the suggestion at the position: its text goes in, then ItemClick.</summary>
-		internal void PickSuggestion (int position)
-		{
-			Text = Adapter.GetItem (position)?.ToString ();
-			ItemClick?.Invoke (this, new AdapterView.ItemClickEventArgs (null, null, position, Adapter.GetItemId (position)));
-		}
 	}
 }

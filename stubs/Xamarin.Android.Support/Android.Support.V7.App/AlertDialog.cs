@@ -1,98 +1,26 @@
 /*
- * Stand-in for the Support Library's Android.Support.V7.App.AlertDialog and its Builder: a dialog
- * with a title, a message or a view (its content view), and buttons. Each button is a Button
- * view; a click on it runs the handler that the builder was given and dismisses the dialog, as on
- * Android.
+ * Stand-in for the Support Library's Android.Support.V7.App.AlertDialog and its Builder. The
+ * support library's alert dialog looks and works as the platform's, so here it is the platform's
+ * (Android.App.AlertDialog) under the support library's names: its builder makes a platform alert
+ * dialog, with its title, message or view, and buttons.
  */
-using System;
-using System.Collections.Generic;
-using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 
 namespace Android.Support.V7.App
 {
-	[Register ("android/support/v7/app/AppCompatDialog", DoNotGenerateAcw = true)]
-	public class AppCompatDialog : Dialog
-	{
-		public AppCompatDialog (Context context, int theme) : base (context, theme)
-		{
-		}
-	}
-
 	[Register ("android/support/v7/app/AlertDialog", DoNotGenerateAcw = true)]
-	public class AlertDialog : AppCompatDialog
+	public class AlertDialog : Android.App.AlertDialog
 	{
-		readonly Dictionary<int, Button> buttons = new Dictionary<int, Button> ();
-
-		protected AlertDialog (Context context, int themeResId) : base (context, themeResId)
+		protected AlertDialog (Context context) : base (context)
 		{
 		}
-
-		public string Message { get; private set; }
-
-		public Android.Views.View View { get; private set; }
-
-		public void SetMessage (string message) => Message = message;
-
-		public void SetView (Android.Views.View view)
-		{
-			View = view;
-			SetContentView (view);
-		}
-
-		public void SetButton (int whichButton, string text, EventHandler<DialogClickEventArgs> handler)
-		{
-			var button = new Button (Context) { Text = text };
-			button.Click += (sender, e) => {
-				handler?.Invoke (this, new DialogClickEventArgs (whichButton));
-				Dismiss ();
-			};
-			buttons [whichButton] = button;
-		}
-
-		/// <summary>The button of that kind (DialogButtonType), or null.</summary>
-		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var button) ? button : null;
 
 		[Register ("android/support/v7/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
-		public class Builder : Java.Lang.Object
+		public new class Builder : Android.App.AlertDialog.Builder
 		{
-			readonly Context context;
-			readonly List<Action<AlertDialog>> settings = new List<Action<AlertDialog>> ();
-
-			public Builder (Context context)
+			public Builder (Context context) : base (context)
 			{
-				this.context = context;
-			}
-
-			Builder Set (Action<AlertDialog> setting)
-			{
-				settings.Add (setting);
-				return this;
-			}
-
-			public Builder SetTitle (string title) => Set (d => d.SetTitle (title));
-			public Builder SetMessage (string message) => Set (d => d.SetMessage (message));
-			public Builder SetView (Android.Views.View view) => Set (d => d.SetView (view));
-			public Builder SetCancelable (bool cancelable) => Set (d => d.SetCancelable (cancelable));
-			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => Set (d => d.SetButton ((int) DialogButtonType.Positive, text, handler));
-			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => Set (d => d.SetButton ((int) DialogButtonType.Negative, text, handler));
-
-			public AlertDialog Create ()
-			{
-				var dialog = new AlertDialog (context, 0);
-				foreach (var setting in settings)
-					setting (dialog);
-				return dialog;
-			}
-
-			public AlertDialog Show ()
-			{
-				var dialog = Create ();
-				dialog.Show ();
-				return dialog;
 			}
 		}
 	}

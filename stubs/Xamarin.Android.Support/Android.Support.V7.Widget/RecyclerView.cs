@@ -47,17 +47,11 @@ namespace Android.Support.V7.Widget
 
 			public abstract void OnBindViewHolder (ViewHolder holder, int position);
 
-			public ViewHolder CreateViewHolder (ViewGroup parent, int viewType)
-			{
-				var holder = OnCreateViewHolder (parent, viewType);
-				holder.ItemViewType = viewType;
-				return holder;
-			}
+			public ViewHolder CreateViewHolder (ViewGroup parent, int viewType) => OnCreateViewHolder (parent, viewType);
 
 			public void BindViewHolder (ViewHolder holder, int position)
 			{
 				holder.AdapterPosition = position;
-				holder.LayoutPosition = position;
 				OnBindViewHolder (holder, position);
 			}
 
@@ -77,10 +71,6 @@ namespace Android.Support.V7.Widget
 			public Android.Views.View ItemView { get; }
 
 			public int AdapterPosition { get; internal set; } = -1;
-
-			public int LayoutPosition { get; internal set; } = -1;
-
-			public int ItemViewType { get; internal set; }
 		}
 
 		[Register ("android/support/v7/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
