@@ -30,6 +30,7 @@
  * prints as "error TYPE: MESSAGE" (its stack trace goes to stderr) and the host goes on.
  */
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Android.Runtime;
@@ -130,9 +131,14 @@ namespace AndroidHost
 		static View FindOrNull (string name)
 		{
 			int id = Device.IdOf (name);
+			return Roots ().SelectMany (Screen.Views).FirstOrDefault (v => id != 0 && v.Id == id);
+		}
+
+		/// <summary>Where views are looked for: the open dialogs, newest first, then the top activity.</summary>
+		static IEnumerable<View> Roots ()
+		{
 			var top = Device.Top ?? throw new UsageException ("no activity");
-			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
-			return roots.SelectMany (Screen.Views).FirstOrDefault (v => id != 0 && v.Id == id);
+			return Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
 		}
 
 		static void Tap (string name)
@@ -155,9 +161,7 @@ namespace AndroidHost
 		static void TapInItem (string name, int position)
 		{
 			int id = Device.IdOf (name);
-			var top = Device.Top ?? throw new UsageException ("no activity");
-			var roots = Device.Dialogs.Reverse ().Select (d => d.ContentView).Where (v => v != null).Concat (new [] { Device.ContentOf (top) });
-			var view = roots.SelectMany (Screen.Views).Where (v => v.IsShown && (v is AdapterView || v is RecyclerView))
+			var view = Roots ().SelectMany (Screen.Views).Where (v => v.IsShown && (v is AdapterView || v is RecyclerView))
 				.Select (v => Screen.ItemsOf (v)).Where (items => position < items.Count)
 				.SelectMany (items => Screen.Views (items [position])).FirstOrDefault (v => id != 0 && v.Id == id);
 			if (view == null && !HomeScreen.TapRow (id, position))
