@@ -41,6 +41,7 @@ namespace Lannolix
 
 		private void Webser_GetDirectoryDateCompleted(object sender, GetDirectoryDateCompletedEventArgs e)
 		{
+			if (e.Error != null || e.Cancelled) return;
 			JArray jArray = JArray.Parse(e.Result.ToString());
 			if (jArray.Count > 0)
 			{
