@@ -27,7 +27,7 @@ namespace Lannolix
 	public class Activity_Timeline : AppCompatActivity, IOnShowTagCallBack, LineChart.IOnTitleClickListener
 	{
 		bool StateWebSer = false;
-		static ProgressDialog progress;
+		ProgressDialog progress;
 		LineChart line;
 		String Code;
 		String Name_Cur;
@@ -148,7 +148,7 @@ namespace Lannolix
 		{
 			try
 			{
-				if (e.Result != null)
+				if (e.Error == null && !e.Cancelled && e.Result != null)
 				{
 					JArray jArray = JArray.Parse(e.Result.ToString());
 					if (jArray.Count > 0)
@@ -164,7 +164,7 @@ namespace Lannolix
 				else
 				{
 					Toast.MakeText(this, "خطاء في الاتصال", ToastLength.Short).Show();
-					Android.Util.Log.Debug("error", e.Error.Message.ToString());
+					Android.Util.Log.Debug("error", e.Error?.Message ?? "");
 
 					LoadFromDB(Code);
 				}
