@@ -115,17 +115,17 @@ namespace Lannolix.AppW
                     }
                     try
                     {
-                        // OneShot lets each button's pending intent fire once; the next update
-                        // creates it again. The three stay distinct despite the shared request
-                        // code 0 because they target different activities.
-                        PendingIntent convert_pintent = PendingIntent.GetActivity(context, 0, intent_convert, PendingIntentFlags.OneShot);
+                        // UpdateCurrent keeps each button's pending intent usable for repeated
+                        // taps; the next update refreshes it. The three stay distinct despite the
+                        // shared request code 0 because they target different activities.
+                        PendingIntent convert_pintent = PendingIntent.GetActivity(context, 0, intent_convert, PendingIntentFlags.UpdateCurrent);
                         widgetView.SetOnClickPendingIntent(Resource.Id.txt_calculate, convert_pintent);
 
 
-                        PendingIntent exchangWorld_pintent = PendingIntent.GetActivity(context, 0, intent_exchang_world, PendingIntentFlags.OneShot);
+                        PendingIntent exchangWorld_pintent = PendingIntent.GetActivity(context, 0, intent_exchang_world, PendingIntentFlags.UpdateCurrent);
                         widgetView.SetOnClickPendingIntent(Resource.Id.txt_wold, exchangWorld_pintent);
 
-                        PendingIntent exchang_pintent = PendingIntent.GetActivity(context, 0, intent_exchang, PendingIntentFlags.OneShot);
+                        PendingIntent exchang_pintent = PendingIntent.GetActivity(context, 0, intent_exchang, PendingIntentFlags.UpdateCurrent);
                         widgetView.SetOnClickPendingIntent(Resource.Id.txt_exchangeRat, exchang_pintent);
                     }
                     catch (System.Exception ex)
@@ -135,11 +135,9 @@ namespace Lannolix.AppW
                     }
                     try
                     {
-                        // Updating by ComponentName pushes these views to every widget of this
-                        // provider, so after the loop all widgets show the views built on the last
-                        // pass.
-                        ComponentName ComponentName = new ComponentName(context, Java.Lang.Class.FromType(typeof(WordWidget)).Name);
-                        appWidgetManager.UpdateAppWidget(ComponentName, widgetView);
+                        // Updating by widget id pushes these views only to the widget whose
+                        // views were built on this pass.
+                        appWidgetManager.UpdateAppWidget(appWidgetIds[i], widgetView);
                     }
                     catch (System.Exception ex)
                     {
@@ -199,6 +197,7 @@ namespace Lannolix.AppW
                         Bundle extras_news = new Bundle();
                         extras_news.PutInt("id", intent.GetIntExtra("id", 0));
                         intent_news.PutExtras(extras_news);
+                        intent_news.AddFlags(ActivityFlags.NewTask);
                         context.StartActivity(intent_news);
 
                         // The toast shows the item title and, on the next line, the tapped row's

@@ -2,7 +2,9 @@
  * Stand-in for Mono.Android's Android.Appwidget.AppWidgetManager: the home screen's widgets. It
  * holds the ids of the widgets placed for each provider and the views each provider last sent.
  */
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Widget;
@@ -41,6 +43,17 @@ namespace Android.Appwidget
 		{
 			lock (Views)
 				Views [provider.ClassName] = views;
+		}
+
+		/// <summary>Sends the views to the widget with the id, under the provider that placed it.</summary>
+		public void UpdateAppWidget (int appWidgetId, RemoteViews views)
+		{
+			string provider;
+			lock (Placed)
+				provider = Placed.FirstOrDefault (p => Array.IndexOf (p.Value, appWidgetId) >= 0).Key;
+			if (provider != null)
+				lock (Views)
+					Views [provider] = views;
 		}
 	}
 }
