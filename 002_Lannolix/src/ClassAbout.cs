@@ -117,6 +117,10 @@ namespace Lannolix
         **/
         private void Webser_GetNotificationCompleted(object sender, GetNotificationCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             jsonString = e.Result.ToString();
             populateListView();
         }
