@@ -627,6 +627,7 @@ namespace Lannolix
             this.OId = OId;
             this.OWe = OWe;
             this.OType = OType;
+            this.OTi = OCo;
             this.OPrice = OPrice;
             this.OPriceUnit = OPriceUnit;
             this.OImage = OImage;
