@@ -194,7 +194,7 @@ namespace Lannolix
 
         public ClassSqliteDB()
         {
-            var connection = new SQLiteConnection(dbPath);
+            using (var connection = new SQLiteConnection(dbPath))
             if (connection != null)
             {
                 string sql = "SELECT name FROM sqlite_master WHERE type='table' AND name='ExchangeReat'";
@@ -237,7 +237,7 @@ namespace Lannolix
 
         public void Insert(string CuCodeFrom, string CuCodeTo, string name_currency_from, string name_currency_to, string ExSale, string ExBuy, int idd, DateTime ExDate, string ExStatus, string ExType, string ExCity)
         {
-            var connection = new SQLiteConnection(dbPath);
+            using (var connection = new SQLiteConnection(dbPath))
             {
                 ExchangeReat currency = new ExchangeReat();
                 currency.CuCodeFrom = CuCodeFrom;
@@ -261,12 +261,14 @@ namespace Lannolix
         public string selectAllLannolix()
         {
             string tasktodos = "";
-            var connection = new SQLiteConnection(dbPath);
-            var results = "SELECT * FROM ExchangeReat";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results);
-            foreach (var tasktodo in selctAnimal)
+            using (var connection = new SQLiteConnection(dbPath))
             {
-                tasktodos = tasktodos + tasktodo.Id + " " + tasktodo.idd + " " + tasktodo.name_currency_from + "  " + tasktodo.ExSale + " " + tasktodo.ExBuy + "\n";
+                var results = "SELECT * FROM ExchangeReat";
+                List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results);
+                foreach (var tasktodo in selctAnimal)
+                {
+                    tasktodos = tasktodos + tasktodo.Id + " " + tasktodo.idd + " " + tasktodo.name_currency_from + "  " + tasktodo.ExSale + " " + tasktodo.ExBuy + "\n";
+                }
             }
             return tasktodos;
         }
@@ -339,11 +341,11 @@ namespace Lannolix
             var connection = new SQLiteConnection(dbPath);
 
              string results = "SELECT count(CuCodeFrom) as CuCodeFrom FROM ExchangeReat E " +
-                   "WHERE (E.ExType=?)" +
+                   "WHERE (E.ExType=?) AND (E.ExCity=?)" +
                    " AND (E.ExDate = (SELECT MAX(E1.ExDate) AS Ex FROM ExchangeReat AS E1 " +
                   "WHERE (E1.CuCodeFrom = E.CuCodeFrom)" +
                    "AND(E1.ExCity= E.ExCity))) GROUP BY E.ExCity,E.CuCodeFrom";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { ExType });
+            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { ExType, CiName });
             foreach (var tasktodo in selctAnimal)
             {
                 tasktodos += Convert.ToInt16(tasktodo.CuCodeFrom);
@@ -427,7 +429,7 @@ namespace Lannolix
         public void update(string name_currency_from, int id)
         {
             var connection = new SQLiteConnection(dbPath);
-            ExchangeReat db = new ExchangeReat();
+            ExchangeReat db = connection.Find<ExchangeReat>(id) ?? new ExchangeReat();
             db.name_currency_from = name_currency_from;
             db.Id = id;
             connection.Update(db);
@@ -471,22 +473,24 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
         public void UpdateDirectory(int tvDiId, string tvDiName, string tvDiMobile, string tvDiAddress,string tvDiLogo, string tvDiType,
                         string tvDiCity, string tvDiStatus, DateTime tvDiLastDate)
         {
-            var connection = new SQLiteConnection(dbPath);
-            var position = connection.Table<DirectoryCus>();
+            using (var connection = new SQLiteConnection(dbPath))
+            {
+                var position = connection.Table<DirectoryCus>();
 
 
-            DirectoryCus change = position.Where(values => values.DiIdd == tvDiId).Single();
+                DirectoryCus change = position.Where(values => values.DiIdd == tvDiId).Single();
 
-            change.DiName = tvDiName;
-            change.DiMobile = tvDiMobile;
-            change.DiAddress = tvDiAddress;
-            change.DiLogo = tvDiLogo;
-            change.DiType = tvDiType;
-            change.DiCity = tvDiCity;
-            change.DiStatus = tvDiStatus;
-            change.DiLastDate = tvDiLastDate;
+                change.DiName = tvDiName;
+                change.DiMobile = tvDiMobile;
+                change.DiAddress = tvDiAddress;
+                change.DiLogo = tvDiLogo;
+                change.DiType = tvDiType;
+                change.DiCity = tvDiCity;
+                change.DiStatus = tvDiStatus;
+                change.DiLastDate = tvDiLastDate;
 
-            connection.Update(change);
+                connection.Update(change);
+            }
 
 
 
@@ -687,19 +691,21 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
         public void UpdateDirectoryBranch(int tvBrId, int tvBrDiId,  string tvBrMobile, string tvBrAddress,
             string tvBrCity, string tvBrStatus, DateTime tvBrLastDate)
         {
-            var connection = new SQLiteConnection(dbPath);
-            var position = connection.Table<DirectoryBranch>();
+            using (var connection = new SQLiteConnection(dbPath))
+            {
+                var position = connection.Table<DirectoryBranch>();
 
 
-            DirectoryBranch change = position.Where(values => values.BrId == tvBrId).Single();
-            change.BrDiId = tvBrDiId;
-            change.BrMobile = tvBrMobile;
-            change.BrAddress = tvBrAddress;
-            change.BrCity = tvBrCity;
-            change.BrStatus = tvBrStatus;
-            change.BrLastDate = tvBrLastDate;
+                DirectoryBranch change = position.Where(values => values.BrIdd == tvBrId).Single();
+                change.BrDiId = tvBrDiId;
+                change.BrMobile = tvBrMobile;
+                change.BrAddress = tvBrAddress;
+                change.BrCity = tvBrCity;
+                change.BrStatus = tvBrStatus;
+                change.BrLastDate = tvBrLastDate;
 
-            connection.Update(change);
+                connection.Update(change);
+            }
 
 
         }
