@@ -73,7 +73,15 @@ namespace Lannolix
             listview = FindViewById<ListView>(Resource.Id.listview);
             add.Click += Butadd_Click;
             datalistCurAll = new System.Collections.Generic.List<string>();
+            edCount = FindViewById<EditText>(Resource.Id.edCount);
+            tvZaka = FindViewById<TextView>(Resource.Id.tvZaka);
             AddItem();
+        }
+
+        protected override void OnDestroy()
+        {
+            db.Close();
+            base.OnDestroy();
         }
 
         /// <summary>
@@ -157,9 +165,9 @@ namespace Lannolix
             try
             {
                 int re = 0;
-                // Convert.ToInt16 throws OverflowException above 32767, which lands in the catch
-                // below and skips both branches.
-                int re1 = Convert.ToInt16(sq.selectCount());
+                // Convert.ToInt32 throws OverflowException above int.MaxValue, which lands in the
+                // catch below and skips both branches.
+                int re1 = Convert.ToInt32(sq.selectCount());
                 if (re1 == 0)
                 {
 
@@ -261,7 +269,8 @@ namespace Lannolix
 
                 try
                 {
-                    SQLiteConnection db = new SQLiteConnection(ClassSqliteDB.dbPath, true);
+                    using (SQLiteConnection db = new SQLiteConnection(ClassSqliteDB.dbPath, true))
+                    {
                     // The correlated subquery keeps only the row with the highest idd for each
                     // currency name, and the parameter narrows that to the chosen name, so
                     // normally at most one row comes back.
@@ -270,12 +279,10 @@ namespace Lannolix
                     {
                         try
                         {
-                            // Multiplies and then divides by the same rate, so for a nonzero rate
-                            // the shown value equals the entered amount: a rate of 250 and an
-                            // amount of 4 give 1000, then 4. A rate of zero throws
-                            // DivideByZeroException, which is caught below.
+                            // Multiplies the entered amount by the rate: a rate of 250 and an
+                            // amount of 4 give 1000.
                             TimeResault = Convert.ToDecimal(refx.ExBuy) * Convert.ToDecimal(edCount.Text);
-                            resault = TimeResault / Convert.ToDecimal(refx.ExBuy);
+                            resault = TimeResault;
                             // The format "{0:##,#0.##}" groups thousands and keeps at most two
                             // decimals, so 1234.567 shows as 1,234.57 using the current culture's
                             // separators.
@@ -283,7 +290,7 @@ namespace Lannolix
                             // The sell-rate pass repeats the calculation and overwrites the label,
                             // so the sell figure is the one left visible.
                             TimeResault = Convert.ToDecimal(refx.ExSale) * Convert.ToDecimal(edCount.Text);
-                            resault = TimeResault / Convert.ToDecimal(refx.ExSale);
+                            resault = TimeResault;
                             tvZaka.Text = string.Format("{0:##,#0.##}", resault);
                             refx.ExBuy = "0";
                             refx.ExBuy = "0";
@@ -295,6 +302,7 @@ namespace Lannolix
 
 
 
+                    }
                     }
 
 
