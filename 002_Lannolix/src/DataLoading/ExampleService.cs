@@ -53,6 +53,7 @@ namespace Lannolix.DataLoading
 
         public override void OnDestroy()
         {
+            hand_run?.RemoveCallbacksAndMessages(null);
             base.OnDestroy();
         }
 

@@ -34,5 +34,8 @@ namespace Android.OS
 		}
 
 		public void RemoveCallbacks (Action action) => Looper.Remove (this, action);
+
+		/// <summary>Removes all of this handler's callbacks (the stand-in posts none with a token).</summary>
+		public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Looper.Remove (this, null);
 	}
 }

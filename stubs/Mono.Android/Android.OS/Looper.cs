@@ -44,10 +44,11 @@ namespace Android.OS
 			}
 		}
 
+		/// <summary>Removes the target's messages with the callback, or all of them when the callback is null.</summary>
 		internal void Remove (Handler target, Action callback)
 		{
 			lock (queue)
-				queue.RemoveAll (m => m.Target == target && m.Callback == callback);
+				queue.RemoveAll (m => m.Target == target && (callback == null || m.Callback == callback));
 		}
 
 		/// <summary>Takes the earliest message due by the given time (the first posted of equals) out of the queue, or null.</summary>
