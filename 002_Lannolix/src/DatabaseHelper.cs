@@ -2,7 +2,7 @@
  * Creates and migrates the Android SQLite database LannolixData through SQLiteOpenHelper. Android
  * calls OnCreate when the database does not exist yet, and OnUpgrade when the stored schema
  * version is lower than the version passed to the base constructor, here 3. OnCreate builds all
- * nine tables, and OnUpgrade applies one step chosen by the old version. Both swallow every
+ * nine tables, and OnUpgrade applies the steps chosen by the old version. Both swallow every
  * exception, so a failed statement leaves the tables created before it in place and the rest
  * missing.
  */
@@ -68,8 +68,8 @@ namespace Lannolix
         }
 
         /// <summary>
-        /// The branches are exclusive, so each call runs exactly one step, selected by oldVersion;
-        /// a call where newVersion is not above oldVersion does nothing.
+        /// The steps are selected by oldVersion; a version-1 database runs its own step and then the
+        /// version-2 step. A call where newVersion is not above oldVersion does nothing.
         /// </summary>
         public override void OnUpgrade(SQLiteDatabase db, int oldVersion, int newVersion)
         {
@@ -110,7 +110,7 @@ namespace Lannolix
                         db.ExecSQL("ALTER TABLE news ADD COLUMN NeImage TEXT DEFAULT ' '");
                        
                     }
-                    else if (oldVersion == 2)
+                    if (oldVersion == 1 || oldVersion == 2)
                     {
                         version = 3;
                         // Settings is dropped before it is recreated, so any rows stored in it are
