@@ -67,7 +67,9 @@ namespace Lannolix.Directory
                 holder.MapView.Visibility = ViewStates.Visible;
             }
 
-            holder.MapView.Click += delegate
+            if (holder.MapClickHandler != null)
+                holder.MapView.Click -= holder.MapClickHandler;
+            holder.MapClickHandler = delegate
             {
                 try
                 {
@@ -82,6 +84,7 @@ namespace Lannolix.Directory
                     Toast.MakeText(context, ex.Message, ToastLength.Short).Show();
                 }
             };
+            holder.MapView.Click += holder.MapClickHandler;
 
             if (item.Mobile != null && item.Mobile != "")
             {
@@ -92,7 +95,9 @@ namespace Lannolix.Directory
                 holder.CallView.Visibility = ViewStates.Gone;
             }
 
-            holder.CallView.Click += delegate
+            if (holder.CallClickHandler != null)
+                holder.CallView.Click -= holder.CallClickHandler;
+            holder.CallClickHandler = delegate
             {
 
                 try
@@ -107,6 +112,7 @@ namespace Lannolix.Directory
                     Toast.MakeText(context, ex.Message, ToastLength.Short).Show();
                 }
             };
+            holder.CallView.Click += holder.CallClickHandler;
         }
 
         // Return the number of items (invoked by the layout manager)
@@ -131,6 +137,8 @@ namespace Lannolix.Directory
         public ImageView MapView { get; set; }
         public ImageView CallView { get; set; }
         public TextView tvAddress { get; set; }
+        public EventHandler MapClickHandler { get; set; }
+        public EventHandler CallClickHandler { get; set; }
 
         // Get references to the views defined in the item layout.
         public BranchAdapterViewHolder(View itemView, Action<BranchAdapterClickEventArgs> clickListener, Action<BranchAdapterClickEventArgs> longClickListener) : base(itemView)
