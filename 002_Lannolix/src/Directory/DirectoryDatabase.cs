@@ -68,7 +68,10 @@ namespace Lannolix.Directory
         {
             ICursor cur = ReadableDatabase.RawQuery("select max(DiLastDate) from DirectoryCus", null);
             cur.MoveToFirst();
-            return cur.GetString(0) ?? "2010-10-01 00:00:00";
+            string date = cur.GetString(0) ?? "2010-10-01 00:00:00";
+            cur.Close();
+            Close();
+            return date;
         }
         public bool itemDirAvailable(ContactDir contactDir)
         {
@@ -83,7 +86,7 @@ namespace Lannolix.Directory
         public List<ContactDir> get_all_Dir()
         {
             List<ContactDir> ListContactDir = new List<ContactDir>();
-            ICursor cur = ReadableDatabase.RawQuery("select * from DirectoryCus order by CASE DiService WHEN NULL THEN 1 WHEN  '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
+            ICursor cur = ReadableDatabase.RawQuery("select * from DirectoryCus order by CASE WHEN DiService IS NULL THEN 1 WHEN DiService = '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
             if (cur.Count > 0)
             {
                 cur.MoveToFirst();
@@ -138,7 +141,7 @@ namespace Lannolix.Directory
         public List<ContactDir> get_all_Dir(Template.InformationType directory)
         {
             List<ContactDir> ListContactDir = new List<ContactDir>();
-            ICursor cur = ReadableDatabase.RawQuery("select * from DirectoryCus where DiType = " + ((byte)directory).ToString() + " order by CASE DiService WHEN NULL THEN 1 WHEN  '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
+            ICursor cur = ReadableDatabase.RawQuery("select * from DirectoryCus where DiType = " + ((byte)directory).ToString() + " order by CASE WHEN DiService IS NULL THEN 1 WHEN DiService = '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
             if (cur.Count > 0)
             {
                 cur.MoveToFirst();
@@ -167,7 +170,7 @@ namespace Lannolix.Directory
         public List<string> getAllDirString()
         {
             List<string> ListContactDir = new List<string>();
-            ICursor cur = ReadableDatabase.RawQuery("select DiName from DirectoryCus order by CASE DiService WHEN NULL THEN 1 WHEN  '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
+            ICursor cur = ReadableDatabase.RawQuery("select DiName from DirectoryCus order by CASE WHEN DiService IS NULL THEN 1 WHEN DiService = '' THEN 2 ELSE 3 END DESC, DiId ASC; ", null);
             if (cur.Count > 0)
             {
                 cur.MoveToFirst();
@@ -285,7 +288,10 @@ namespace Lannolix.Directory
         {
             ICursor cur = ReadableDatabase.RawQuery("select max(LastDate) from DirectoryBranch where DiId = ?", new string[] { id.ToString() });
             cur.MoveToFirst();
-            return cur.GetString(0) ?? "2010-10-01 00:00:00";
+            string date = cur.GetString(0) ?? "2010-10-01 00:00:00";
+            cur.Close();
+            Close();
+            return date;
         }
         public int getCountBranchDir(int id)
         {
