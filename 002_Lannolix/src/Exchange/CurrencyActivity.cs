@@ -115,8 +115,9 @@ namespace Lannolix.Exchange
 						});
 					}
 				}
-				catch 
+				catch (Exception ex)
 				{
+					Crashlytics.LogException (Java.Lang.Error.FromException (ex));
 				}
 				return null;
 			}
@@ -273,6 +274,24 @@ namespace Lannolix.Exchange
 		protected override void OnPause()
 		{
 			base.OnPause();
+		}
+		protected override void OnDestroy()
+		{
+			if (getApi != null)
+			{
+				getApi.GetInformationCompleted -= GetApi_GetInformationCompleted;
+			}
+			if (recyclerView != null && recyclerView.Context == this)
+			{
+				recyclerView = null;
+				box_progress_search = null;
+				errorTextView = null;
+				errorImageView = null;
+				errorButton = null;
+				errorProgressBar = null;
+				errorLinearLayout = null;
+			}
+			base.OnDestroy();
 		}
 		private void Timer_Ad(object sender, System.Timers.ElapsedEventArgs e)
 		{
@@ -508,6 +527,7 @@ namespace Lannolix.Exchange
 				{
 					citySpinner.SetSelection(cityAdapter.getIndex(DefaultCity));
 				}
+				citySpinner.ItemSelected -= spinner_itemSelected;
 				citySpinner.ItemSelected += spinner_itemSelected;
 
 				var checkCityFav = prefs.GetBoolean("city_default", false);
@@ -533,7 +553,10 @@ namespace Lannolix.Exchange
 			{
 				mSwipeRefreshLayout.Refreshing = false;
 			});
-			CurrencyActivity.box_progress_search.Visibility = ViewStates.Gone;
+			if (CurrencyActivity.box_progress_search != null)
+			{
+				CurrencyActivity.box_progress_search.Visibility = ViewStates.Gone;
+			}
 		}
 
 		void Worker_DoWork(object sender, DoWorkEventArgs e)
