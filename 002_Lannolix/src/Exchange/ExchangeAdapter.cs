@@ -103,7 +103,8 @@ namespace Lannolix.Exchange
 
         public void UpdateData(List<ExchangeItem> exchangeItems)
         {
-            items.Clear();
+            if (!ReferenceEquals(items, exchangeItems))
+                items.Clear();
             items = exchangeItems;
             this.NotifyDataSetChanged();
         }
