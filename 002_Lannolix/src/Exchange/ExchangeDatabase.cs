@@ -135,7 +135,7 @@ namespace Lannolix.Exchange
                 currencies.Add(new CurrencyItem(33, "ليرة تركي", "2018-01-01 00:00:00", 26, "TTRY", "https://www.welvaren.com/Assets/CurImages/TTRY.png", InformationType.Money));
                 currencies.Add(new CurrencyItem(1, "دولار امريكي", "2018-01-01 00:00:00", 1, "USD", "https://www.welvaren.com/Assets/CurImages/USD.png", InformationType.Money));
                 currencies.Add(new CurrencyItem(18, "دولار امريكي2001", "2018-01-01 00:00:00", 2, "USD2001", "https://www.welvaren.com/Assets/CurImages/USD.png", InformationType.Money));
-                currencies.Add(new CurrencyItem(12, "ريال يمني", "2018-01-01 00:00:00", 199, "YER", "https://www.welvaren.com/Assets/CurImges/YER.png", InformationType.Gold));
+                currencies.Add(new CurrencyItem(12, "ريال يمني", "2018-01-01 00:00:00", 199, "YER", "https://www.welvaren.com/Assets/CurImages/YER.png", InformationType.Gold));
                 currencies.Add(new CurrencyItem(9, "ريال عماني", "2018-01-01 00:00:0", 16, "OMR", "https://www.welvaren.com/Assets/CurImages/OMR.png", InformationType.Money));
                 insertCurrencies(currencies);
                 ok = true;
@@ -356,9 +356,11 @@ namespace Lannolix.Exchange
                     rawQuery.MoveToNext();
                 }
             }
-            else
+            else if (DevaultCurrency())
             {
-                DevaultCurrency();
+                rawQuery.Close();
+                Close();
+                return GetCurrencyItems();
             }
             rawQuery.Close();
             Close();
@@ -648,7 +650,7 @@ namespace Lannolix.Exchange
             List<ExchangeItem> exchangeItems = new List<ExchangeItem>();
             ExchangeItem exchangeItem1 = new ExchangeItem(1, 1, Template.ExchangeStatus.Nominal, Template.InformationType.Money,"2018-1-2",new CityItem(1, "صنعاء", "2018-1-2", 0), new CurrencyItem(12, "ريال يمني", "2018-1-2", 0, "YER", "https://www.welvaren.com/Assets/CurImages/YER.png", Template.InformationType.Money), 0, 1, 1, 1);
             var rawQuery = this.ReadableDatabase.RawQuery(
-                "select x.sell sell , x.buy buy , x.type type, x.status status , x.date date , x.us_id UserId , y.id cityId , y.sortId citySortId , y.name cityName , y.date cityDate , z.id currencyId , z.sortId currencySortId , z.code currencyCode , z.name currencyName , z.img currencyImg , z.type currencyType , z.date currencyDate from ExchangeArchive x , City y , Currency z where x.id=(select max(xx.id) id from ExchangeArchive xx where xx.cu_id = x.cu_id and xx.ci_id=x.ci_id)  and x.cu_id = z.id and x.ci_id = y.id and ci_id = ?  and x.cu_id != 12 and x.us_id = 0  order by z.sortId;"
+                "select x.sell sell , x.buy buy , x.type type, x.status status , x.date date , x.us_id UserId , y.id cityId , y.sortId citySortId , y.name cityName , y.date cityDate , z.id currencyId , z.sortId currencySortId , z.code currencyCode , z.name currencyName , z.img currencyImg , z.type currencyType , z.date currencyDate from ExchangeArchive x , City y , Currency z where x.id=(select max(xx.id) id from ExchangeArchive xx where xx.cu_id = x.cu_id and xx.ci_id=x.ci_id and xx.us_id = x.us_id)  and x.cu_id = z.id and x.ci_id = y.id and ci_id = ?  and x.cu_id != 12 and x.us_id = 0  order by z.sortId;"
                 , new String[] { cityId.ToString() });
             if (rawQuery.Count > 0)
             {
