@@ -29,6 +29,8 @@ namespace Lannolix.Exchange
             City = city;
             Currency = currency;
             User = user;
+            this.MinVr = MinVr;
+            this.LastVr = LastVr;
             PayStatus = payStatus;
         }
 
@@ -195,8 +197,8 @@ namespace Lannolix.Exchange
                 }
                 try {
                     MainItem mainItem = new MainItem();
-                    mainItem.MinVer = (int)jArray[1]["Mv"];
-                    mainItem.LastVer = (int)jArray[1]["Lv"];
+                    mainItem.MinVer = (int)jArray[0]["Mv"];
+                    mainItem.LastVer = (int)jArray[0]["Lv"];
                     mainItems.Add(mainItem);}
                 catch { }
                 if (exchnageItems.Count > 0)
