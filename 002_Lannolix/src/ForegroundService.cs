@@ -52,6 +52,12 @@ namespace Lannolix
 
                 intent_currency = new Intent(this, typeof(MainActivity2));
 
+                // Started by ContextCompat.StartForegroundService, it must show its notification.
+                StartForeground(3, new NotificationCompat.Builder(this, MainApplication.CHANNEL_ID)
+                    .SetContentTitle(GetString(Resource.String.channel_name))
+                    .SetSmallIcon(Resource.Drawable.ic_valnelix_notification)
+                    .Build());
+
                 hand_run = new Android.OS.Handler();
                 myAction = () =>
                 {
@@ -370,8 +376,8 @@ namespace Lannolix
                 {
                     MainItem obj = new MainItem();
 
-                    obj.MinVer = (int)jArray[1]["Mv"];
-                    obj.LastVer = (int)jArray[1]["Lv"];
+                    obj.MinVer = (int)jArray[0]["Mv"];
+                    obj.LastVer = (int)jArray[0]["Lv"];
 
                     main.Add(obj);
                 }
