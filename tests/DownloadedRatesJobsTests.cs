@@ -25,7 +25,7 @@ namespace Lannolix.Tests
 		{
 			using (var device = new HostDevice ().WithServer ()) {
 				var output = device.Run ("pick spinner 2", "tap done", "tap btn_convert", "type am 100", "pick cities_spinner 0", "pick cities_spinner 2", "pick cur_output_spinner 2", "tap Buttononvert",
-					"tap swapCurrenciesHolder", "tap btn_cur", "tap btn_convert");
+					"tap swapCurrenciesHolder", "tap btn_cur", "tap btn_convert", "pick cur_output_spinner 0", "pick cities_spinner 1");
 
 				var otherCity = ScreenAfter (output, "pick cities_spinner 0");
 				Shows (otherCity, "cor_am_Sell EditText \"53,233\"\n");
@@ -40,6 +40,7 @@ namespace Lannolix.Tests
 				var reopened = ScreenAfter (output.Substring (output.IndexOf ("> tap btn_cur\n")), "tap btn_convert");
 				Shows (reopened, "cur_input_spinner Spinner\n            item 0 \"ريال يمني\"\n            item 1 \"دولار امريكي\"\n            item 2 \"ريال سعودي\" selected\n");
 				Shows (reopened, "cur_output_spinner Spinner\n            item 0 \"ريال يمني\"\n            item 1 \"دولار امريكي\" selected\n");
+				Shows (ScreenAfter (output, "pick cities_spinner 1"), "cur_output_spinner Spinner\n            item 0 \"ريال يمني\" selected\n");
 			}
 		}
 

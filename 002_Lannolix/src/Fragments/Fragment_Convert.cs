@@ -236,6 +236,8 @@ namespace Lannolix.Fragments
             exchangeItems = exchangeDatabase.GetExchangeItemsConvert(selectedCity);
             if (exchangeItems.Count > 0)
             {
+                Id_Convert1 = GetConvert1();
+                Id_Convert2 = GetConvert2();
                 //from
                 CurrencySpinnerAdapter currencySpinnerAdapterFrom = new CurrencySpinnerAdapter(Activity, exchangeItems);
                 spinnerCurFrom.Adapter = currencySpinnerAdapterFrom;
