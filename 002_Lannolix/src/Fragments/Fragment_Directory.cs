@@ -132,6 +132,15 @@ namespace Lannolix.Fragments
             }
         }
 
+        public override void OnDestroy()
+        {
+            if (getApi != null)
+            {
+                getApi.GetDirectoryDateCompleted -= GetApi_GetDirectoryDateCompleted;
+            }
+            base.OnDestroy();
+        }
+
         public void load_dAsync()
         {
             try
@@ -228,6 +237,8 @@ namespace Lannolix.Fragments
             }
             catch (Exception ex)
             {
+                loadingView.Visibility = ViewStates.Gone;
+                GetToast(ex.Message);
             }
 
         }
@@ -240,11 +251,13 @@ namespace Lannolix.Fragments
                 request.Method = "HEAD";
                 using (var response = (HttpWebResponse)request.GetResponse())
                 {
+                    var statusOk = (response.StatusCode == HttpStatusCode.OK);
                     response.Close();
+                    getApi.GetDirectoryDateCompleted -= GetApi_GetDirectoryDateCompleted;
                     getApi.GetDirectoryDateCompleted += GetApi_GetDirectoryDateCompleted;
                     getApi.GetDirectoryDateAsync("YOUR_API_KEY", directoryDatabase.MaxDirDate());
 
-                    return (response.StatusCode == HttpStatusCode.OK);
+                    return statusOk;
                 }
             }
             catch (Exception ex)
@@ -356,6 +369,8 @@ namespace Lannolix.Fragments
             }
             catch (Exception ex)
             {
+                loadingView.Visibility = ViewStates.Gone;
+                GetToast(ex.Message);
             }
 
         }
