@@ -33,21 +33,21 @@ namespace Lannolix.Fragments
         private int DefaultCity = 1;
         private int Mode = 1;
         public Lannolix.DataLoading.MyResultReceiver mReceiver;
-        private static ExchangeAdapter exchangeAdapter;
+        private ExchangeAdapter exchangeAdapter;
         private LinearLayout goldButton;
         private LinearLayout currencyButton;
         private TextView currencyTextView;
         public static bool updated;
         private TextView goldTextView;
-        private static TextView exchangeDate;
-        private static TextView exchangeDate2;
+        private TextView exchangeDate;
+        private TextView exchangeDate2;
         private WebServiceLannolix35.WebServiceLannolix35 getApi;
         private Activity activity1;
-        private static ExchangeDatabase exchangeDatabase;
+        private ExchangeDatabase exchangeDatabase;
         private Spinner citySpinner;
         private const int Default = 1;
         private const int Select = 2;
-        private static RecyclerView recyclerView;
+        private RecyclerView recyclerView;
         private static InformationType informationType;
         private int CitiesCount;
         private static int SelectedCity;
@@ -55,13 +55,13 @@ namespace Lannolix.Fragments
         private ISharedPreferences prefs;
         public bool StatAdLannolix;
         private static int PriceUser;
-        private static TextView errorTextView;
-        private static ImageView errorImageView;
-        private static Button errorButton;
-        private static ProgressBar errorProgressBar;
-        private static LinearLayout errorLinearLayout;
-        private static TextView exchangeState;
-        private static LinearLayout box_progress_search;
+        private TextView errorTextView;
+        private ImageView errorImageView;
+        private Button errorButton;
+        private ProgressBar errorProgressBar;
+        private LinearLayout errorLinearLayout;
+        private TextView exchangeState;
+        private LinearLayout box_progress_search;
         private ISharedPreferencesEditor editor;
         public static bool StatWebSer;
         private SwipeRefreshLayout mSwipeRefreshLayout;
@@ -261,11 +261,11 @@ namespace Lannolix.Fragments
         private void UpdateLannolixDate(string date)
         {
             exchangeDate2.Text = date ?? "";
-            string[] s1 = date.Split(" ")[0].Split("-");
-            string[] s2 = date.Split(" ")[1].Split(":");
             int mYear = 0, month = 0, day = 0, hour = 0, minut = 0, second = 0;
             try
             {
+                string[] s1 = date.Split(" ")[0].Split("-");
+                string[] s2 = date.Split(" ")[1].Split(":");
                 mYear = int.Parse(s1[0].ToString());
                 month = int.Parse(s1[1].ToString());
                 day = int.Parse(s1[2].ToString());
@@ -278,10 +278,10 @@ namespace Lannolix.Fragments
             {
                 Toast.MakeText(Activity, ex.Message, ToastLength.Short).Show();
             }
-            DateTime dateData = new DateTime(mYear, month, day, hour, minut, second);
             DateTime dateNow = GETDateNow();
             try
             {
+                DateTime dateData = new DateTime(mYear, month, day, hour, minut, second);
                 int v = 0;
                 if (dateData.Year == dateNow.Year)
                 {
@@ -363,8 +363,24 @@ namespace Lannolix.Fragments
                 }
                 else
                 {
-                    v = dateNow.Year - dateData.Year;
-                    exchangeDate.Text = v.ToString() + "عام";
+                    int months = (dateNow.Year - dateData.Year) * 12 + dateNow.Month - dateData.Month;
+                    if (dateData.Day > dateNow.Day)
+                        months--;
+                    if (months >= 12)
+                    {
+                        v = months / 12;
+                        exchangeDate.Text = v.ToString() + "عام";
+                    }
+                    else if (months > 0)
+                        exchangeDate.Text = months.ToString() + "شهر ";
+                    else
+                    {
+                        v = (int)(dateNow - dateData).TotalDays;
+                        if (v > 0)
+                            exchangeDate.Text = v.ToString() + "يوم ";
+                        else
+                            exchangeDate.Text = ((int)(dateNow - dateData).TotalHours).ToString() + "ساعة ";
+                    }
                 }
             }
             catch (Exception ex)
@@ -498,6 +514,11 @@ namespace Lannolix.Fragments
                         errorImageView.SetImageResource(Resource.Drawable.Loading);
                         load_dAsync();
                     }
+                    else
+                    {
+                        StatWebSer = false;
+                        GetToast("يرجى الإتصال بالإنترنت لتحديث الأسعار");
+                    }
                 }
                 else
                 {
@@ -513,7 +534,7 @@ namespace Lannolix.Fragments
 
         }
 
-        private async Task UpdateExchange()
+        private Task UpdateExchange()
         {
 
             exchangeItems = exchangeDatabase.GetExchangeItems(SelectedCity, informationType, PriceUser);
@@ -540,10 +561,12 @@ namespace Lannolix.Fragments
                 errorButton.Visibility = ViewStates.Visible;
                 errorImageView.SetImageResource(Resource.Drawable.SatilitError);
                 errorTextView.Text = "يرجى الإتصال بالإنترنت ثم المحاولة لاحقاً";
+                StatWebSer = false;
             }
             if (!activity1.IsFinishing)
                 if (box_progress_search.IsShown)
                     box_progress_search.Visibility = ViewStates.Gone;
+            return Task.CompletedTask;
         }
 
         public void UpdateCityList()
