@@ -1586,7 +1586,10 @@ namespace Lannolix
 		{
 			
 			// aapt resource value: 0x7F040000
-			public const int stackwidgetinfo = 2130968576;
+			public const int file_paths = 2130968576;
+			
+			// aapt resource value: 0x7F040001
+			public const int stackwidgetinfo = 2130968577;
 			
 			private Xml()
 			{

@@ -61,7 +61,7 @@ namespace Lannolix.Fragments
         SwipeRefreshLayout mSwipeRefreshLayout;
         int id_page;
         Android.Content.Intent serviceIntent;
-        private static LinearLayout box_progress_search;
+        private LinearLayout box_progress_search;
          public int PlayId => Arguments.GetInt("current_play_id", 0);
          public static Fragment NewInstance(int playId)
         {
@@ -115,8 +115,9 @@ namespace Lannolix.Fragments
                 newsList = newsDatabse.get_all_News();
                
                
-                if (newsList != null)
-                    ItemNo = newsList.Count;
+                if (newsList == null)
+                    newsList = new List<NewsItem>();
+                ItemNo = newsList.Count;
                 Log.Debug("news", "count = " + newsList.Count);
 
                  newsAdapter= new NewsAdapter(newsList, Activity);
@@ -256,8 +257,9 @@ namespace Lannolix.Fragments
                 newsList = newsDatabse.get_all_News();
 
 
-                if (newsList != null)
-                    ItemNo = newsList.Count;
+                if (newsList == null)
+                    newsList = new List<NewsItem>();
+                ItemNo = newsList.Count;
                 Log.Debug("news", "count = " + newsList.Count);
 
                 newsAdapter.UpdateData(newsList);
@@ -310,8 +312,10 @@ namespace Lannolix.Fragments
                         intent.PutExtra(Intent.ExtraText, newsList[e.Position].NeTitle1+" : \n"+ newsList[e.Position].NeText1 + "\n" + " لمتابعة أخر الأخبار وأسعار العملات أولاً بأول حمل تطبيق أسعار العملات في اليمن " + "\n" + urlGooglePlay+ "\n");
                         if (uris.Count > 0)
                         {
+                            intent.SetAction(Intent.ActionSendMultiple);
                             intent.PutParcelableArrayListExtra(Intent.ExtraStream, uris.ToArray());
                             intent.SetType("image/*");
+                            intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                         }
                         try
                         {
@@ -385,7 +389,7 @@ namespace Lannolix.Fragments
                             if (localFile.Exists() && GetBitmap(localFile.AbsolutePath) != null)
                             {
 
-                                uris.Add(Android.Net.Uri.Parse(localFile.AbsolutePath));
+                                uris.Add(Android.Support.V4.Content.FileProvider.GetUriForFile(Activity, Activity.PackageName + ".fileprovider", localFile));
                             }
                         }
                     }

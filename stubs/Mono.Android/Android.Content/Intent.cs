@@ -17,6 +17,7 @@ namespace Android.Content
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionSend = "android.intent.action.SEND";
+		public const string ActionSendMultiple = "android.intent.action.SEND_MULTIPLE";
 		public const string ActionSendto = "android.intent.action.SENDTO";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
@@ -161,6 +162,7 @@ namespace Android.Content
 	[Flags]
 	public enum ActivityFlags
 	{
+		GrantReadUriPermission = 0x00000001,
 		ClearTop = 0x04000000,
 		ClearTask = 0x00008000,
 		NewTask = 0x10000000,

@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 
@@ -144,6 +145,14 @@ namespace Android.Runtime
 				return null;
 			lock (gate)
 				return Load ("Resources/" + name + ".xml");
+		}
+
+		/// <summary>The elements of the app's manifest with the given name, such as "provider".</summary>
+		public static XElement [] ManifestElements (string name)
+		{
+			EnsureLoaded ();
+			lock (gate)
+				return Load ("AndroidManifest.xml").Root.Descendants (name).ToArray ();
 		}
 
 		/// <summary>An attribute of the app's manifest (package, android:versionCode, android:versionName), which its assembly embeds as "AndroidManifest.xml".</summary>
