@@ -52,6 +52,7 @@ namespace Lannolix.Fragments
         private int VrLaNu;
         public static bool StatVer = true;
         public static bool StatCheck = true;
+        private bool VerDialogShown;
 
         private int vrApp;
 
@@ -185,6 +186,7 @@ namespace Lannolix.Fragments
         {
             try
             {
+                VerDialogShown = false;
                 CheckNewVer();
                 if ((StatVer == true) && (StatCheck == true))
                 {
@@ -192,7 +194,7 @@ namespace Lannolix.Fragments
                     intent.PutExtra("type", 0);
                     this.StartActivity(intent);
                 }
-                else
+                else if (!VerDialogShown)
                 {
                     AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
                     builder.SetTitle("تحديث التطبيق ..");
@@ -338,6 +340,7 @@ namespace Lannolix.Fragments
                             {
                             });
                             builder.Show();
+                            VerDialogShown = true;
                             StatVer = false;
                         }
                         else if (VrLaNu > vrApp)
