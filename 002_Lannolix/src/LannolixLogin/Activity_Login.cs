@@ -17,6 +17,7 @@ using Android.Telephony;
 using Android.Preferences;
 using Android.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using System.Collections.Generic;
 using Android.Text;
 using Firebase.Iid;
@@ -48,7 +49,7 @@ namespace Lannolix.LannolixLogin
         Button btn_login;
         TextView txt_err_login, btn_forget_password;
         bool StateWebSer = false;
-        private static ProgressDialog progress;
+        private ProgressDialog progress;
         Db_Login db_login;
         List<ListUser> lis_user = new List<ListUser>();
         protected override void OnCreate(Bundle savedInstanceState)
@@ -351,7 +352,7 @@ namespace Lannolix.LannolixLogin
 
 
                 db_login.insert(state.DisplayName, 0, state.Email, "", "", "GOOGLE",
-                      state.Id, "", state.PhotoUrl.ToString(), state.IdToken, 1, 0);
+                      state.Id, "", state.PhotoUrl?.ToString() ?? "", state.IdToken, 1, 0);
 
                 this.StartActivity(new Intent(this, typeof(Activity_Profile)));
 
@@ -385,14 +386,13 @@ namespace Lannolix.LannolixLogin
 
                     string url = Template.UrlWeb;
                     var values = "application/json";
-                    var s = "[{\"OP_T\":\"O_S\",\"UsN\":\"" + name + "\",\"UsP\":\"" + mphone + "\",\"UsE\":\"" + email + "\",\"UsPa\":\"\",\"UsD\":\"" + DateLog + "\",\"UsF\":\"" + FirebaseInstanceId.Instance.Token + "\",\"UsTo\":\"" + token + "\",\"UsTL\":\"" + type_login + "\",\"UsIdA\":\"" + id_acc + "\",\"Img\":\"" + photo + "\"}]";
+                    var s = "[{\"OP_T\":\"O_S\",\"UsN\":\"" + JsonEsc(name) + "\",\"UsP\":\"" + JsonEsc(mphone) + "\",\"UsE\":\"" + JsonEsc(email) + "\",\"UsPa\":\"\",\"UsD\":\"" + DateLog + "\",\"UsF\":\"" + JsonEsc(FirebaseInstanceId.Instance.Token) + "\",\"UsTo\":\"" + JsonEsc(token) + "\",\"UsTL\":\"" + JsonEsc(type_login) + "\",\"UsIdA\":\"" + JsonEsc(id_acc) + "\",\"Img\":\"" + JsonEsc(photo) + "\"}]";
                     var base64 = Base64Encode(s.ToString());
 
                     var link = url + "?DR=" + base64;
 
-                    var response = await new HttpClient().PostAsync(link.ToString(), new StringContent(values));
                     var resobj = new ListResrRegister();
-                    var responseString = await response.Content.ReadAsStringAsync();
+                    var responseString = await PostAndRead(link.ToString(), values);
 
                     var str = responseString;
 
@@ -465,7 +465,7 @@ namespace Lannolix.LannolixLogin
                     var type_op = "O_L";
                     var UserName = ed_email.Text;
                     var pass = ed_pass.Text;
-                    var dataJson = "[{\"OP_T\":\"O_L\",\"UsE\":\"" + UserName + "\",\"UsPa\":\"" + pass + "\"}]";
+                    var dataJson = "[{\"OP_T\":\"O_L\",\"UsE\":\"" + JsonEsc(UserName) + "\",\"UsPa\":\"" + JsonEsc(pass) + "\"}]";
                     var passGlob = "";
 
                     if (prefid.GetInt("Sent_TokenFirbase", 0) == 0)
@@ -482,8 +482,7 @@ namespace Lannolix.LannolixLogin
                     var UriVal = url + "?DR=" + data + "&UR=" + passGlob;
 
                     Android.Util.Log.Debug("DR", url);
-                    var response = await new HttpClient().PostAsync(UriVal.ToString(), new StringContent(values));
-                    var responseString = await response.Content.ReadAsStringAsync();
+                    var responseString = await PostAndRead(UriVal.ToString(), values);
                     var row_res = responseString;
                     Android.Util.Log.Debug("ResWeb response", row_res);
 
@@ -561,6 +560,21 @@ namespace Lannolix.LannolixLogin
             return System.Text.Encoding.UTF8.GetString(base64EncodedBytes);
         }
 
+        private static string JsonEsc(string v)
+        {
+            var q = JsonConvert.ToString(v ?? "");
+            return q.Substring(1, q.Length - 2);
+        }
+
+        private static async Task<string> PostAndRead(string link, string values)
+        {
+            using (var client = new HttpClient())
+            using (var response = await client.PostAsync(link, new StringContent(values)))
+            {
+                return await response.Content.ReadAsStringAsync();
+            }
+        }
+
 
         public async void GetJSON2()
         {
@@ -602,8 +616,9 @@ namespace Lannolix.LannolixLogin
 
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Log.Error(TAG, ex.Message);
                     return;
                 }
 
