@@ -39,7 +39,7 @@ namespace Lannolix.LannolixLogin
         private string _imgPath;
 
         bool StateWebSer = false;
-        private static ProgressDialog progress;
+        private ProgressDialog progress;
 
         public delegate void OnImageResultHandler(bool success, string imagePath);
 
@@ -213,8 +213,9 @@ namespace Lannolix.LannolixLogin
                 _imgPath = imagePath;
 
             }
-            catch
+            catch (System.Exception e)
             {
+                Toast.MakeText(this, e.Message, ToastLength.Long).Show();
             }
 
 
@@ -240,7 +241,7 @@ namespace Lannolix.LannolixLogin
             string path = null;
 
             string selection = Android.Provider.MediaStore.Images.Media.InterfaceConsts.Id + " =? ";
-            using (Android.Database.ICursor cursor = ManagedQuery(Android.Provider.MediaStore.Images.Media.ExternalContentUri, null, selection, new string[] { doc_id }, null))
+            using (Android.Database.ICursor cursor = ContentResolver.Query(Android.Provider.MediaStore.Images.Media.ExternalContentUri, null, selection, new string[] { doc_id }, null))
             {
                 if (cursor == null) return path;
                 var columnIndex = cursor.GetColumnIndexOrThrow(Android.Provider.MediaStore.Images.Media.InterfaceConsts.Data);
@@ -254,10 +255,25 @@ namespace Lannolix.LannolixLogin
         public async void GetJSON()
         {
 
-            Java.IO.FileInputStream fis = new FileInputStream(_imgPath);
-            byte[] buffer = new byte[fis.Available()];
+            byte[] buffer;
+            Java.IO.FileInputStream fis = null;
+            try
+            {
+                fis = new FileInputStream(_imgPath);
+                buffer = new byte[fis.Available()];
 
-            fis.Read(buffer);
+                fis.Read(buffer);
+            }
+            catch (System.Exception e)
+            {
+                Toast.MakeText(this, e.Message + "", ToastLength.Short).Show();
+                return;
+            }
+            finally
+            {
+                if (fis != null)
+                    fis.Close();
+            }
 
             string encoded = null;
 
@@ -268,6 +284,8 @@ namespace Lannolix.LannolixLogin
 
             if (NetworkCheck.IsInternet())
             {
+                HttpClient client = null;
+                HttpResponseMessage response = null;
                 try
                 {
 
@@ -281,7 +299,8 @@ namespace Lannolix.LannolixLogin
                     json.Add("file", encoded);
 
 
-                    var response = await new HttpClient().PostAsync(url, new StringContent(json.ToString(), Encoding.UTF8, values));
+                    client = new HttpClient();
+                    response = await client.PostAsync(url, new StringContent(json.ToString(), Encoding.UTF8, values));
 
                     var resobj = new ListResLoadImage();
 
@@ -294,7 +313,7 @@ namespace Lannolix.LannolixLogin
                     {
                         System.Console.Out.WriteLine("Response contained empty body...");
 
-                        Activity_Profile.progress.Dismiss();
+                        progress.Dismiss();
 
                         return;
                     }
@@ -305,20 +324,25 @@ namespace Lannolix.LannolixLogin
                     if (resobj.success == 0)
                     {
                         Toast.MakeText(this, resobj.message, ToastLength.Short).Show();
-                        Activity_Profile.progress.Dismiss();
+                        progress.Dismiss();
                         return;
                     }
                     else
                     {
                         Toast.MakeText(this, resobj.message, ToastLength.Short).Show();
                         new Db_Login(this).UpdateImage(listus[0].ID, resobj.Image);
-                        Activity_Profile.progress.Dismiss();
+                        progress.Dismiss();
                     }
                 }
                 catch (System.Exception EX)
                 {
                     Toast.MakeText(this, EX.Message + "", ToastLength.Short).Show();
                     progress.Dismiss();
+                }
+                finally
+                {
+                    response?.Dispose();
+                    client?.Dispose();
                 }
             }
             else
