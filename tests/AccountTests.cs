@@ -77,12 +77,14 @@ namespace Lannolix.Tests
 			using (var device = WithAccount ()) {
 				var output = device.Run ("tap btn_directory", "tap text_forget_password", "type input_email ali@mail.example", "tap btn_send",
 					(Func<string>) (() => "type input_confirm_repassword " + device.Code ("ali@mail.example", 0)), "tap btn_sent_confrim_repassword",
-					"type input_change_password newpass2", "tap btn_sent_change_passwordt",
+					"type input_change_password newpass2", "type input_check_password newpass1", "tap btn_sent_change_passwordt",
+					"type input_check_password newpass2", "tap btn_sent_change_passwordt",
 					"type text_email ali@mail.example", "type text_password secret1", "tap btn_login", "type text_password newpass2", "tap btn_login");
 
 				Shows (ScreenAfter (output, "tap btn_send"), "layout_confirm_repassword LinearLayout\n");
 				Shows (ScreenAfter (output, "tap btn_sent_confrim_repassword"), "layout_change_password LinearLayout\n");
-				Shows (ScreenAfter (output, "tap btn_sent_change_passwordt"), "toast \"تم تغيير كلمة المرور\"\n");
+				Shows (ScreenAfter (output, "tap btn_sent_change_passwordt"), "error \"كلمة السر غير متطابقة\"\n");
+				Shows (ScreenAfter (output.Substring (output.IndexOf ("> type input_check_password newpass2")), "tap btn_sent_change_passwordt"), "toast \"تم تغيير كلمة المرور\"\n");
 				Shows (ScreenAfter (output, "tap btn_login"), "txt_error_login TextView \"البريد الإلكتروني أو كلمة المرور غير صحيحة\"\n");
 				Assert.StartsWith ("screen Activity_Profile\n", ScreenAfter (output.Substring (output.IndexOf ("> type text_password newpass2")), "tap btn_login"));
 			}

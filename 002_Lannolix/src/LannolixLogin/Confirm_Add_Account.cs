@@ -141,6 +141,12 @@ namespace Lannolix.LannolixLogin
                         ed_change_password.Error = "ادخل كلمة السر الجديد";
                         return;
                     }
+                    if (ed_change_password.Text != ed_agen_change_password.Text)
+                    {
+                        ed_agen_change_password.RequestFocus();
+                        ed_agen_change_password.Error = "كلمة السر غير متطابقة";
+                        return;
+                    }
                     getJsonRePassowrdForget();
                 };
 
@@ -273,6 +279,8 @@ namespace Lannolix.LannolixLogin
 
                     ListConfirmAccount listEmailConfirm = new ListConfirmAccount();
                     string res = await response.Content.ReadAsStringAsync();
+                    response.Dispose();
+                    client.Dispose();
 
                     string resp = res;
 
@@ -607,6 +615,7 @@ namespace Lannolix.LannolixLogin
                     if (string.IsNullOrWhiteSpace(resp))
                     {
                         Console.Out.WriteLine("Response contained empty body...");
+                        btn_re_sent_confrim_account.Enabled = true;
                         progress.Dismiss();
                     }
                     else
@@ -618,6 +627,7 @@ namespace Lannolix.LannolixLogin
                         {
 
                             Toast.MakeText(this, listEmailConfirm.Mess + "", ToastLength.Short).Show();
+                            btn_re_sent_confrim_account.Enabled = true;
 
                         }
                         else if (listEmailConfirm.Succ == 1)
@@ -634,6 +644,7 @@ namespace Lannolix.LannolixLogin
                 catch (Exception e)
                 {
                     Toast.MakeText(this, e.Message + "", ToastLength.Short).Show();
+                    btn_re_sent_confrim_account.Enabled = true;
                     progress.Dismiss();
                 }
 
@@ -642,6 +653,7 @@ namespace Lannolix.LannolixLogin
             {
 
                 Toast.MakeText(this, "لايوجد اتصال بالانترنت", ToastLength.Short).Show();
+                btn_re_sent_confrim_account.Enabled = true;
                 progress.Dismiss();
                 return;
             }
