@@ -160,6 +160,9 @@ namespace Lannolix.LannolixLogin
                 }
 
             }
+
+            cursor.Close();
+            this.Close();
         }
 
         public void AddUser(ListResLogin objContactList)
