@@ -24,7 +24,7 @@ namespace Lannolix.LannolixLogin
         ISharedPreferences prefid;
         bool StateWebSer;
         EditText ed_email;
-        static ProgressDialog progress;
+        ProgressDialog progress;
         string TypePhone ="";
         string str_html = "<font color=red>*</font><font>سيتم ارسال رمز التحقق لاعادة كلمة السر الى بريدك الاكتروني°</font>";
         TextView txt_;
@@ -141,10 +141,12 @@ namespace Lannolix.LannolixLogin
                     string UrlAsync = ut + "?DR=" + resultdescrypt + "&UR=" + TokenFirbase;
                     Android.Util.Log.Debug("DR", ut);
 
-                    var client = new HttpClient();
                     HttpResponseMessage response;
-                    Android.Util.Log.Debug("DR", ut);
-                    response = await client.PostAsync(UrlAsync, new StringContent(contenttype));
+                    using (var client = new HttpClient())
+                    {
+                        Android.Util.Log.Debug("DR", ut);
+                        response = await client.PostAsync(UrlAsync, new StringContent(contenttype));
+                    }
 
 
                     ListEmailRePassword listEmailRePassword = new ListEmailRePassword();
