@@ -190,6 +190,8 @@ namespace Lannolix
             }
             catch (Exception error)
             {
+                Bindings.CrashlyticsKit.Crashlytics.LogException(Java.Lang.Throwable.FromException(error));
+                Log.Warn("ErrorCreate", error.Message);
                 return;
             }
 
@@ -683,9 +685,9 @@ namespace Lannolix
                 var yx1 = xxx1[0].Trim();
 
                 VrLastAlarm = Convert.ToDateTime(xs1, CultureInfo.InvariantCulture);
-                VrMiNu = Convert.ToInt16(42);
+                VrMiNu = Convert.ToInt16(yx1);
 
-                VrLaNu = Convert.ToInt16(50);
+                VrLaNu = Convert.ToInt16(x1);
                 VrLastAlarm = VrLastAlarm.AddDays(1);
 
             }
