@@ -18,7 +18,15 @@ namespace Lannolix
         }
         public void SendNotificatios(string body, string Header)
         {
-            Notification.Builder Notificationbuilder = new Notification.Builder(this);
+            Notification.Builder Notificationbuilder;
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
+            {
+                Notificationbuilder = new Notification.Builder(this, MainApplication.CHANNEL_ID);
+            }
+            else
+            {
+                Notificationbuilder = new Notification.Builder(this);
+            }
             Intent intent = new Intent(this, typeof(MainActivity));
             intent.AddFlags(ActivityFlags.ClearTop);
             PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent, 0);
