@@ -78,7 +78,7 @@ namespace Lannolix
 
                     ii.PutExtra("inputExtra", "");
 
-                    context.StartService(ii);
+                    ContextCompat.StartForegroundService(context, ii);
 
                 }
                 else
