@@ -79,6 +79,7 @@ namespace Lannolix
         }
         public override void OnDestroy()
         {
+            hand_run?.RemoveCallbacks(myAction);
             base.OnDestroy();
         }
         private void HandleTimerCallback()
@@ -121,10 +122,7 @@ namespace Lannolix
                 GetDataCurrency();
 
 
-                if (NetworkCheck.IsInternet())
-                {
-                    GetDataCurrency();
-                }
+
                 
                 
 
@@ -458,8 +456,8 @@ namespace Lannolix
                 try
                 {
                     MainItem M = new MainItem();
-                    M.MinVer = (Int32)jArray[1]["Mv"];
-                    M.LastVer = (Int32)jArray[1]["Lv"];
+                    M.MinVer = (Int32)jArray[0]["Mv"];
+                    M.LastVer = (Int32)jArray[0]["Lv"];
                     Minlist.Add(M);
                 }
                 catch { }
@@ -542,11 +540,9 @@ namespace Lannolix
 
                 NotificationChannel mChannel = new NotificationChannel(CHANNEL_ID, CHANNEL_NAME, importance);
                 notificationManager.CreateNotificationChannel(mChannel);
-                return;
 
             }
            
-            if ((int)Build.VERSION.SdkInt < 26)
             {
 
 
@@ -556,7 +552,7 @@ namespace Lannolix
 
 
                 string alertTitle = Resources.GetString(Resource.String.app_name);
-                var notification = new NotificationCompat.Builder(this, MyService.CHANNEL_ID);
+                var notification = new NotificationCompat.Builder(this, CHANNEL_ID);
                 notification.SetAutoCancel(true);
                 notification.SetContentIntent(pendingIntent);
                 notification.SetContentTitle(title);
