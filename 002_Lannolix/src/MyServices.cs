@@ -43,6 +43,7 @@ namespace Lannolix
 		ISharedPreferences prefid;
 
 		int Paysta;
+		bool isPolling = false;
 		static readonly string CHANNEL_ID = "location_notification";
 		internal static readonly string COUNT_KEY = "count";
 		int count = 1;
@@ -67,34 +68,41 @@ namespace Lannolix
 				notificationManager = (NotificationManager)GetSystemService(NotificationService);
 				prefid = PreferenceManager.GetDefaultSharedPreferences(this);
 				int Paysta = prefid.GetInt("PaySt", 0);
+				if (isPolling)
+					return StartCommandResult.Sticky;
 				var sw = new WebServiceLannolix35.WebServiceLannolix35();
 				sw.GetNotificationCompleted += Sw_GetNotificationCompleted;
 				Task task = new Task(() =>
 				{
-					if (NetworkCheck.IsInternet())
+					while (true)
 					{
-						while (true)
+						if (NetworkCheck.IsInternet())
 						{
-							System.Threading.Thread.Sleep(10000);
-							if (isdone == false)
+							while (true)
 							{
-								isdone = true;
-								prefid = PreferenceManager.GetDefaultSharedPreferences(this);
-								MaxNofId = prefid.GetInt("MaxNof", 0);
-								sw.GetNotificationAsync("API_KEY_PLACEHOLDER", MaxNofId);
+								System.Threading.Thread.Sleep(10000);
+								if (isdone == false)
+								{
+									isdone = true;
+									prefid = PreferenceManager.GetDefaultSharedPreferences(this);
+									MaxNofId = prefid.GetInt("MaxNof", 0);
+									sw.GetNotificationAsync("API_KEY_PLACEHOLDER", MaxNofId);
+								}
+
+
+								GetDataCurrency();
+
 							}
-
-
-							GetDataCurrency();
+						}
+						else
+						{
+							Log.Debug("Error_Service", Paysta.ToString());
+							System.Threading.Thread.Sleep(10000);
 
 						}
 					}
-					else
-					{
-						Log.Debug("Error_Service", Paysta.ToString());
-
-					}
 				});
+				isPolling = true;
 				task.Start();
 
 
@@ -178,7 +186,7 @@ namespace Lannolix
 					{
 						clr = new ClassContactNotification(jUsers[i]["NoId"].ToString(), jUsers[i]["NoDesc"].ToString(), jUsers[i]["VrMn"].ToString(), jUsers[i]["VrLa"].ToString());
 
-						int notificationCount = (int)Convert.ToInt16(clr.NoId);
+						int notificationCount = Convert.ToInt32(clr.NoId);
 
 						string AppN = Resources.GetString(Resource.String.app_name);
 
@@ -368,8 +376,8 @@ namespace Lannolix
 				try
 				{
 					MainItem Rowexchange = new MainItem();
-					Rowexchange.MinVer = (int)jArray[1]["Mv"];
-					Rowexchange.LastVer = (int)jArray[1]["Lv"];
+					Rowexchange.MinVer = (int)jArray[0]["Mv"];
+					Rowexchange.LastVer = (int)jArray[0]["Lv"];
 					mainItem.Add(Rowexchange);
 				}
 				catch { }
