@@ -67,7 +67,7 @@ namespace Lannolix.Tests
 				Shows (downloaded, "btn_down_linear RelativeLayout gone\n");
 				var file = Path.Combine (device.Folder, "data", "sdcard", "news2.png");
 				Assert.Equal (File.ReadAllBytes (Path.Combine (device.ServerData, "Imag_News", "news2.png")), File.ReadAllBytes (file));
-				Shows (ScreenAfter (output, "tap btn_share_post_w"), " package com.whatsapp stream " + file + "\n");
+				Shows (ScreenAfter (output, "tap btn_share_post_w"), " package com.whatsapp stream content://com.eng_ralratra.fileprovider/external/news2.png\n");
 				var second = ScreenAfter (output, "pick vpager 1");
 				Shows (second, "img_async ImageViewAsync source \"http://rates-news.example/Imag_News/news3.png\"\n");
 				Shows (second, "btn_previous_img ImageView\n      txt_count_img TextView \"2/2\"\n      btn_next_img ImageView gone\n");

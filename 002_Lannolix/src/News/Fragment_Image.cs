@@ -42,6 +42,10 @@ namespace Lannolix.News
         ImageView btn_share_post_f;
         bool Is_Down = false;
 
+        public Fragment_Image()
+        {
+        }
+
         public Fragment_Image(int x, string v,string tit , string txt)
         {
             this.x = x;
@@ -61,6 +65,7 @@ namespace Lannolix.News
             try
             {
                 row = inflater.Inflate(Resource.Layout.fragment_image, container, false);
+                Is_Down = false;
                   img_= row.FindViewById<ScaleImageView>(Resource.Id.img_);
                 img_async = row.FindViewById<ImageViewAsync>(Resource.Id.img_async);
                 btn_share_post_f = row.FindViewById<ImageView>(Resource.Id.btn_share_post_f);
@@ -95,11 +100,11 @@ namespace Lannolix.News
                 sharingIntentFacebook.SetType("text/plain");
                 if (Image_Path != null)
                 {
-                    sharingIntentFacebook.PutExtra(Intent.ExtraStream, Android.Net.Uri.Parse(Image_Path));
+                    sharingIntentFacebook.PutExtra(Intent.ExtraStream, Android.Support.V4.Content.FileProvider.GetUriForFile(Activity, Activity.PackageName + ".fileprovider", new Java.IO.File(Image_Path)));
                     sharingIntentFacebook.SetType("image/*");
                 }
                 sharingIntentFacebook.PutExtra(Intent.ExtraText, Text_Post + "\n لمتابعة أخر الأخبار وأسعار العملات أولاً بأول حمل تطبيق أسعار العملات في اليمن \n" + url_app + "\n");
-                sharingIntentFacebook.SetFlags(ActivityFlags.ClearTask | ActivityFlags.ClearTop | ActivityFlags.NewTask);
+                sharingIntentFacebook.SetFlags(ActivityFlags.ClearTask | ActivityFlags.ClearTop | ActivityFlags.NewTask | ActivityFlags.GrantReadUriPermission);
                 Activity.StartActivity(sharingIntentFacebook);
             }
             catch (Android.Content.ActivityNotFoundException ex)
@@ -119,8 +124,9 @@ namespace Lannolix.News
             sharingIntentWhatsapp.PutExtra(Intent.ExtraText, Title_Post + " : \n" + Text_Post + "\n لمتابعة أخر الأخبار وأسعار العملات أولاً بأول حمل تطبيق أسعار العملات في اليمن \n" + url_one + "\n");
             if (Image_Path != null)
             {
-                sharingIntentWhatsapp.PutExtra(Intent.ExtraStream, Android.Net.Uri.Parse(Image_Path));
+                sharingIntentWhatsapp.PutExtra(Intent.ExtraStream, Android.Support.V4.Content.FileProvider.GetUriForFile(Activity, Activity.PackageName + ".fileprovider", new Java.IO.File(Image_Path)));
                 sharingIntentWhatsapp.SetType("image/*");
+                sharingIntentWhatsapp.AddFlags(ActivityFlags.GrantReadUriPermission);
             }
             try
             {
@@ -208,23 +214,27 @@ namespace Lannolix.News
                 }).Into(img_async);
             }
 
+            if (!Is_Down)
+            {
+            Is_Down = true;
             btn_down_linear.Click += async (a, b) =>
             {
                 if (isStoragePermissionGranted())
                 {
                     DownloadImageFromUrl dat = new DownloadImageFromUrl(Activity, row, PATH_SD_IMAGE);
                     dat.Execute(PATH_WEB_IMAGE);
-                    var xx = dat.GetResult();
+                    var xx = await System.Threading.Tasks.Task.Run(() => dat.GetResult());
                     Get_View(path);
                 }
                 else
                 {
                     DownloadImageFromUrl dat = new DownloadImageFromUrl(Activity, row, PATH_SYSTEM_IMAGE);
                     dat.Execute(PATH_WEB_IMAGE);
-                    var xx = dat.GetResult();
+                    var xx = await System.Threading.Tasks.Task.Run(() => dat.GetResult());
                     Get_View(path);
                 }
             };
+            }
         }
 
         private static bool IsInsideFolder(string folder, string file)
