@@ -194,7 +194,12 @@ namespace Lannolix.News
                 if (activity.IsFinishing == false && progress.IsShowing) { progress.Dismiss(); }
 
             }
-            catch (System.Exception) { }
+            catch (System.Exception ex)
+            {
+                if (activity.IsFinishing == false && progress.IsShowing) { progress.Dismiss(); }
+                Toast.MakeText(this, "خطأ بالاتصال بقاعدة البيانات", ToastLength.Long).Show();
+                Log.Debug("error", ex.Message);
+            }
         }
 
         public void UpdateNewsList()
@@ -273,8 +278,10 @@ namespace Lannolix.News
                        
                         if (imgs.Count > 0)
                         {
+                            htmlIntent.SetAction(Intent.ActionSendMultiple);
                             htmlIntent.PutParcelableArrayListExtra(Intent.ExtraStream, imgs.ToArray());
                             htmlIntent.SetType("image/*");
+                            htmlIntent.AddFlags(ActivityFlags.GrantReadUriPermission);
                         }
 
 
@@ -378,7 +385,7 @@ namespace Lannolix.News
 
                             if (file2.Exists() && GetBitmap(file2.AbsolutePath) != null)
                             {
-                                fileList.Add(Android.Net.Uri.Parse(file2.AbsolutePath));
+                                fileList.Add(Android.Support.V4.Content.FileProvider.GetUriForFile(this, PackageName + ".fileprovider", file2));
                             }
                         }
 
