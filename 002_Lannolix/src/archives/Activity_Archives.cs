@@ -221,6 +221,9 @@ namespace Lannolix.archives
             }
             else
             {
+                CreateTableItems(dbExchangeItems);
+                listview.SetAdapter(new Adapter_Archives(this, tableItems, ""));
+                autotextview.Adapter = new ArrayAdapter<string>(this, Resource.Layout.custom_spinner_item, listitemCur);
                 Android.App.AlertDialog.Builder d = new Android.App.AlertDialog.Builder(this);
                 d.SetMessage("لا تتوفر اي بيانات في الوقت الحالي ..يرجى تحديث اسعار العملات اولاُ");
                 d.SetNegativeButton(" تجاهل ", (a, b) =>
