@@ -632,6 +632,7 @@ namespace Briletra.VChartViews.Bar {
 				if (__v == null) {
 					__v = new IOnShowDataListenerImplementor ();
 					ImplShowData = __v;
+					SetOnShowDataListener (__v);
 				}
 				__v.Handler = value;
 			}
