@@ -569,8 +569,8 @@ namespace Lannolix.DataLoading
                 {
                     MainItem Exchange = new MainItem();
 
-                    Exchange.MinVer = (int)jArray[1]["Mv"];
-                    Exchange.LastVer = (int)jArray[1]["Lv"];
+                    Exchange.MinVer = (int)jArray[0]["Mv"];
+                    Exchange.LastVer = (int)jArray[0]["Lv"];
                     mainlist.Add(Exchange);
                 }
                 catch
