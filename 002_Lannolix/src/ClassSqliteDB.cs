@@ -260,84 +260,84 @@ namespace Lannolix
 
         public string selectAllLannolix()
         {
-            string tasktodos = "";
+            string result = "";
             using (var connection = new SQLiteConnection(dbPath))
             {
                 var results = "SELECT * FROM ExchangeReat";
-                List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results);
-                foreach (var tasktodo in selctAnimal)
+                List<ExchangeReat> rows = connection.Query<ExchangeReat>(results);
+                foreach (var row in rows)
                 {
-                    tasktodos = tasktodos + tasktodo.Id + " " + tasktodo.idd + " " + tasktodo.name_currency_from + "  " + tasktodo.ExSale + " " + tasktodo.ExBuy + "\n";
+                    result = result + row.Id + " " + row.idd + " " + row.name_currency_from + "  " + row.ExSale + " " + row.ExBuy + "\n";
                 }
             }
-            return tasktodos;
+            return result;
         }
 
         public string select(string name_currency_from)
         {
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
             var results = "SELECT * FROM ExchangeReat WHERE name_currency_from =? ";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { name_currency_from});
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { name_currency_from});
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.Id + " " + tasktodo.idd + " " + tasktodo.name_currency_from + "  " + tasktodo.ExSale + " " + tasktodo.ExBuy+"\n";
+                result = result + row.Id + " " + row.idd + " " + row.name_currency_from + "  " + row.ExSale + " " + row.ExBuy+"\n";
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectMaxNum(string ExType)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT max(idd) as idd FROM ExchangeReat where ExType=?";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] {ExType});
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] {ExType});
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.idd;
+                result = result + row.idd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectMaxCurrency(string name_currency_from)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT * FROM ExchangeReat DS WHERE idd=(SELECT MAX(idd) as idd FROM ExchangeReat s WHERE s.name_currency_from=ds.name_currency_from) AND name_currency_from =? ";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { name_currency_from });
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { name_currency_from });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.ExSale + " " + tasktodo.ExBuy + "\n";
+                result = result + row.ExSale + " " + row.ExBuy + "\n";
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCount()
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(idd) as idd FROM ExchangeReat";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.idd ;
+                result = result + row.idd ;
             }
-            return tasktodos;
+            return result;
         }
         public int selectCountOffline(string CiName, string ExType)
         {
 
 
-            short tasktodos = 0;
+            short result = 0;
             var connection = new SQLiteConnection(dbPath);
 
              string results = "SELECT count(CuCodeFrom) as CuCodeFrom FROM ExchangeReat E " +
@@ -345,42 +345,42 @@ namespace Lannolix
                    " AND (E.ExDate = (SELECT MAX(E1.ExDate) AS Ex FROM ExchangeReat AS E1 " +
                   "WHERE (E1.CuCodeFrom = E.CuCodeFrom)" +
                    "AND(E1.ExCity= E.ExCity))) GROUP BY E.ExCity,E.CuCodeFrom";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { ExType, CiName });
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { ExType, CiName });
+            foreach (var row in rows)
             {
-                tasktodos += Convert.ToInt16(tasktodo.CuCodeFrom);
+                result += Convert.ToInt16(row.CuCodeFrom);
             }
-            return tasktodos;
+            return result;
         }
         public string selectCountBySelect(string name_currency_from)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(idd) as idd FROM ExchangeReat where name_currency_from Like ?";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { "%" + name_currency_from + "%" });
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { "%" + name_currency_from + "%" });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.idd;
+                result = result + row.idd;
             }
-            return tasktodos;
+            return result;
         }
         public string selectCountByCity(string city)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(idd) as idd FROM ExchangeReat where ExCity Like ?";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { "%" + city + "%" });
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { "%" + city + "%" });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.idd;
+                result = result + row.idd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string SelectAll()
@@ -392,9 +392,9 @@ namespace Lannolix
 
             var table = connection.Table<ExchangeReat>();
 
-            foreach (var tasktodo in table)
+            foreach (var row in table)
             {
-                s = s + tasktodo.Id + " " + tasktodo.idd + " " + tasktodo.name_currency_from + " " + tasktodo.ExSale + " " + tasktodo.ExBuy + "\n";
+                s = s + row.Id + " " + row.idd + " " + row.name_currency_from + " " + row.ExSale + " " + row.ExBuy + "\n";
             }
             return s;
         }
@@ -403,15 +403,15 @@ namespace Lannolix
 
         public string selectGoldPrice(string GoldType)
         {
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
             var results = "SELECT ExBuy FROM ExchangeReat where CuCodeFrom=?";
-            List<ExchangeReat> selctAnimal = connection.Query<ExchangeReat>(results, new object[] { GoldType });
-            foreach (var tasktodo in selctAnimal)
+            List<ExchangeReat> rows = connection.Query<ExchangeReat>(results, new object[] { GoldType });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.ExBuy;
+                result = result + row.ExBuy;
             }
-            return tasktodos;
+            return result;
          
             
         }
@@ -501,24 +501,24 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
 
             var results = "SELECT max(DiLastDate) as DiLastDate FROM DirectoryCus";
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results);
+            foreach (var row in rows)
             {
-                var dateString = tasktodo.DiLastDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-                tasktodos = tasktodos + dateString;
+                var dateString = row.DiLastDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                result = result + dateString;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectMaxNumDirectory(string Typ)
         {
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
 
@@ -526,29 +526,29 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
             var results = "SELECT max(DiIdd) as DiIdd FROM DirectoryCus";
 
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.DiIdd;
+                result = result + row.DiIdd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectory(string Typ)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(DiIdd) as DiIdd FROM DirectoryCus Where DiStatus='A' And DiType=?";
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results, new object[] { Typ });
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results, new object[] { Typ });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.DiIdd;
+                result = result + row.DiIdd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectoryByCity( string Typ,string City)
@@ -556,36 +556,36 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(DiIdd) as DiIdd FROM DirectoryCus Where DiStatus='A' And DiType=? And DiCity=?";
 
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results, new object[] { Typ, City });
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results, new object[] { Typ, City });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.DiIdd;
+                result = result + row.DiIdd;
             }
-            return tasktodos;
+            return result;
         }
         public int selectDiIDDirectory(int DiID)
         {
 
 
 
-            int tasktodos = 0;
+            int result = 0;
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT DiIdd FROM DirectoryCus Where DiIdd='" + DiID.ToString() + "'";
 
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.DiIdd;
+                result = result + row.DiIdd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectoryBySelect(string Typ, string SearchDir)
@@ -593,37 +593,37 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(DiIdd) as DiIdd FROM DirectoryCus Where DiStatus='A' And DiType=? And DiName Like ?" ;
 
 
-            List<DirectoryCus> selctAnimal = connection.Query<DirectoryCus>(results, new object[] { Typ, "%" + SearchDir + "%" });
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryCus> rows = connection.Query<DirectoryCus>(results, new object[] { Typ, "%" + SearchDir + "%" });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.DiIdd;
+                result = result + row.DiIdd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectMaxDateDirectoryBranch()
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
 
             var results = "SELECT max(BrLastDate) as BrLastDate FROM DirectoryBranch";
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results);
+            foreach (var row in rows)
             {
-                var dateString = tasktodo.BrLastDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-                tasktodos = tasktodos + dateString;
+                var dateString = row.BrLastDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                result = result + dateString;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectoryBranch(int BrDiId)
@@ -631,17 +631,17 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(BrDiId) as BrDiId FROM DirectoryBranch Where BrStatus='A' And BrDiId='" + BrDiId.ToString() + "'";
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrDiId;
+                result = result + row.BrDiId;
             }
-            return tasktodos;
+            return result;
         }
 
 
@@ -650,17 +650,17 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(BrDiId) as BrDiId FROM DirectoryBranch Where BrStatus='A'";
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrDiId;
+                result = result + row.BrDiId;
             }
-            return tasktodos;
+            return result;
         }
 
         public void InsertDirectoryBranch(int tvBrId, int tvBrDiId, string tvBrMobile, string tvBrAddress,
@@ -715,34 +715,34 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            int tasktodos = 0;
+            int result = 0;
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT BrIdd FROM DirectoryBranch Where BrIdd='" + BrID.ToString() + "'";
 
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrIdd;
+                result = result + row.BrIdd;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountBranch()
         {
 
 
-              string tasktodos = "";
+              string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(Bridd) as BrId FROM DirectoryBranch";
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrId;
+                result = result + row.BrId;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectorBranchyBySelect(int MyBrId, string SearchDir)
@@ -750,18 +750,18 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(BrDiId) as BrDiId FROM DirectoryBranch Where BrStatus='A' And BrDiId='" + MyBrId.ToString() + "' And BrAddress Like ?";
 
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results, new object[] { "%" + SearchDir + "%" });
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results, new object[] { "%" + SearchDir + "%" });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrDiId;
+                result = result + row.BrDiId;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCountDirectoryBranchByCity(int MyBrId, string City)
@@ -769,18 +769,18 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
 
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(BrDiId) as BrDiId FROM DirectoryBranch Where BrStatus='A' And BrDiId ='" + MyBrId.ToString() + "'And BrCity=?";
 
 
-            List<DirectoryBranch> selctAnimal = connection.Query<DirectoryBranch>(results, new object[] { City });
-            foreach (var tasktodo in selctAnimal)
+            List<DirectoryBranch> rows = connection.Query<DirectoryBranch>(results, new object[] { City });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.BrDiId;
+                result = result + row.BrDiId;
             }
-            return tasktodos;
+            return result;
         }
 
         public void InsertCurrency(string tvCuCode, string tvCuName, string tvCuDept)
@@ -802,35 +802,35 @@ public void InsertDirectory(int tvDiId, string tvDiName, string tvDiMobile, stri
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT count(CuCode) as CuCode FROM Currency";
 
-            List<Currency> selctAnimal = connection.Query<Currency>(results);
-            foreach (var tasktodo in selctAnimal)
+            List<Currency> rows = connection.Query<Currency>(results);
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.CuCode;
+                result = result + row.CuCode;
             }
-            return tasktodos;
+            return result;
         }
 
         public string selectCurrencyCode(string CuCode)
         {
 
 
-            string tasktodos = "";
+            string result = "";
             var connection = new SQLiteConnection(dbPath);
 
             var results = "SELECT CuCode,CuName FROM Currency where CuCode=?";
 
 
-            List<Currency> selctAnimal = connection.Query<Currency>(results, new object[] { CuCode });
-            foreach (var tasktodo in selctAnimal)
+            List<Currency> rows = connection.Query<Currency>(results, new object[] { CuCode });
+            foreach (var row in rows)
             {
-                tasktodos = tasktodos + tasktodo.CuCode+tasktodo.CuName;
+                result = result + row.CuCode+row.CuName;
             }
-            return tasktodos;
+            return result;
         }
 
 
