@@ -39,12 +39,6 @@ namespace Android.Appwidget
 				return Placed.TryGetValue (provider.ClassName, out var ids) ? (int []) ids.Clone () : new int [0];
 		}
 
-		public void UpdateAppWidget (ComponentName provider, RemoteViews views)
-		{
-			lock (Views)
-				Views [provider.ClassName] = views;
-		}
-
 		/// <summary>Sends the views to the widget with the id, under the provider that placed it.</summary>
 		public void UpdateAppWidget (int appWidgetId, RemoteViews views)
 		{
