@@ -45,11 +45,11 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void Zakat_OnRialsAndGold_AgainstTheNisab_InTheChosenCurrency_AndWithoutTheDeletedRow ()
+		public void Zakat_OnRialsAndGold_AgainstTheNisab_InTheChosenCurrency_AndWithoutTheDeletedRow_OnADeviceWithDecimalCommas ()
 		{
-			using (var device = new HostDevice ().WithServer ()) {
+			using (var device = new HostDevice { Locale = "de_DE.UTF-8" }.WithServer ()) {
 				var output = device.Run ("tap done", "tap fab_more", "tap ImgbutZakah", "type editFrom 1000000", "tap btn_add_zakat", "pick spinnerCurrencyFrom 7",
-					"type editFrom 100", "tap btn_res", "pick spinnerCurrencyToZakat 1", "tap btnDelete", "tap tvInfo");
+					"type editFrom 100", "tap btn_res", "pick spinnerCurrencyToZakat 1", "tap btnDelete", "type editFrom .", "pick spinnerCurrencyFrom 1", "tap tvInfo");
 
 				var rows = ScreenAfter (output, "tap btn_res");
 				Shows (rows, "txt_result TextView \"2.5 جرام ذهب21\\n110,550 ريال يمني\"\n");
@@ -60,6 +60,9 @@ namespace Lannolix.Tests
 				var deleted = ScreenAfter (output, "tap btnDelete");
 				Lacks (deleted, "جرام ذهب21\\n");
 				Shows (deleted, "txt_total_avalabile TextView \"1,885.583دولار امريكي\"\n    txt_nsab_zakat TextView \"7,087.34دولار امريكي\"\n    txt_Zakat_res TextView \"لم يكتمل النصاب*\"\n");
+				var pointOnly = ScreenAfter (output, "pick spinnerCurrencyFrom 1");
+				Assert.StartsWith ("screen Activity_Zakat\n", pointOnly);
+				Shows (pointOnly, "txt_result TextView \"0 دولار امريكي\\n0 ريال يمني\"\n");
 				Shows (ScreenAfter (output, "tap tvInfo"), "dialog\n  - WebView url \"file:///android_asset/zakat/index.html\"\n");
 			}
 		}

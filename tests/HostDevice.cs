@@ -33,6 +33,9 @@ namespace Lannolix.Tests
 		/// <summary>The device's network setting: "off" takes it away.</summary>
 		public string Network = "on";
 
+		/// <summary>The device's language, as a phone's language setting gives the app its culture (LC_ALL), or the test's own.</summary>
+		public string Locale;
+
 		/// <summary>The server's copy of the seed.</summary>
 		public string ServerData => Path.Combine (folder, "server");
 
@@ -100,6 +103,8 @@ namespace Lannolix.Tests
 			start.EnvironmentVariables ["LANNOLIX_DATA"] = Path.Combine (folder, "data");
 			start.EnvironmentVariables ["TMPDIR"] = Path.Combine (folder, "tmp");
 			start.EnvironmentVariables ["LANNOLIX_NETWORK"] = Network;
+			if (Locale != null)
+				start.EnvironmentVariables ["LC_ALL"] = Locale;
 			if (serverAddress != null)
 				start.EnvironmentVariables ["LANNOLIX_SERVER"] = serverAddress;
 			var output = new StringBuilder ();

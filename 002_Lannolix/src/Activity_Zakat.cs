@@ -158,7 +158,7 @@ namespace Lannolix
                 if (ed.Text.ToString().Length > 0)
                 {
                     double Precent = 2.5;
-                    double Value_Amu = Convert.ToDouble(ed.Text.ToString());
+                    double.TryParse(ed.Text.ToString(), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double Value_Amu);
 
                     double Value_Precent = (Value_Amu / 100) * Precent;
                     NumberFormat nf = NumberFormat.GetNumberInstance(Locale.Us);
@@ -215,7 +215,7 @@ namespace Lannolix
                     if (ed.Text.ToString().Length > 0)
                     {
                         double Precent = 2.5;
-                        double Value_Amu = Convert.ToDouble(ed.Text.ToString());
+                        double Value_Amu = Convert.ToDouble(ed.Text.ToString(), System.Globalization.CultureInfo.InvariantCulture);
                         double Value_Precent = (Value_Amu / 100) * Precent;
                         NumberFormat nf = NumberFormat.GetNumberInstance(Locale.Us);
                         
