@@ -75,6 +75,7 @@ namespace Lannolix
             datalistCurAll = new System.Collections.Generic.List<string>();
             edCount = FindViewById<EditText>(Resource.Id.edCount);
             tvZaka = FindViewById<TextView>(Resource.Id.tvZaka);
+            SpinnerCur = FindViewById<Spinner>(Resource.Id.spinner);
             AddItem();
         }
 
