@@ -91,7 +91,7 @@ namespace Lannolix.Tests
 		}
 
 		[Fact]
-		public void AProfilePhoto_PickedFromTheGallery_IsUploaded_AndTheProfileThenLoadsIt ()
+		public void AProfilePhoto_PickedFromTheGallery_IsUploadedOverHttps_AndTheProfileThenLoadsIt ()
 		{
 			using (var device = WithAccount ()) {
 				var picture = Path.Combine (device.ServerData, "Imag_News", "news3.png");
@@ -105,6 +105,8 @@ namespace Lannolix.Tests
 				Assert.Equal (File.ReadAllBytes (picture), File.ReadAllBytes (stored [0]));
 				var reopened = ScreenAfter (output.Substring (output.IndexOf ("> back")), "tap btn_directory");
 				Shows (reopened, "img_user ImageViewAsync source \"http://app.example/Image_User/" + Path.GetFileName (stored [0]) + "\"\n");
+				Shows (device.ServerLog, "POST https://lannolix.example/Account.aspx 200\n");
+				Shows (device.ServerLog, "POST https://app.example/ 200\n");
 			}
 		}
 	}

@@ -83,6 +83,14 @@ namespace Lannolix.Tests
 			}
 		}
 
+		/// <summary>What the server printed so far: a line for each request it answered.</summary>
+		public string ServerLog {
+			get {
+				lock (serverLog)
+					return serverLog.ToString ();
+			}
+		}
+
 		/// <summary>The server goes away (the device keeps its network).</summary>
 		public void StopServer ()
 		{

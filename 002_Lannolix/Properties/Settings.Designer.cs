@@ -35,7 +35,7 @@ namespace Lannolix.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://lannolix.example/Account.aspx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://lannolix.example/Account.aspx")]
         public string UrlWeb {
             get {
                 return ((string)(this["UrlWeb"]));

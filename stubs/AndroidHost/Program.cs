@@ -3,7 +3,8 @@
  * user at the screen. At the start it does what Android does and no more: it gives the app
  * process its own cache folder as the temp folder and its own files folder as its home (the
  * Personal folder), <data>/cache and <data>/files, by starting itself again with TMPDIR and HOME
- * set; registers each binding assembly's Java packages
+ * set, and with XDG_CONFIG_HOME at the host's system folder, whose CA store (the server
+ * replacement's certificate) Mono's TLS trusts as a phone trusts its installed CAs; registers each binding assembly's Java packages
  * (Java.Interop.__TypeRegistrations.RegisterPackages), makes the app's [Application] class
  * through its (IntPtr, JniHandleOwnership) constructor with a new Java object's handle, calls its
  * OnCreate, and starts the [Activity(MainLauncher = true)] activity. Then it reads commands, one
@@ -88,6 +89,7 @@ namespace AndroidHost
 			var start = new ProcessStartInfo (Process.GetCurrentProcess ().MainModule.FileName, string.Join (" ", self)) { UseShellExecute = false };
 			start.EnvironmentVariables ["TMPDIR"] = cache;
 			start.EnvironmentVariables ["HOME"] = files;
+			start.EnvironmentVariables ["XDG_CONFIG_HOME"] = Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "system");
 			start.EnvironmentVariables ["LANNOLIX_DATA"] = data;
 			using (var child = Process.Start (start)) {
 				child.WaitForExit ();

@@ -589,8 +589,8 @@ namespace Lannolix.LannolixLogin
                     var getuserrequest =
                            (System.Net.HttpWebRequest)
                            System.Net.WebRequest.Create
-                           (string.Format("http://app.example?email=user@mail.example&password=" +
-                           ed_pass.Text, url));
+                           (string.Format("https://app.example?email=user@mail.example&password=" +
+                           System.Uri.EscapeDataString(ed_pass.Text), url));
                     getuserrequest.ContentType = "application/json";
                     getuserrequest.Method = "GET";
 

@@ -289,7 +289,7 @@ namespace Lannolix.LannolixLogin
                 try
                 {
 
-                    string url = "http://app.example";
+                    string url = "https://app.example";
                     var values = "application/json";
 
                     JObject json = new JObject();
