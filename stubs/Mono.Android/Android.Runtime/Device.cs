@@ -40,7 +40,6 @@ namespace Android.Runtime
 				throw new InvalidOperationException ("The main looper belongs to another thread.");
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext ());
 			WebRequest.DefaultWebProxy = new DeviceNetwork ();
-			ServicePointManager.ServerCertificateValidationCallback = DeviceNetwork.Trust;
 			DeviceNetwork.Apply ();
 		}
 

@@ -7,15 +7,12 @@
  * is out until it closes (Device.WaitForWork). While the device is not connected a request fails
  * as a name lookup does on a phone without network (the proxy's name, in the reserved .invalid
  * domain, never resolves), and nothing is reached. HTTPS goes through the same link as a tunnel;
- * the device trusts the server replacement's certificate (LannolixServer.cer), as a phone does
- * with the replacement's CA installed.
+ * the device trusts the server replacement's certificate through the CA store that the host
+ * gives it (stubs/AndroidHost/system), as a phone does with the replacement's CA installed.
  */
 using System;
-using System.IO;
 using System.Net;
-using System.Net.Security;
 using System.Net.Sockets;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 
 namespace Android.Runtime
@@ -33,21 +30,6 @@ namespace Android.Runtime
 			foreach (var name in new [] { "no_proxy", "NO_PROXY", "all_proxy", "ALL_PROXY" })
 				System.Environment.SetEnvironmentVariable (name, null);
 		}
-
-		static readonly X509Certificate2 replacement = LoadReplacement ();
-
-		static X509Certificate2 LoadReplacement ()
-		{
-			using (var file = typeof (DeviceNetwork).Assembly.GetManifestResourceStream ("LannolixServer.cer"))
-			using (var bytes = new MemoryStream ()) {
-				file.CopyTo (bytes);
-				return new X509Certificate2 (bytes.ToArray ());
-			}
-		}
-
-		/// <summary>The device's check of a server's certificate: valid, or the server replacement's own.</summary>
-		public static bool Trust (object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
-			=> errors == SslPolicyErrors.None || certificate != null && certificate.GetCertHashString () == replacement.GetCertHashString ();
 
 		public ICredentials Credentials { get; set; }
 
